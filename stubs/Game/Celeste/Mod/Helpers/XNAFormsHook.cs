@@ -1,0 +1,8 @@
+// Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
+namespace Celeste.Mod.Helpers
+{
+    public class XNAFormsHook
+    {
+        public delegate void HookDelegate(ref global::Celeste.Mod.Helpers.Win32.Message msg);
+    }
+}

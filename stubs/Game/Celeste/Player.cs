@@ -1,0 +1,21 @@
+// Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
+namespace Celeste
+{
+    public class Player
+    {
+        public struct ChaserState
+        {
+        }
+
+        public class ChaserStateSound
+        {
+            public class Actions
+            {
+            }
+        }
+
+        public class IntroTypes
+        {
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
+namespace FMOD
+{
+    public delegate global::System.IntPtr DSP_ALLOC_FUNC(uint size, global::FMOD.MEMORY_TYPE type, global::FMOD.StringWrapper sourcestr);
+}

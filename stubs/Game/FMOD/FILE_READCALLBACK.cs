@@ -1,0 +1,5 @@
+// Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
+namespace FMOD
+{
+    public delegate global::FMOD.RESULT FILE_READCALLBACK(global::System.IntPtr handle, global::System.IntPtr buffer, uint sizebytes, ref uint bytesread, global::System.IntPtr userdata);
+}

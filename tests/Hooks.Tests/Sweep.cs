@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
+using HarmonyLib;
+using MonoMod.Cil;
+
+namespace Hooks.Tests {
+    // Attaches every event of a namespace in turn, checks that it patched one member that then runs
+    // the handler (On) or got the manipulator (IL), and that detaching unpatches it.
+    public static class Sweep {
+        public static readonly Assembly Hooks = typeof(On.SimplexNoise.Noise).Assembly;
+
+        // inPart gets each hook class's namespace (On.Monocle, IL.Celeste.Mod.UI, ...).
+        public static List<string> Run(Func<string, bool> inPart) {
+            List<string> failures = new List<string>();
+            IEnumerable<EventInfo> events = Hooks.GetTypes()
+                .Where(t => t.Namespace != null && inPart(t.Namespace))
+                .SelectMany(t => t.GetEvents(BindingFlags.Public | BindingFlags.Static))
+                .OrderBy(e => e.DeclaringType.FullName + "." + e.Name);
+            foreach (EventInfo ev in events) {
+                string failure = Check(ev);
+                if (failure != null)
+                    failures.Add(ev.DeclaringType.FullName.Replace('+', '.') + "." + ev.Name + ": " + failure);
+            }
+            return failures;
+        }
+
+        static string Check(EventInfo ev) {
+            bool il = ev.EventHandlerType == typeof(ILContext.Manipulator);
+            bool ran = false;
+            MethodBase seen = null;
+            Delegate handler = il
+                ? new ILContext.Manipulator(ctx => { ran = true; seen = ctx.Method; })
+                : Handler(ev.EventHandlerType, () => ran = true);
+            HashSet<MethodBase> before = Patched();
+            try {
+                ev.AddEventHandler(null, handler);
+            } catch (Exception e) {
+                return Exempt(ev) ? null : "does not attach: " + Inner(e).Message;
+            }
+            List<MethodBase> patched = Patched().Except(before).ToList();
+            string failure = patched.Count == 1 ? Ran(ev, patched[0], il, () => ran, () => seen) : $"patched {patched.Count} members";
+            try {
+                ev.RemoveEventHandler(null, handler);
+            } catch (Exception e) {
+                return "does not detach: " + Inner(e).Message;
+            }
+            if (patched.Any(Patched().Contains))
+                return "does not detach";
+            return patched.Count == 0 && Exempt(ev) ? null : failure;
+        }
+
+        static string Ran(EventInfo ev, MethodBase member, bool il, Func<bool> ran, Func<MethodBase> seen) {
+            string expected = member is ConstructorInfo ? (member.IsStatic ? "cctor" : "ctor") : member.Name;
+            if (ev.Name != expected && !ev.Name.StartsWith(expected + "_"))
+                return "patched " + member.DeclaringType.FullName + "." + member.Name;
+            if (il)
+                return ran() && seen() == member ? null : "manipulator did not run on " + member.Name;
+            try {
+                Call(member);
+            } catch (Exception e) {
+                return "calling " + member.Name + " threw " + Inner(e).GetType().Name + ": " + Inner(e).Message;
+            }
+            return ran() ? null : "handler did not run";
+        }
+
+        // The two kinds of member that C# cannot declare: compiler-generated names and the
+        // runtime's own members of delegate types. Read from the add accessor's lookup.
+        static bool Exempt(EventInfo ev) {
+            MethodInfo add = ev.GetAddMethod();
+            byte[] code = add.GetMethodBody().GetILAsByteArray();
+            Type first = null;
+            bool generated = false;
+            for (int i = 0; i + 4 < code.Length; i++) {
+                int token = BitConverter.ToInt32(code, i + 1);
+                if (code[i] == OpCodes.Ldstr.Value && token >> 24 == 0x70)
+                    generated |= Try(() => add.Module.ResolveString(token))?.StartsWith("<") == true;
+                if (code[i] == (byte)OpCodes.Ldtoken.Value && first == null && (token >> 24 == 0x01 || token >> 24 == 0x02 || token >> 24 == 0x1B))
+                    first = Try(() => add.Module.ResolveType(token));
+            }
+            return generated || (first != null && first.IsSubclassOf(typeof(Delegate)));
+        }
+
+        static T Try<T>(Func<T> f) where T : class {
+            try {
+                return f();
+            } catch (Exception) {
+                return null;
+            }
+        }
+
+        // A handler of the event's own delegate type that notes it ran and returns default.
+        static Delegate Handler(Type type, Action note) {
+            MethodInfo invoke = type.GetMethod("Invoke");
+            ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            Expression body = Expression.Block(Expression.Invoke(Expression.Constant(note)), Expression.Default(invoke.ReturnType));
+            return Expression.Lambda(type, body, ps).Compile();
+        }
+
+        // Calls the member with default arguments, on an uninitialized instance for instance members.
+        static void Call(MethodBase member) {
+            object self = member.IsStatic ? null : RuntimeHelpers.GetUninitializedObject(member.DeclaringType);
+            object[] args = member.GetParameters().Select(p => {
+                Type t = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
+                return t.IsValueType ? Activator.CreateInstance(t) : null;
+            }).ToArray();
+            member.Invoke(self, args.Length == 0 ? null : args);
+        }
+
+        public static HashSet<MethodBase> Patched() =>
+            Harmony.GetAllPatchedMethods().Where(m => Harmony.GetPatchInfo(m) is Patches p && p.Transpilers.Count + p.Prefixes.Count > 0).ToHashSet();
+
+        static Exception Inner(Exception e) => e is TargetInvocationException t && t.InnerException != null ? Inner(t.InnerException) : e;
+    }
+}
