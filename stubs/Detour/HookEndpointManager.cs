@@ -66,6 +66,9 @@ namespace MonoMod.RuntimeDetour.HookGen {
         private static void Change(MethodBase method, Func<Endpoint, bool> change) {
             if (method == null)
                 throw new ArgumentNullException(nameof(method));
+            // Members without an IL body (the runtime's own delegate members, extern members) can't be patched.
+            if (method.GetMethodBody() == null)
+                throw new NotSupportedException($"{method.DeclaringType}.{method.Name} has no IL body to detour");
             lock (endpoints) {
                 if (!endpoints.TryGetValue(method, out Endpoint ep)) {
                     ep = new Endpoint { Id = byId.Count, Method = method };

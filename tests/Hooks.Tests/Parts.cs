@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Xunit;
 
 namespace Hooks.Tests {
@@ -26,7 +27,8 @@ namespace Hooks.Tests {
                 "F mod loader and editor" => ns => ns.StartsWith("On.Celeste.Mod") || ns.StartsWith("IL.Celeste.Mod") || ns.StartsWith("On.Celeste.Editor") || ns.StartsWith("IL.Celeste.Editor"),
                 _ => throw new ArgumentException(part),
             };
-            Assert.Empty(Sweep.Run(inPart));
+            List<string> failures = Sweep.Run(inPart);
+            Assert.True(failures.Count == 0, failures.Count + " events fail:\n" + string.Join("\n", failures));
         }
     }
 }

@@ -55,8 +55,9 @@ namespace Hooks.Tests {
         }
 
         static string Ran(EventInfo ev, MethodBase member, bool il, Func<bool> ran, Func<MethodBase> seen) {
-            string expected = member is ConstructorInfo ? (member.IsStatic ? "cctor" : "ctor") : member.Name;
-            if (ev.Name != expected && !ev.Name.StartsWith(expected + "_"))
+            // Explicit interface members (System.Collections.IEnumerable.GetEnumerator) name their events with _ for . and may drop the namespace.
+            string expected = member is ConstructorInfo ? (member.IsStatic ? "cctor" : "ctor") : member.Name.Replace('.', '_');
+            if (ev.Name != expected && !ev.Name.StartsWith(expected + "_") && !expected.EndsWith("_" + ev.Name))
                 return "patched " + member.DeclaringType.FullName + "." + member.Name;
             if (il)
                 return ran() && seen() == member ? null : "manipulator did not run on " + member.Name;
@@ -68,21 +69,34 @@ namespace Hooks.Tests {
             return ran() ? null : "handler did not run";
         }
 
-        // The two kinds of member that C# cannot declare: compiler-generated names and the
-        // runtime's own members of delegate types. Read from the add accessor's lookup.
+        // The two kinds of member that C# cannot declare: compiler-generated names (a looked-up
+        // name starting with <) and the runtime's own members of delegate types (the hooked type,
+        // named by the hook class or first in the lookup, is a delegate). Read from the add
+        // accessor's IL and the helpers of src that it calls.
         static bool Exempt(EventInfo ev) {
-            MethodInfo add = ev.GetAddMethod();
-            byte[] code = add.GetMethodBody().GetILAsByteArray();
-            Type first = null;
+            Type hooked = typeof(SimplexNoise.Noise).Assembly.GetType(ev.DeclaringType.FullName.Substring(3));
+            return IsDelegate(hooked) || Scan(ev.GetAddMethod(), 2, out Type first) || IsDelegate(first);
+        }
+
+        static bool IsDelegate(Type type) => type != null && type.IsSubclassOf(typeof(Delegate));
+
+        static bool Scan(MethodBase method, int depth, out Type first) {
+            first = null;
+            byte[] code = method.GetMethodBody()?.GetILAsByteArray() ?? Array.Empty<byte>();
             bool generated = false;
             for (int i = 0; i + 4 < code.Length; i++) {
                 int token = BitConverter.ToInt32(code, i + 1);
                 if (code[i] == OpCodes.Ldstr.Value && token >> 24 == 0x70)
-                    generated |= Try(() => add.Module.ResolveString(token))?.StartsWith("<") == true;
+                    generated |= Try(() => method.Module.ResolveString(token))?.StartsWith("<") == true;
                 if (code[i] == (byte)OpCodes.Ldtoken.Value && first == null && (token >> 24 == 0x01 || token >> 24 == 0x02 || token >> 24 == 0x1B))
-                    first = Try(() => add.Module.ResolveType(token));
+                    first = Try(() => method.Module.ResolveType(token));
+                if (code[i] == OpCodes.Call.Value && depth > 0 && (token >> 24 == 0x06 || token >> 24 == 0x0A)
+                    && Try(() => method.Module.ResolveMethod(token)) is MethodBase callee && callee.Module == Hooks.ManifestModule) {
+                    generated |= Scan(callee, depth - 1, out Type inner);
+                    first ??= inner;
+                }
             }
-            return generated || (first != null && first.IsSubclassOf(typeof(Delegate)));
+            return generated;
         }
 
         static T Try<T>(Func<T> f) where T : class {

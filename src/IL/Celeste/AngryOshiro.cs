@@ -5,7 +5,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 namespace IL.Celeste {
@@ -283,24 +282,24 @@ namespace IL.Celeste {
                 // method. If the loaded type has no method with this exact name, suffix included,
                 // GetMethod returns null rather than throwing, and that null is what gets passed
                 // on to Modify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.jb>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
             }
             remove {
                 // This repeats the add accessor's lookup exactly (name, flags and the single
                 // string parameter type), so Unmodify gets the same method that Modify got. If the
                 // two lookups drift apart, removal aims at a different method from the one the
                 // manipulator was registered on.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.jb>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda1 {
             add {
                 // Suffix 1 with an empty type array, so only a parameterless method of this name
                 // matches. A method of this name that takes arguments would not be selected.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.jd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.jd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda2 {
@@ -308,10 +307,10 @@ namespace IL.Celeste {
                 // The three bracketed lookups tied to the constructor differ only in the numeric
                 // suffix and the parameter list. Changing a suffix here would hook a sibling
                 // method, as long as that sibling also takes a single float.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.jf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.jf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChaseCoroutineLambda0 {
@@ -319,10 +318,10 @@ namespace IL.Celeste {
                 // This name ties the lookup to ChaseCoroutine only as text. It takes no parameters
                 // and, like every lookup here, skips static methods because Static is not among
                 // the flags.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.jh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.jh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }

@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Monocle;
 using System;
 using System.Reflection;
@@ -281,13 +280,13 @@ namespace IL.Celeste
 				// Found by its literal name plus a single float parameter. GetMethod returns null
 				// when no member carries this exact name, so the string must match the member
 				// character for character.
-				HookEndpointManager.Modify<On.Celeste.Booster.hook_ConstructorLambda>(typeof(global::Celeste.Booster).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.Booster.kd>(typeof(global::Celeste.Booster).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
 				// Must use the same literal as the add accessor, or detaching looks for a
 				// different member.
-				HookEndpointManager.Unmodify<On.Celeste.Booster.hook_ConstructorLambda>(typeof(global::Celeste.Booster).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.Booster.kd>(typeof(global::Celeste.Booster).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
 			}
 		}
 
@@ -299,11 +298,11 @@ namespace IL.Celeste
 			add
 			{
 				// Same rule as the constructor lambda: exact literal name, and here no parameters.
-				HookEndpointManager.Modify<On.Celeste.Booster.hook_PlayerBoostedLambda>(typeof(global::Celeste.Booster).GetMethod("<PlayerBoosted>b__30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.Booster.kf>(typeof(global::Celeste.Booster).GetMethod("<PlayerBoosted>b__30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Booster.hook_PlayerBoostedLambda>(typeof(global::Celeste.Booster).GetMethod("<PlayerBoosted>b__30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.Booster.kf>(typeof(global::Celeste.Booster).GetMethod("<PlayerBoosted>b__30_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -247,11 +247,11 @@ namespace IL.Celeste
 				// The member is looked up by this exact literal name with an empty parameter list.
 				// It matches only while the type keeps a member with precisely that name and no
 				// parameters.
-				HookEndpointManager.Modify<On.Celeste.BounceBlock.af>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BounceBlock.hook_UpdateCallback>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.BounceBlock.af>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BounceBlock.hook_UpdateCallback>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 

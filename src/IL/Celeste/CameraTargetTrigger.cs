@@ -5,7 +5,6 @@ using System.Security;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.Celeste {
     /// <summary>
     /// IL-level counterparts of the CameraTargetTrigger hooks. Each handler gets the method body as

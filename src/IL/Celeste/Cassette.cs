@@ -6,7 +6,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 
@@ -73,8 +72,8 @@ namespace IL.Celeste {
         /// name changes, GetMethod returns null instead of throwing.
         /// </summary>
         public static event ILContext.Manipulator AddedLambda0 {
-            add => HookEndpointManager.Modify<On.Celeste.Cassette.av>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_0", AllInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Cassette.av>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_0", AllInstance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Cassette.hook_AddedLambda0>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_0", AllInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Cassette.hook_AddedLambda0>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_0", AllInstance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -82,8 +81,8 @@ namespace IL.Celeste {
         /// swapped, since each is paired with its own delegate type.
         /// </summary>
         public static event ILContext.Manipulator AddedLambda1 {
-            add => HookEndpointManager.Modify<On.Celeste.Cassette.ax>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_1", AllInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Cassette.ax>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_1", AllInstance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Cassette.hook_AddedLambda1>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_1", AllInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Cassette.hook_AddedLambda1>(typeof(global::Celeste.Cassette).GetMethod("<Added>b__14_1", AllInstance, null, new Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// Hooks for the nested notice type. Lookups go through

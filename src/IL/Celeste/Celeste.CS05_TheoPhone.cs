@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using System.Reflection;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 using Celeste.Editor;
 using Monocle;

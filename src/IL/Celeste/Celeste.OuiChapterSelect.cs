@@ -205,12 +205,12 @@ namespace IL.Celeste {
                 // nameof and is matched only as this exact string. If that method is renamed,
                 // GetMethod returns null. The empty type array limits the match to an instance
                 // method with no parameters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiChapterSelect.mg>(typeof(global::Celeste.OuiChapterSelect).GetMethod("<Update>b__22_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiChapterSelect.hook_UpdateLambda>(typeof(global::Celeste.OuiChapterSelect).GetMethod("<Update>b__22_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                // This lookup and the type argument mg must stay identical to those in add, so
+                // This lookup and the type argument must stay identical to those in add, so
                 // that detaching addresses the same method that attaching did.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiChapterSelect.mg>(typeof(global::Celeste.OuiChapterSelect).GetMethod("<Update>b__22_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiChapterSelect.hook_UpdateLambda>(typeof(global::Celeste.OuiChapterSelect).GetMethod("<Update>b__22_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
     }

@@ -9,7 +9,6 @@ using Microsoft.Xna.Framework.Media;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;

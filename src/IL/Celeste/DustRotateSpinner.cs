@@ -5,7 +5,6 @@ using System.Security;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.Celeste {
     /// <summary>
     /// Instruction-level hooks for the same three members as the On class. Manipulators edit the

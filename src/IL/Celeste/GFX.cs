@@ -1,6 +1,5 @@
 using Microsoft.Xna.Framework.Graphics;
 using MonoMod;
-using MonoMod.Utils;
 using System;
 using Celeste;
 

@@ -152,8 +152,8 @@ namespace IL.Celeste {
             // The target is found by this exact string. Its angle brackets make it invalid as a C#
             // identifier, so the event carries a readable name instead. If the game assembly has
             // no member by this name with a string parameter, GetMethod returns null.
-            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.ij>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_1", AllInstance, null, new Type[1] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.ij>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_1", AllInstance, null, new Type[1] { typeof(string) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.hook_AwakeAnimationCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_1", AllInstance, null, new Type[1] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.hook_AwakeAnimationCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_1", AllInstance, null, new Type[1] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -162,16 +162,16 @@ namespace IL.Celeste {
         public static event ILContext.Manipulator AwakeCallback_Float {
             // Both the name and the float parameter must match. Swapping the strings between this
             // event and AwakeCallback_String would make both lookups return null.
-            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.il>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_0", AllInstance, null, new Type[1] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.il>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_0", AllInstance, null, new Type[1] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.hook_AwakeFloatCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_0", AllInstance, null, new Type[1] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.hook_AwakeFloatCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_0", AllInstance, null, new Type[1] { typeof(float) }, null), value);
         }
 
         /// <summary>
         /// Signature: &lt;Awake&gt;b__30_2()
         /// </summary>
         public static event ILContext.Manipulator AwakeCallback {
-            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.io>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_2", AllInstance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.io>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_2", AllInstance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.hook_AwakeCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_2", AllInstance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.hook_AwakeCallback>(typeof(global::Celeste.HeartGem).GetMethod("<Awake>b__30_2", AllInstance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -180,8 +180,8 @@ namespace IL.Celeste {
         public static event ILContext.Manipulator CollectRoutineCallback {
             // Rewriting this callback changes only its own body, not CollectRoutine. The two have
             // to be hooked separately.
-            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.iq>(typeof(global::Celeste.HeartGem).GetMethod("<CollectRoutine>b__35_0", AllInstance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.iq>(typeof(global::Celeste.HeartGem).GetMethod("<CollectRoutine>b__35_0", AllInstance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<global::On.Celeste.HeartGem.hook_CollectRoutineCallback>(typeof(global::Celeste.HeartGem).GetMethod("<CollectRoutine>b__35_0", AllInstance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Celeste.HeartGem.hook_CollectRoutineCallback>(typeof(global::Celeste.HeartGem).GetMethod("<CollectRoutine>b__35_0", AllInstance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>

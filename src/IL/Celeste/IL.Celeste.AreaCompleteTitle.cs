@@ -47,8 +47,8 @@ namespace IL.Celeste {
         /// renaming the target breaks this lookup.
         /// </summary>
         public static event ILContext.Manipulator bpv {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.AreaCompleteTitle.ie>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.AreaCompleteTitle.ie>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.AreaCompleteTitle.hook_CtorLambda0>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.AreaCompleteTitle.hook_CtorLambda0>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace IL.Celeste {
         /// parameter. The type array has to list that parameter or the lookup misses.
         /// </summary>
         public static event ILContext.Manipulator bpw {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.AreaCompleteTitle.ih>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Tween)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.AreaCompleteTitle.ih>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Tween)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.AreaCompleteTitle.hook_CtorLambda1>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Tween)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.AreaCompleteTitle.hook_CtorLambda1>((global::System.Reflection.MethodBase)typeof(global::Celeste.AreaCompleteTitle).GetMethod("<.ctor>b__5_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Tween)}, null), value);
         }
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using Microsoft.Xna.Framework;
-using MonoMod.Utils;
 using On.Celeste;
 using Celeste;
 

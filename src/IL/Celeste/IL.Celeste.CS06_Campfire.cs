@@ -168,13 +168,11 @@ namespace IL.Celeste
         {
             add
             {
-                // The generic argument here is cp rather than a hook_ type, and it is the same
-                // type in both accessors.
-                HookEndpointManager.Modify<On.Celeste.CS06_Campfire.cp>(typeof(global::Celeste.CS06_Campfire).GetMethod("<Cutscene>b__21_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.CS06_Campfire.hook_bkn>(typeof(global::Celeste.CS06_Campfire).GetMethod("<Cutscene>b__21_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS06_Campfire.cp>(typeof(global::Celeste.CS06_Campfire).GetMethod("<Cutscene>b__21_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.CS06_Campfire.hook_bkn>(typeof(global::Celeste.CS06_Campfire).GetMethod("<Cutscene>b__21_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -182,13 +180,12 @@ namespace IL.Celeste
         {
             add
             {
-                // The target of bko takes no parameters. The delegate type used is cr in both
-                // Modify and Unmodify.
-                HookEndpointManager.Modify<On.Celeste.CS06_Campfire.cr>(typeof(global::Celeste.CS06_Campfire).GetMethod("<SelfieSequence>b__23_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                // The target of bko takes no parameters.
+                HookEndpointManager.Modify<On.Celeste.CS06_Campfire.hook_bko>(typeof(global::Celeste.CS06_Campfire).GetMethod("<SelfieSequence>b__23_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS06_Campfire.cr>(typeof(global::Celeste.CS06_Campfire).GetMethod("<SelfieSequence>b__23_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.CS06_Campfire.hook_bko>(typeof(global::Celeste.CS06_Campfire).GetMethod("<SelfieSequence>b__23_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

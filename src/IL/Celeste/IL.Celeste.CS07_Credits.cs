@@ -403,13 +403,13 @@ namespace IL.Celeste
                 // The target is found by this exact string with no parameters. The string must
                 // match the member's metadata name character for character, or Type.GetMethod
                 // returns null.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.bo>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjr>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 // This string must stay identical to the one in add, or the removal targets a
                 // different method than the registration.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.bo>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjr>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
             }
         }
 
@@ -422,12 +422,12 @@ namespace IL.Celeste
             {
                 // This lookup differs from bjr's only in its final character, so copying either
                 // string by hand risks hooking the other method.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.bq>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjs>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 // Keep this string identical to the one in add.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.bq>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjs>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
             }
         }
 

@@ -84,13 +84,13 @@ namespace IL.Celeste {
         /// Removed and SceneEnd are both looked up with a single Monocle.Scene parameter.
         /// </summary>
         public static event ILContext.Manipulator Removed {
-            add => HookEndpointManager.Modify<On.Celeste.GlassBlockBg.hook_Removed>(typeof(global::Celeste.GlassBlockBg).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.GlassBlockBg.hook_Removed>(typeof(global::Celeste.GlassBlockBg).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.GlassBlockBg.hook_Removed>(typeof(global::Celeste.GlassBlockBg).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.GlassBlockBg.hook_Removed>(typeof(global::Celeste.GlassBlockBg).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
 
         public static event ILContext.Manipulator SceneEnd {
-            add => HookEndpointManager.Modify<On.Celeste.GlassBlockBg.hook_SceneEnd>(typeof(global::Celeste.GlassBlockBg).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.GlassBlockBg.hook_SceneEnd>(typeof(global::Celeste.GlassBlockBg).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.GlassBlockBg.hook_SceneEnd>(typeof(global::Celeste.GlassBlockBg).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.GlassBlockBg.hook_SceneEnd>(typeof(global::Celeste.GlassBlockBg).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
 
         /// <summary>

@@ -182,13 +182,13 @@ namespace IL.Celeste
                 // The member name is matched literally, including the angle brackets and suffix.
                 // If the type has no member of this exact name and a string parameter, GetMethod
                 // returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Refill.hook_bvr>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Refill.hook_CtorStringCallback>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
             remove
             {
                 // The remove lookup must use the identical name string and parameter type as the
                 // add lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Refill.hook_bvr>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Refill.hook_CtorStringCallback>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -200,12 +200,12 @@ namespace IL.Celeste
             {
                 // This member has the same name prefix as the one above, but the float parameter
                 // and the different suffix select it. Both parts must match exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Refill.hook_bvs>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Refill.hook_CtorFloatCallback>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
             }
             remove
             {
                 // This lookup mirrors the add's name and float parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Refill.hook_bvs>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Refill.hook_CtorFloatCallback>(typeof(global::Celeste.Refill).GetMethod("<.ctor>b__20_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
             }
         }
     }

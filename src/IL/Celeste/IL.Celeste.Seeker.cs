@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
-using MonoMod.Utils;
 
 namespace IL.Celeste {
   /// <summary>
@@ -759,13 +758,13 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda0 {
       add {
-        HookEndpointManager.Modify<global::On.Celeste.Seeker.kn>(
+        HookEndpointManager.Modify<global::On.Celeste.Seeker.hook_CtorLambda_String>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
           value
         );
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.kn>(
+        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.hook_CtorLambda_String>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
           value
         );
@@ -777,13 +776,13 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda1 {
       add {
-        HookEndpointManager.Modify<global::On.Celeste.Seeker.kp>(
+        HookEndpointManager.Modify<global::On.Celeste.Seeker.hook_CtorLambda_String_String>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null),
           value
         );
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.kp>(
+        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.hook_CtorLambda_String_String>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string) }, null),
           value
         );
@@ -795,13 +794,13 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda2 {
       add {
-        HookEndpointManager.Modify<global::On.Celeste.Seeker.kr>(
+        HookEndpointManager.Modify<global::On.Celeste.Seeker.hook_CtorLambda_CollisionData>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.CollisionData) }, null),
           value
         );
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.kr>(
+        HookEndpointManager.Unmodify<global::On.Celeste.Seeker.hook_CtorLambda_CollisionData>(
           typeof(global::Celeste.Seeker).GetMethod("<.ctor>b__58_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.CollisionData) }, null),
           value
         );
@@ -876,13 +875,13 @@ namespace IL.Celeste {
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator AddedLambda0 {
         add {
-          HookEndpointManager.Modify<global::On.Celeste.Seeker.RecoverBlast.kt>(
+          HookEndpointManager.Modify<global::On.Celeste.Seeker.RecoverBlast.hook_AddedLambda_String>(
             typeof(global::Celeste.Seeker.RecoverBlast).GetMethod("<Added>b__1_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
             value
           );
         }
         remove {
-          HookEndpointManager.Unmodify<global::On.Celeste.Seeker.RecoverBlast.kt>(
+          HookEndpointManager.Unmodify<global::On.Celeste.Seeker.RecoverBlast.hook_AddedLambda_String>(
             typeof(global::Celeste.Seeker.RecoverBlast).GetMethod("<Added>b__1_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
             value
           );

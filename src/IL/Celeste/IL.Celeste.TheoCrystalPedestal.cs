@@ -46,8 +46,8 @@ namespace IL.Celeste {
             // The method name is matched literally, angle brackets included, and the method must
             // take a Player and then a Vector2. A different name or signature resolves to no
             // method.
-            add => HookEndpointManager.Modify<global::On.Celeste.TheoCrystalPedestal.fw>((MethodBase) typeof(global::Celeste.TheoCrystalPedestal).GetMethod("<.ctor>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.Celeste.TheoCrystalPedestal.fw>((MethodBase) typeof(global::Celeste.TheoCrystalPedestal).GetMethod("<.ctor>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.Celeste.TheoCrystalPedestal.hook_CtorCallback>((MethodBase) typeof(global::Celeste.TheoCrystalPedestal).GetMethod("<.ctor>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<global::On.Celeste.TheoCrystalPedestal.hook_CtorCallback>((MethodBase) typeof(global::Celeste.TheoCrystalPedestal).GetMethod("<.ctor>b__2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate) value);
         }
   }
 }

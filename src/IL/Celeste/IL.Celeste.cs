@@ -152,12 +152,12 @@ public static class FlingBirdIntro
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.cf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
 		}
 		remove
 		{
 			// Removal repeats the exact name and parameter list used in add.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.cf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
 		}
 	}
 }

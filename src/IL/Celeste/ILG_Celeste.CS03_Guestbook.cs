@@ -7,7 +7,6 @@ using System;
 using MonoMod;
 using MonoMod.Cil;
 using Microsoft.Xna.Framework;
-using MonoMod.Utils;
 using On.Celeste;
 using System.Reflection;
 using MonoMod.RuntimeDetour;

@@ -126,16 +126,16 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda0 {
             // Add and remove still perform the same lookup as the multi-line events above, so both
             // reach one member.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.na>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.na>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda0>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda0>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
         }
         /// <summary>
         /// This differs from CtorLambda0 only in the looked-up name and the type argument to
         /// Modify; both members take a single float.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda1 {
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.nc>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.nc>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda1>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda1>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
         }
     }
 }

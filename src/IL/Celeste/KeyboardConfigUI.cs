@@ -99,13 +99,13 @@ namespace IL.Celeste {
                 // The target is found by its exact name and an empty parameter list, so only an
                 // instance method with that name and no arguments matches. If that method is
                 // renamed or gains a parameter, GetMethod returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<.ctor>b__7_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_ctor_b__7_0>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<.ctor>b__7_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                // The remove accessor must name the same method and the same type argument, gn, as
+                // The remove accessor must name the same method and the same type argument as
                 // the add accessor. Otherwise Unmodify gets a different target from the one Modify
                 // received.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<.ctor>b__7_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_ctor_b__7_0>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<.ctor>b__7_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -118,10 +118,10 @@ namespace IL.Celeste {
                 // The name string must be copied exactly, angle brackets included. A suffix that
                 // is off by one does not fail: it attaches the manipulator to the neighbouring
                 // method instead.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gq>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_0>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gq>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_0>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bow {
@@ -129,74 +129,74 @@ namespace IL.Celeste {
                 // This targets suffix 1. Its neighbours bov and box target suffixes 0 and 2, so
                 // swapping two of these strings swaps which events edit which methods without any
                 // error.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gs>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gs>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator box {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gu>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gu>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator boy {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_3>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_3>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator boz {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.gy>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_4>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.gy>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_4>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpa {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.ha>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_5", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_5>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_5", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.ha>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_5", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_5>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_5", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpb {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_6>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_6>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpc {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_7", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_7>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_7", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hf>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_7", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_7>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_7", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_8>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hh>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_8>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpe {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hj>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_9", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_9>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_9", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hj>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_9", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_9>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_9", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -205,26 +205,26 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator bpf {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hl>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_10>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hl>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_10>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bpg {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_11", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_11>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_11", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_11", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_11>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_11", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator bph {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hp>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_12", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_12>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_12", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hp>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_12", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_12>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_12", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -233,10 +233,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator bpi {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hr>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_13", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_13>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_13", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hr>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_13", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.KeyboardConfigUI.hook_Reload_b__8_13>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.KeyboardConfigUI).GetMethod("<Reload>b__8_13", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             }
         }
     }

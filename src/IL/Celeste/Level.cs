@@ -60,8 +60,8 @@ namespace IL.Celeste {
 		public static event ILContext.Manipulator UnloadEntities {
 			// List<Monocle.Entity> matches only a parameter of exactly that constructed generic
 			// type. A parameter declared with any other collection type would not match.
-			add { HookEndpointManager.Modify(typeof(global::Celeste.Level).GetMethod("UnloadEntities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<Monocle.Entity>) }, null), value); }
-			remove { HookEndpointManager.Unmodify(typeof(global::Celeste.Level).GetMethod("UnloadEntities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<Monocle.Entity>) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::Celeste.Level).GetMethod("UnloadEntities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Monocle.Entity>) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::Celeste.Level).GetMethod("UnloadEntities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Monocle.Entity>) }, null), value); }
 		}
 		public static event ILContext.Manipulator GetSpawnPoint {
 			add { HookEndpointManager.Modify(typeof(global::Celeste.Level).GetMethod("GetSpawnPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }

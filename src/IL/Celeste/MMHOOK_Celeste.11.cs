@@ -12,7 +12,6 @@ using Celeste;
 using Monocle;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

@@ -150,10 +150,10 @@ namespace IL.Celeste {
                 // The target is matched by this exact literal name, including the angle brackets
                 // and the numeric suffix. If that member gets a different name, GetMethod returns
                 // null and the manipulator is not bound to the code it was written for.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.jj>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.jj>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
             }
         }
 

@@ -5,7 +5,6 @@ namespace IL.Celeste {
     using global::MonoMod.Cil;
     using global::System.Diagnostics;
     using global::System.Reflection;
-    using global::MonoMod.Utils;
 
     /// <summary>
     /// These events let a manipulator rewrite the IL of FireBall's members. Every accessor names
@@ -410,7 +409,6 @@ namespace On.Celeste {
     using global::System.ComponentModel;
     using global::System.Diagnostics;
     using global::System.Reflection;
-    using global::MonoMod.Utils;
 
     /// <summary>
     /// Each event pairs a hook_ delegate, which receives orig, then self, then the original
@@ -794,7 +792,6 @@ namespace IL.Celeste {
     using global::MonoMod.Cil;
     using global::System.Diagnostics;
     using global::System.Reflection;
-    using global::MonoMod.Utils;
 
     /// <summary>
     /// This class mirrors On.Celeste.FireBarrier member for member. Each event names the matching

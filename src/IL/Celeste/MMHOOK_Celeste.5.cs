@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 using Microsoft.Xna.Framework;
-using MonoMod.Utils;
 
 #pragma warning disable CS0618 // Disable warnings about obsolete types (for when the base methods don't exist)
 #pragma warning disable CS0414 // Disable warnings about unused fields

@@ -8,7 +8,6 @@ using Monocle;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 
 #pragma warning disable CS0626 // Method, operator, or accessor is marked external and has no attributes on it

@@ -161,13 +161,13 @@ namespace IL.Celeste
 			add{
 				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
-					typeof(Monocle.Scene)
+					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			remove{
 				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
-					typeof(Monocle.Scene)
+					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 		}
@@ -175,13 +175,13 @@ namespace IL.Celeste
 			add{
 				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
-					typeof(Monocle.Scene)
+					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			remove{
 				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
-					typeof(Monocle.Scene)
+					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 		}
@@ -195,219 +195,6 @@ namespace IL.Celeste
 			}
 			remove{
 				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Dispose>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-	}
-}
-namespace On.Celeste
-{
-	public static partial class BreathingMinigame{
-		public static partial class Particle{
-			/// <summary>
-			/// EditorBrowsable(Never) keeps the delegate type out of completion lists. It stays
-			/// public so handler lambdas can still convert to it.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Reset(orig_Reset orig, global::Celeste.BreathingMinigame.Particle self);
-
-			/// <summary>
-			/// On-level hooks wrap the whole method with a detour. The lookup below must resolve to
-			/// the same method as the IL event of the same name.
-			/// </summary>
-			public static event hook_Reset Reset{
-				add{
-					// GetMethod returns null when the name or parameter types no longer match, and
-					// that null is what gets passed on.
-					HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-				}
-				remove{
-					// To detach, pass the same delegate instance that was added. The method lookup
-					// must match the add side exactly.
-					HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-				}
-			}
-		}
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_Dispose Dispose{
-			add{
-				HookEndpointManager.Add<hook_Dispose>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_Dispose>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SceneEnd(orig_SceneEnd orig, global::Celeste.BreathingMinigame self, Monocle.Scene scene);
-
-		public static event hook_SceneEnd SceneEnd{
-			add{
-				HookEndpointManager.Add<hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(Monocle.Scene)
-				}, null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(Monocle.Scene)
-				}, null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Removed(orig_Removed orig, global::Celeste.BreathingMinigame self, Monocle.Scene scene);
-
-		public static event hook_Removed Removed{
-			add{
-				HookEndpointManager.Add<hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(Monocle.Scene)
-				}, null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(Monocle.Scene)
-				}, null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Render(orig_Render orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_Render Render{
-			add{
-				HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_BeforeRender(orig_BeforeRender orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_BeforeRender BeforeRender{
-			add{
-				HookEndpointManager.Add<hook_BeforeRender>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_BeforeRender>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_Update Update{
-			add{
-				HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PopFeather(orig_PopFeather orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_PopFeather PopFeather{
-			add{
-				HookEndpointManager.Add<hook_PopFeather>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_PopFeather>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FadeTextTo(orig_FadeTextTo orig, global::Celeste.BreathingMinigame self, float to);
-
-		public static event hook_FadeTextTo FadeTextTo{
-			add{
-				HookEndpointManager.Add<hook_FadeTextTo>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(float)
-				}, null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_FadeTextTo>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(float)
-				}, null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FadeBoxIn(orig_FadeBoxIn orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_FadeBoxIn FadeBoxIn{
-			add{
-				HookEndpointManager.Add<hook_FadeBoxIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_FadeBoxIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FadeGameIn(orig_FadeGameIn orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_FadeGameIn FadeGameIn{
-			add{
-				HookEndpointManager.Add<hook_FadeGameIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_FadeGameIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ShowText(orig_ShowText orig, global::Celeste.BreathingMinigame self, int index);
-
-		public static event hook_ShowText ShowText{
-			add{
-				HookEndpointManager.Add<hook_ShowText>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(int)
-				}, null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_ShowText>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
-				{
-					typeof(int)
-				}, null), value);
-			}
-		}
-		/// <summary>
-		/// Whatever the handler returns is what the caller receives. To change what the routine
-		/// yields, wrap or replace the enumerator that orig returns rather than acting only around
-		/// the call.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator hook_Routine(orig_Routine orig, global::Celeste.BreathingMinigame self);
-
-		public static event hook_Routine Routine{
-			add{
-				HookEndpointManager.Add<hook_Routine>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_Routine>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Celeste.BreathingMinigame self, bool forBadelineLetter, global::Celeste.BreathingRumbler rumbler);
-
-		public static event hook_ctor ctor{
-			add{
-				// The parameter order in the Type array must match the constructor exactly.
-				// (BreathingRumbler, bool) would find nothing.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
-				{
-					typeof(bool),
-					typeof(global::Celeste.BreathingRumbler)
-				}, null), value);
-			}
-			remove{
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
-				{
-					typeof(bool),
-					typeof(global::Celeste.BreathingRumbler)
-				}, null), value);
 			}
 		}
 	}
@@ -471,14 +258,10 @@ namespace On.Celeste
 		/// typeof on that nested type.
 		/// </summary>
 		public static class Fader{
-			/// <summary>
-			/// self is typed as Monocle.Entity, not as Fader. A handler sees only Entity members
-			/// unless it converts the instance itself.
-			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Render(orig_Render orig, Monocle.Entity self);
+			public delegate void hook_Render(orig_Render orig, global::Celeste.TempleBigEyeball.Fader self);
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Render(Monocle.Entity self);
+			public delegate void orig_Render(global::Celeste.TempleBigEyeball.Fader self);
 
 			public static event hook_Render Render{
 				add{
@@ -489,9 +272,9 @@ namespace On.Celeste
 				}
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, Monocle.Entity self);
+			public delegate void hook_ctor(orig_ctor orig, global::Celeste.TempleBigEyeball.Fader self);
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(Monocle.Entity self);
+			public delegate void orig_ctor(global::Celeste.TempleBigEyeball.Fader self);
 
 			public static event hook_ctor ctor{
 				add{

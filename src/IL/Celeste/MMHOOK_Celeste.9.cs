@@ -7,7 +7,6 @@ namespace IL.Celeste
     using global::System.Security.Cryptography;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::Microsoft.Xna.Framework;
     using global::Monocle;
     using global::Celeste;
@@ -119,7 +118,6 @@ namespace On.Celeste
     using global::System.Security.Cryptography;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::Microsoft.Xna.Framework;
     using global::Monocle;
     using global::Celeste;
@@ -271,7 +269,6 @@ namespace IL.Celeste
     using global::System.Security.Cryptography;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::Microsoft.Xna.Framework;
     using global::Monocle;
     using global::Celeste;

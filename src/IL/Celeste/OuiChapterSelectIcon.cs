@@ -252,12 +252,12 @@ namespace IL.Celeste {
                 // The lookup matches the target only by this exact name string together with a
                 // single float parameter. If the routine goes by any other name, GetMethod returns
                 // null rather than falling back to some other member.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiChapterSelectIcon.js>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<.ctor>b__29_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiChapterSelectIcon.hook_CtorLambda>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<.ctor>b__29_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
                     typeof(float)
                 }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiChapterSelectIcon.js>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<.ctor>b__29_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiChapterSelectIcon.hook_CtorLambda>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<.ctor>b__29_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
                     typeof(float)
                 }, null), (global::System.Delegate)value);
             }
@@ -272,12 +272,12 @@ namespace IL.Celeste {
                 // Both the name string and the single Tween parameter have to match. Because
                 // Instance is the only scope flag, a static member with the same name and
                 // parameters would not be found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiChapterSelectIcon.jv>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<StartTween>b__40_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiChapterSelectIcon.hook_StartTweenLambda>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<StartTween>b__40_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
                     typeof(global::Monocle.Tween)
                 }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiChapterSelectIcon.jv>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<StartTween>b__40_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiChapterSelectIcon.hook_StartTweenLambda>((global::System.Reflection.MethodBase)typeof(global::Celeste.OuiChapterSelectIcon).GetMethod("<StartTween>b__40_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] {
                     typeof(global::Monocle.Tween)
                 }, null), (global::System.Delegate)value);
             }

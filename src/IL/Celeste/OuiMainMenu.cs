@@ -153,8 +153,8 @@ namespace IL.Celeste
         {
             // The add and remove accessors must use the same name string and Tween parameter, so
             // that both resolve to the same method.
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.mj>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.mj>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btu>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btu>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -165,8 +165,8 @@ namespace IL.Celeste
         {
             // Keep this lookup identical to the one in the remove accessor below, so that removal
             // reaches the method that was modified.
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.ml>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.ml>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btv>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btv>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
     }
 }

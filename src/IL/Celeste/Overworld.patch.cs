@@ -368,9 +368,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator btp {
             add {
-                // The hook type argument is named me. Keep it paired with this lookup in both add
+                // The hook type argument is hook_CtorLambda. Keep it paired with this lookup in both add
                 // and remove.
-                HookEndpointManager.Modify<global::On.Celeste.Overworld.me>(
+                HookEndpointManager.Modify<global::On.Celeste.Overworld.hook_CtorLambda>(
                     typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", 
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
@@ -383,7 +383,7 @@ namespace IL.Celeste {
             // Uses the same literal name as add, so both accessors depend on that member name
             // staying the same.
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Overworld.me>(
+                HookEndpointManager.Unmodify<global::On.Celeste.Overworld.hook_CtorLambda>(
                     typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", 
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,

@@ -4,11 +4,9 @@ using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.InlineRT;
 using Celeste;
 
 namespace IL.Celeste {
@@ -203,22 +201,22 @@ namespace IL.Celeste {
         public static event ILContext.Manipulator CtorLambda0 {
             add {
                 // The lookup relies on this exact name string. If the member in Player ever has a
-                // different name, nothing matches. The qc type argument must be the same here and
+                // different name, nothing matches. The hook_bxb type argument must be the same here and
                 // in the remove accessor.
-                HookEndpointManager.Modify<On.Celeste.Player.qc>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Player.hook_bxb>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Player.qc>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Player.hook_bxb>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
         public static event ILContext.Manipulator CtorLambda1 {
             add {
                 // This has the same name pattern as CtorLambda0 but takes a single string, so both
                 // the name and the one-string signature must agree for the lookup to succeed.
-                HookEndpointManager.Modify<On.Celeste.Player.qe>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Player.hook_bxc>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Player.qe>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Player.hook_bxc>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
         }
         public static event ILContext.Manipulator CtorLambda2 {
@@ -226,20 +224,20 @@ namespace IL.Celeste {
                 // The signature is the same as CtorLambda1, one string, so only the name suffix
                 // tells these two apart. Swapping the suffixes would attach a rewrite to the other
                 // method.
-                HookEndpointManager.Modify<On.Celeste.Player.qg>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Player.hook_bxd>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Player.qg>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Player.hook_bxd>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
         }
         public static event ILContext.Manipulator CtorLambda3 {
             add {
-                // This matches the member with two string parameters. The qi type argument must be
+                // This matches the member with two string parameters. The hook_bxe type argument must be
                 // repeated unchanged in the remove accessor.
-                HookEndpointManager.Modify<On.Celeste.Player.qi>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(string)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Player.hook_bxe>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Player.qi>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(string)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Player.hook_bxe>((MethodBase)typeof(global::Celeste.Player).GetMethod("<.ctor>b__277_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(string)}, null), value);
             }
         }
 

@@ -83,8 +83,8 @@ namespace IL.Celeste {
         public static event MonoMod.Cil.ILContext.Manipulator CtorLambda {
             // This name is matched character for character, so any change to the lambdas in the
             // constructor can leave the lookup empty.
-            add { HookEndpointManager.Modify<On.Celeste.PlayerSeeker.fq>(typeof(global::Celeste.PlayerSeeker).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.PlayerSeeker.fq>(typeof(global::Celeste.PlayerSeeker).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.PlayerSeeker.hook_CtorCallback>(typeof(global::Celeste.PlayerSeeker).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.PlayerSeeker.hook_CtorCallback>(typeof(global::Celeste.PlayerSeeker).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value); }
         }
     }
 }

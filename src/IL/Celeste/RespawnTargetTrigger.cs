@@ -5,7 +5,6 @@ using System.Security;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.Celeste {
     /// <summary>
     /// Rewrites the RespawnTargetTrigger constructor body instead of wrapping it. The On hook_ctor

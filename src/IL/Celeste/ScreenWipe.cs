@@ -19,7 +19,7 @@ namespace IL.Celeste
                 // manipulators and hooks address one constructor.
                 HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_ctor>(((MethodBase) typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
-                    typeof (Monocle.Scene),
+                    typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
                 }, null)), (Delegate) value);
@@ -29,7 +29,7 @@ namespace IL.Celeste
             {
                 HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_ctor>(((MethodBase) typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
-                    typeof (Monocle.Scene),
+                    typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
                 }, null)), (Delegate) value);
@@ -55,7 +55,7 @@ namespace IL.Celeste
             {
                 HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Update>(((MethodBase) typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
-                    typeof (Monocle.Scene)
+                    typeof (global::Monocle.Scene)
                 }, null)), (Delegate) value);
             }
 
@@ -63,7 +63,7 @@ namespace IL.Celeste
             {
                 HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Update>(((MethodBase) typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
-                    typeof (Monocle.Scene)
+                    typeof (global::Monocle.Scene)
                 }, null)), (Delegate) value);
             }
         }

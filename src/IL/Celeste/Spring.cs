@@ -222,14 +222,14 @@ namespace IL.Celeste
 				// Platform parameter. If the compiled name or parameter changes, this lookup no
 				// longer matches, so the name string and type array must stay in step with the
 				// compiled Spring.
-				HookEndpointManager.Modify<On.Celeste.Spring.oo>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda0>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Platform)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.oo>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda0>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Platform)
 				}, null), value);
@@ -244,14 +244,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.os>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda1>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.os>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda1>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
@@ -266,14 +266,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.ou>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda2>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.ou>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda2>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
@@ -284,14 +284,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.ow>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda3>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.ow>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda3>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
@@ -302,14 +302,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.pa>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda4>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.pa>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda4>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
@@ -320,14 +320,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.pc>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda5>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.pc>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda5>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
@@ -338,14 +338,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.Spring.pe>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda6>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.pe>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda6>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
@@ -358,14 +358,14 @@ namespace IL.Celeste
 			{
 				// This is the only constructor callback that takes a float rather than a platform
 				// type. Its type array must list exactly typeof(float) for GetMethod to select it.
-				HookEndpointManager.Modify<On.Celeste.Spring.pg>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<On.Celeste.Spring.hook_ctor_Lambda7>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Spring.pg>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<On.Celeste.Spring.hook_ctor_Lambda7>(typeof(global::Celeste.Spring).GetMethod("<.ctor>b__8_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);

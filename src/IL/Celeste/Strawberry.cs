@@ -6,7 +6,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Monocle;
 using Microsoft.Xna.Framework;
 
@@ -275,14 +274,14 @@ namespace IL.Celeste
 				// The name string is used exactly as written, angle brackets included. The lookup
 				// succeeds only while a method with that exact name and one float parameter exists
 				// on the type.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.pi>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwp>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
 				}, (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.pi>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwp>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
 				}, (ParameterModifier[])null), (Delegate)value);
@@ -299,14 +298,14 @@ namespace IL.Celeste
 			{
 				// Differs from bwp only in the name string and the type argument. Both targets
 				// take one float, so the name alone decides which method is modified.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.pk>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
 				}, (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.pk>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
 				}, (ParameterModifier[])null), (Delegate)value);
@@ -323,14 +322,14 @@ namespace IL.Celeste
 			{
 				// Matched by this exact name and a single Tween parameter. Keep the add and remove
 				// accessors in step if either changes.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.pm>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwr>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.pm>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwr>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);
@@ -347,14 +346,14 @@ namespace IL.Celeste
 			{
 				// Shares its parameter list with bwr. Only the name string tells the two targets
 				// apart.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.po>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bws>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.po>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bws>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);
@@ -371,11 +370,11 @@ namespace IL.Celeste
 			{
 				// An empty array is given, so a method with this name that takes any parameter
 				// does not match.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.pq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwt>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.pq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwt>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
 			}
 		}
 
@@ -389,14 +388,14 @@ namespace IL.Celeste
 			{
 				// Matched by this exact name and one Tween parameter. It is distinct from the bwt
 				// target, which takes no parameters.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.ps>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwu>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.ps>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwu>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
 				}, (ParameterModifier[])null), (Delegate)value);

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -34,18 +34,18 @@ namespace IL.Celeste {
         }
 
         public static event ILContext.Manipulator OnPlayer {
-            add { HookEndpointManager.Modify<Hooks.hook_OnPlayer>(Hooks.Method("OnPlayer", typeof(Player)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_OnPlayer>(Hooks.Method("OnPlayer", typeof(Player)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_OnPlayer>(Hooks.Method("OnPlayer", typeof(global::Celeste.Player)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_OnPlayer>(Hooks.Method("OnPlayer", typeof(global::Celeste.Player)), value); }
         }
 
         public static event ILContext.Manipulator OnHoldable {
-            add { HookEndpointManager.Modify<Hooks.hook_OnHoldable>(Hooks.Method("OnHoldable", typeof(Holdable)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_OnHoldable>(Hooks.Method("OnHoldable", typeof(Holdable)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_OnHoldable>(Hooks.Method("OnHoldable", typeof(global::Celeste.Holdable)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_OnHoldable>(Hooks.Method("OnHoldable", typeof(global::Celeste.Holdable)), value); }
         }
 
         public static event ILContext.Manipulator OnSeeker {
-            add { HookEndpointManager.Modify<Hooks.hook_OnSeeker>(Hooks.Method("OnSeeker", typeof(Seeker)), value); }
-            remove { HookEndpointManager.Unmodify<Hooks.hook_OnSeeker>(Hooks.Method("OnSeeker", typeof(Seeker)), value); }
+            add { HookEndpointManager.Modify<Hooks.hook_OnSeeker>(Hooks.Method("OnSeeker", typeof(global::Celeste.Seeker)), value); }
+            remove { HookEndpointManager.Unmodify<Hooks.hook_OnSeeker>(Hooks.Method("OnSeeker", typeof(global::Celeste.Seeker)), value); }
         }
 
         public static event ILContext.Manipulator Update {

@@ -7,7 +7,6 @@ using MonoMod.Cil;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod;
-using MonoMod.Utils;
 using Mono.Cecil.Cil;
 using Mono.Cecil;
 using FMOD;

@@ -1,7 +1,6 @@
 namespace IL.FMOD {
   using MonoMod.Cil;
   using MonoMod.RuntimeDetour.HookGen;
-  using MonoMod.Utils;
 
   /// <summary>
   /// Each event here stands for one method of FMOD.Geometry, located by reflection from its name

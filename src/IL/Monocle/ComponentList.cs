@@ -72,9 +72,9 @@ namespace IL.Monocle {
         /// whose method name includes the interface's full name. C# emits explicit implementations
         /// as private, so this lookup depends on the NonPublic flag.
         /// </summary>
-        public static event ILContext.Manipulator bie{
-            add{ HookEndpointManager.Modify<On.Monocle.ComponentList.o>(typeof(global::Monocle.ComponentList).GetMethod("System.Collections.IEnumerable.GetEnumerator",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value); }
-            remove{ HookEndpointManager.Unmodify<On.Monocle.ComponentList.o>(typeof(global::Monocle.ComponentList).GetMethod("System.Collections.IEnumerable.GetEnumerator",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value); }
+        public static event ILContext.Manipulator System_Collections_IEnumerable_GetEnumerator{
+            add{ HookEndpointManager.Modify<On.Monocle.ComponentList.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::Monocle.ComponentList).GetMethod("System.Collections.IEnumerable.GetEnumerator",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value); }
+            remove{ HookEndpointManager.Unmodify<On.Monocle.ComponentList.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::Monocle.ComponentList).GetMethod("System.Collections.IEnumerable.GetEnumerator",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value); }
         }
         public static event ILContext.Manipulator ToArray{
             add{ HookEndpointManager.Modify<On.Monocle.ComponentList.hook_ToArray>(typeof(global::Monocle.ComponentList).GetMethod("ToArray",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value); }

@@ -14,10 +14,8 @@ using Celeste;
 using Monocle;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace IL.Monocle
 {

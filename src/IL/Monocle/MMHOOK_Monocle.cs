@@ -1,3 +1,19 @@
+namespace On.Monocle {
+    /// <summary>
+    /// Hook delegates for VirtualAssetExt: the orig_/hook_ pairs that the IL.Monocle.VirtualAssetExt
+    /// events name.
+    /// </summary>
+    public static class VirtualAssetExt {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Unload(global::Monocle.VirtualAsset asset);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Unload(orig_Unload orig, global::Monocle.VirtualAsset asset);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Reload(global::Monocle.VirtualAsset asset);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Reload(orig_Reload orig, global::Monocle.VirtualAsset asset);
+    }
+}
 namespace IL.Monocle {
     /// <summary>
     /// IL-side hooks for the static helpers in Monocle.VirtualAssetExt. Each event hands an

@@ -5,7 +5,6 @@ using System.Reflection;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Mono.Cecil.Cil;
 
 namespace IL.Monocle {
@@ -295,8 +294,8 @@ namespace IL.Monocle {
         /// it was.
         /// </summary>
         public static event ILContext.Manipulator System_Collections_IEnumerable_GetEnumerator {
-            add => HookEndpointManager.Modify<On.Monocle.Entity.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::Monocle.Entity).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Monocle.Entity.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::Monocle.Entity).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify<On.Monocle.Entity.hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Entity).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Monocle.Entity.hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Entity).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// The Entity[] parameter picks this overload of Closest. The BitTag overload below is a

@@ -172,9 +172,9 @@ namespace IL.Monocle
         /// full interface path. That is why this lookup uses the dotted name
         /// "System.Collections.IEnumerable.GetEnumerator" and relies on BindingFlags.NonPublic. A
         /// plain "GetEnumerator" lookup with an empty type array reaches the public method above
-        /// instead. The odd type argument must be the same in add and remove.
+        /// instead.
         /// </summary>
-        public static event ILContext.Manipulator System_Collections_IEnumerable_GetEnumerator { add { HookEndpointManager.Modify<On.Monocle.Scene.ad>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value); } remove { HookEndpointManager.Unmodify<On.Monocle.Scene.ad>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value); } }
+        public static event ILContext.Manipulator System_Collections_IEnumerable_GetEnumerator { add { HookEndpointManager.Modify<On.Monocle.Scene.hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value); } remove { HookEndpointManager.Unmodify<On.Monocle.Scene.hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value); } }
         /// <summary>
         /// The int argument is the only thing this lookup checks besides the name. The next event
         /// has the same shape and differs only by name.

@@ -13,13 +13,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Reflection;
-using EMI = System.ComponentModel.EditorBrowsableState;
 
 using On.Celeste;
 using On.Celeste.Mod;
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.Cil;
 
 using MonoMod.RuntimeDetour.HookGen;
@@ -42,11 +40,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ctor_EntityData_Vector2"/> which shadows <see cref="global::Celeste.AngryOshiro.ctor_EntityData_Vector2"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_ctor_EntityData_Vector2(global::Celeste.AngryOshiro self, global::Celeste.EntityData data, Vector2 offset);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_EntityData_Vector2(global::Celeste.AngryOshiro self, global::Celeste.EntityData data, Vector2 offset);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ctor_EntityData_Vector2"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ctor_EntityData_Vector2"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_ctor_EntityData_Vector2(orig_ctor_EntityData_Vector2 orig, global::Celeste.AngryOshiro self, global::Celeste.EntityData data, Vector2 offset);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_EntityData_Vector2(orig_ctor_EntityData_Vector2 orig, global::Celeste.AngryOshiro self, global::Celeste.EntityData data, Vector2 offset);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ctor_EntityData_Vector2"/>.
         /// </summary>
@@ -73,11 +71,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ctor_Vector2_bool"/> which shadows <see cref="global::Celeste.AngryOshiro.ctor_Vector2_bool"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_ctor_Vector2_bool(global::Celeste.AngryOshiro self, Vector2 position, bool fromCutscene);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_Vector2_bool(global::Celeste.AngryOshiro self, Vector2 position, bool fromCutscene);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ctor_Vector2_bool"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ctor_Vector2_bool"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_ctor_Vector2_bool(orig_ctor_Vector2_bool orig, global::Celeste.AngryOshiro self, Vector2 position, bool fromCutscene);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_Vector2_bool(orig_ctor_Vector2_bool orig, global::Celeste.AngryOshiro self, Vector2 position, bool fromCutscene);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ctor_Vector2_bool"/>.
         /// </summary>
@@ -97,20 +95,20 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_cctor"/> which shadows <see cref="global::Celeste.AngryOshiro.cctor"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_cctor();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_cctor"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.cctor"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_cctor(orig_cctor orig);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
 
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_Added"/> which shadows <see cref="global::Celeste.AngryOshiro.Added"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_Added(global::Celeste.AngryOshiro self, global::Monocle.Scene scene);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Added(global::Celeste.AngryOshiro self, global::Monocle.Scene scene);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_Added"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.Added"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_Added(orig_Added orig, global::Celeste.AngryOshiro self, global::Monocle.Scene scene);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Added(orig_Added orig, global::Celeste.AngryOshiro self, global::Monocle.Scene scene);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.Added"/>.
         /// </summary>
@@ -129,11 +127,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_OnPlayer"/> which shadows <see cref="global::Celeste.AngryOshiro.OnPlayer"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_OnPlayer(global::Celeste.AngryOshiro self, global::Celeste.Player player);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnPlayer(global::Celeste.AngryOshiro self, global::Celeste.Player player);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_OnPlayer"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.OnPlayer"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_OnPlayer(orig_OnPlayer orig, global::Celeste.AngryOshiro self, global::Celeste.Player player);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnPlayer(orig_OnPlayer orig, global::Celeste.AngryOshiro self, global::Celeste.Player player);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.OnPlayer"/>.
         /// </summary>
@@ -152,11 +150,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_OnPlayerBounce"/> which shadows <see cref="global::Celeste.AngryOshiro.OnPlayerBounce"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_OnPlayerBounce(global::Celeste.AngryOshiro self, global::Celeste.Player player);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnPlayerBounce(global::Celeste.AngryOshiro self, global::Celeste.Player player);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_OnPlayerBounce"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.OnPlayerBounce"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_OnPlayerBounce(orig_OnPlayerBounce orig, global::Celeste.AngryOshiro self, global::Celeste.Player player);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnPlayerBounce(orig_OnPlayerBounce orig, global::Celeste.AngryOshiro self, global::Celeste.Player player);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.OnPlayerBounce"/>.
         /// </summary>
@@ -175,11 +173,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_Update"/> which shadows <see cref="global::Celeste.AngryOshiro.Update"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_Update(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Update(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_Update"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.Update"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_Update(orig_Update orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.Update"/>.
         /// </summary>
@@ -198,11 +196,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_StopControllingTime"/> which shadows <see cref="global::Celeste.AngryOshiro.StopControllingTime"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_StopControllingTime(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_StopControllingTime(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_StopControllingTime"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.StopControllingTime"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_StopControllingTime(orig_StopControllingTime orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_StopControllingTime(orig_StopControllingTime orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.StopControllingTime"/>.
         /// </summary>
@@ -221,11 +219,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_Render"/> which shadows <see cref="global::Celeste.AngryOshiro.Render"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_Render(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Render(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_Render"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.Render"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_Render(orig_Render orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Render(orig_Render orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.Render"/>.
         /// </summary>
@@ -244,11 +242,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_Leave"/> which shadows <see cref="global::Celeste.AngryOshiro.Leave"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_Leave(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Leave(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_Leave"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.Leave"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_Leave(orig_Leave orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Leave(orig_Leave orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.Leave"/>.
         /// </summary>
@@ -267,11 +265,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_Squish"/> which shadows <see cref="global::Celeste.AngryOshiro.Squish"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_Squish(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Squish(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_Squish"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.Squish"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_Squish(orig_Squish orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Squish(orig_Squish orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.Squish"/>.
         /// </summary>
@@ -290,11 +288,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChaseBegin"/> which shadows <see cref="global::Celeste.AngryOshiro.ChaseBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_ChaseBegin(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ChaseBegin(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChaseBegin"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChaseBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_ChaseBegin(orig_ChaseBegin orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ChaseBegin(orig_ChaseBegin orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChaseBegin"/>.
         /// </summary>
@@ -313,11 +311,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChaseUpdate"/> which shadows <see cref="global::Celeste.AngryOshiro.ChaseUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int orig_ChaseUpdate(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_ChaseUpdate(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChaseUpdate"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChaseUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int hook_ChaseUpdate(orig_ChaseUpdate orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_ChaseUpdate(orig_ChaseUpdate orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChaseUpdate"/>.
         /// </summary>
@@ -337,11 +335,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChaseCoroutine"/> which shadows <see cref="global::Celeste.AngryOshiro.ChaseCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator orig_ChaseCoroutine(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator orig_ChaseCoroutine(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChaseCoroutine"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChaseCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator hook_ChaseCoroutine(orig_ChaseCoroutine orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ChaseCoroutine(orig_ChaseCoroutine orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChaseCoroutine"/>.
         /// </summary>
@@ -362,11 +360,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChargeUpUpdate"/> which shadows <see cref="global::Celeste.AngryOshiro.ChargeUpUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int orig_ChargeUpUpdate(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_ChargeUpUpdate(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChargeUpUpdate"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChargeUpUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int hook_ChargeUpUpdate(orig_ChargeUpUpdate orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_ChargeUpUpdate(orig_ChargeUpUpdate orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChargeUpUpdate"/>.
         /// </summary>
@@ -385,11 +383,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChargeUpEnd"/> which shadows <see cref="global::Celeste.AngryOshiro.ChargeUpEnd"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_ChargeUpEnd(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ChargeUpEnd(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChargeUpEnd"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChargeUpEnd"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_ChargeUpEnd(orig_ChargeUpEnd orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ChargeUpEnd(orig_ChargeUpEnd orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChargeUpEnd"/>.
         /// </summary>
@@ -408,11 +406,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_ChargeUpCoroutine"/> which shadows <see cref="global::Celeste.AngryOshiro.ChargeUpCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator orig_ChargeUpCoroutine(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator orig_ChargeUpCoroutine(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_ChargeUpCoroutine"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.ChargeUpCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator hook_ChargeUpCoroutine(orig_ChargeUpCoroutine orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ChargeUpCoroutine(orig_ChargeUpCoroutine orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.ChargeUpCoroutine"/>.
         /// </summary>
@@ -432,11 +430,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_AttackBegin"/> which shadows <see cref="global::Celeste.AngryOshiro.AttackBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_AttackBegin(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AttackBegin(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_AttackBegin"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.AttackBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_AttackBegin(orig_AttackBegin orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AttackBegin(orig_AttackBegin orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.AttackBegin"/>.
         /// </summary>
@@ -455,11 +453,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_AttackEnd"/> which shadows <see cref="global::Celeste.AngryOshiro.AttackEnd"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_AttackEnd(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AttackEnd(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_AttackEnd"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.AttackEnd"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_AttackEnd(orig_AttackEnd orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AttackEnd(orig_AttackEnd orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.AttackEnd"/>.
         /// </summary>
@@ -478,11 +476,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_AttackUpdate"/> which shadows <see cref="global::Celeste.AngryOshiro.AttackUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int orig_AttackUpdate(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_AttackUpdate(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_AttackUpdate"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.AttackUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int hook_AttackUpdate(orig_AttackUpdate orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_AttackUpdate(orig_AttackUpdate orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.AttackUpdate"/>.
         /// </summary>
@@ -501,11 +499,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_AttackCoroutine"/> which shadows <see cref="global::Celeste.AngryOshiro.AttackCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator orig_AttackCoroutine(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator orig_AttackCoroutine(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_AttackCoroutine"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.AttackCoroutine"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate IEnumerator hook_AttackCoroutine(orig_AttackCoroutine orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_AttackCoroutine(orig_AttackCoroutine orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.AttackCoroutine"/>.
         /// </summary>
@@ -524,11 +522,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_EnterDummyMode"/> which shadows <see cref="global::Celeste.AngryOshiro.EnterDummyMode"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_EnterDummyMode(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EnterDummyMode(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_EnterDummyMode"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.EnterDummyMode"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_EnterDummyMode(orig_EnterDummyMode orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EnterDummyMode(orig_EnterDummyMode orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.EnterDummyMode"/>.
         /// </summary>
@@ -547,11 +545,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_LeaveDummyMode"/> which shadows <see cref="global::Celeste.AngryOshiro.LeaveDummyMode"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_LeaveDummyMode(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LeaveDummyMode(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_LeaveDummyMode"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.LeaveDummyMode"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_LeaveDummyMode(orig_LeaveDummyMode orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LeaveDummyMode(orig_LeaveDummyMode orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.LeaveDummyMode"/>.
         /// </summary>
@@ -570,11 +568,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_WaitingUpdate"/> which shadows <see cref="global::Celeste.AngryOshiro.WaitingUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int orig_WaitingUpdate(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_WaitingUpdate(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_WaitingUpdate"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.WaitingUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int hook_WaitingUpdate(orig_WaitingUpdate orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_WaitingUpdate(orig_WaitingUpdate orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.WaitingUpdate"/>.
         /// </summary>
@@ -593,11 +591,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_HurtBegin"/> which shadows <see cref="global::Celeste.AngryOshiro.HurtBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_HurtBegin(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_HurtBegin(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_HurtBegin"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.HurtBegin"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_HurtBegin(orig_HurtBegin orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_HurtBegin(orig_HurtBegin orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.HurtBegin"/>.
         /// </summary>
@@ -616,11 +614,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as <see cref="global::Celeste.AngryOshiro.orig_HurtUpdate"/> which shadows <see cref="global::Celeste.AngryOshiro.HurtUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int orig_HurtUpdate(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_HurtUpdate(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook close to <see cref="global::Celeste.AngryOshiro.orig_HurtUpdate"/> which when applied extends the signature with an orig and shadows <see cref="global::Celeste.AngryOshiro.HurtUpdate"/>.
         /// </summary>
-        [EMI(EMI.Never)] public delegate int hook_HurtUpdate(orig_HurtUpdate orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_HurtUpdate(orig_HurtUpdate orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours <see cref="global::Celeste.AngryOshiro.HurtUpdate"/>.
         /// </summary>
@@ -639,11 +637,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as the compiler-generated constructor callback taking a string.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_CtorLambdaString(global::Celeste.AngryOshiro self, string s);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CtorLambdaString(global::Celeste.AngryOshiro self, string s);
         /// <summary>
         /// A hook for the compiler-generated constructor callback taking a string, extended with an orig.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_CtorLambdaString(orig_CtorLambdaString orig, global::Celeste.AngryOshiro self, string s);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CtorLambdaString(orig_CtorLambdaString orig, global::Celeste.AngryOshiro self, string s);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours the compiler-generated constructor callback taking a string.
         /// </summary>
@@ -665,11 +663,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as the compiler-generated parameterless constructor callback.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_CtorLambdaVoid(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CtorLambdaVoid(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook for the compiler-generated parameterless constructor callback, extended with an orig.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_CtorLambdaVoid(orig_CtorLambdaVoid orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CtorLambdaVoid(orig_CtorLambdaVoid orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours the compiler-generated parameterless constructor callback.
         /// </summary>
@@ -687,11 +685,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as the compiler-generated constructor callback taking a float.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_CtorLambdaFloat(global::Celeste.AngryOshiro self, float f);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CtorLambdaFloat(global::Celeste.AngryOshiro self, float f);
         /// <summary>
         /// A hook for the compiler-generated constructor callback taking a float, extended with an orig.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_CtorLambdaFloat(orig_CtorLambdaFloat orig, global::Celeste.AngryOshiro self, float f);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CtorLambdaFloat(orig_CtorLambdaFloat orig, global::Celeste.AngryOshiro self, float f);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours the compiler-generated constructor callback taking a float.
         /// </summary>
@@ -709,11 +707,11 @@ namespace On.Celeste {
         /// <summary>
         /// A detour with the same signature as the compiler-generated callback inside ChaseCoroutine.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void orig_ChaseCoroutineLambda(global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ChaseCoroutineLambda(global::Celeste.AngryOshiro self);
         /// <summary>
         /// A hook for the compiler-generated callback inside ChaseCoroutine, extended with an orig.
         /// </summary>
-        [EMI(EMI.Never)] public delegate void hook_ChaseCoroutineLambda(orig_ChaseCoroutineLambda orig, global::Celeste.AngryOshiro self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ChaseCoroutineLambda(orig_ChaseCoroutineLambda orig, global::Celeste.AngryOshiro self);
         /// <summary>
         /// A <see cref="global::MonoMod.RuntimeDetour.HookGen.IDetour"/> which detours the compiler-generated callback inside ChaseCoroutine.
         /// </summary>

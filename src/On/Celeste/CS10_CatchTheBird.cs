@@ -2,7 +2,6 @@ using Celeste;
 using Microsoft.Xna.Framework;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Monocle;
 using System;
 using System.CodeDom.Compiler;

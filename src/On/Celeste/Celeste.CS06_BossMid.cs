@@ -3,7 +3,6 @@ using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using MonoMod.Cil;
 using System.Collections;
 using System.ComponentModel;
 using System.Reflection;
-using MonoMod.Utils;
 
 namespace On.Celeste {
     /// <summary>

@@ -2,7 +2,6 @@ using Celeste;
 using Microsoft.Xna.Framework;
 using Monocle;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using System;
 using MonoMod.RuntimeDetour.HookGen;

@@ -5,7 +5,6 @@ using Celeste;
 using Microsoft.Xna.Framework;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;

@@ -7,7 +7,6 @@ using Mono.Cecil;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Security;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace On.Celeste {
     /// <summary>
     /// Wrapper hooks for the spinner's constructor, its per-frame Update and its player-contact

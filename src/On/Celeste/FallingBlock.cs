@@ -106,13 +106,13 @@ namespace On.Celeste {
             add {
                 HookEndpointManager.Add<hook_OnStaticMoverTrigger>(typeof(global::Celeste.FallingBlock).GetMethod("OnStaticMoverTrigger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(StaticMover)
+                    typeof(global::Celeste.StaticMover)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_OnStaticMoverTrigger>(typeof(global::Celeste.FallingBlock).GetMethod("OnStaticMoverTrigger", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(StaticMover)
+                    typeof(global::Celeste.StaticMover)
                 }, null), value);
             }
         }

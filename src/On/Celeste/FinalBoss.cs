@@ -10,7 +10,6 @@ using Monocle;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;

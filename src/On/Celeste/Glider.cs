@@ -8,7 +8,6 @@ using System.Collections;
 using Microsoft.Xna.Framework;
 using System.ComponentModel;
 using System.Reflection;
-using MonoMod.Utils;
 using FMOD.Studio;
 using Celeste.Mod;
 using Monocle;

@@ -8,7 +8,6 @@ using Mono.Cecil;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Monocle;
 
 namespace On.Celeste

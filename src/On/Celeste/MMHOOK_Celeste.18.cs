@@ -2,7 +2,6 @@ using Celeste;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;

@@ -114,6 +114,56 @@ namespace On.Celeste {
         }
 
     }
+
+    /// <summary>
+    /// Only the delegate pairs that IL.Celeste.BadelineDummy names; no On events.
+    /// </summary>
+    public static class BadelineDummy {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 position);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 position);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Appear(global::Celeste.BadelineDummy self, global::Celeste.Level level, bool silent);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Appear(orig_Appear orig, global::Celeste.BadelineDummy self, global::Celeste.Level level, bool silent);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Vanish(global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Vanish(orig_Vanish orig, global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Shockwave(global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Shockwave(orig_Shockwave orig, global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FloatTo(global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 target, int? turnAtEndTo, bool faceDirection, bool fadeLight, bool quickEnd);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FloatTo(orig_FloatTo orig, global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 target, int? turnAtEndTo, bool faceDirection, bool fadeLight, bool quickEnd);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_WalkTo(global::Celeste.BadelineDummy self, float x, float speed);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_WalkTo(orig_WalkTo orig, global::Celeste.BadelineDummy self, float x, float speed);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SmashBlock(global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 direction);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SmashBlock(orig_SmashBlock orig, global::Celeste.BadelineDummy self, global::Microsoft.Xna.Framework.Vector2 direction);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Render(global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Render(orig_Render orig, global::Celeste.BadelineDummy self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Lambda0(global::Celeste.BadelineDummy self, string s);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Lambda0(orig_ctor_Lambda0 orig, global::Celeste.BadelineDummy self, string s);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Lambda1(global::Celeste.BadelineDummy self, float f);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Lambda1(orig_ctor_Lambda1 orig, global::Celeste.BadelineDummy self, float f);
+    }
 }
 namespace IL.Celeste {
     /// <summary>
@@ -203,21 +253,20 @@ namespace IL.Celeste {
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Lambda0 {
             add {
-                // Looked up by literal name with one string parameter. The type argument is used
-                // as it stands.
-                HookEndpointManager.Modify<On.Celeste.BadelineDummy.ld>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                // Looked up by literal name with one string parameter.
+                HookEndpointManager.Modify<On.Celeste.BadelineDummy.hook_ctor_Lambda0>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.BadelineDummy.ld>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.BadelineDummy.hook_ctor_Lambda0>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Lambda1 {
             add {
                 // Same literal-name lookup as above, this time with one float parameter.
-                HookEndpointManager.Modify<On.Celeste.BadelineDummy.lf>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.BadelineDummy.hook_ctor_Lambda1>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.BadelineDummy.lf>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.BadelineDummy.hook_ctor_Lambda1>((typeof(global::Celeste.BadelineDummy)).GetMethod("<.ctor>b__9_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
 

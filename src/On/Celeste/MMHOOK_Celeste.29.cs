@@ -7,7 +7,6 @@ using MonoMod.Cil;
 using Microsoft.Xna.Framework;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -96,10 +95,10 @@ namespace On.Celeste {
         public static event hook_AppearSequence AppearSequence{
             add {
                 // AppearSequence is matched by its single Monocle.Sprite parameter.
-                HookEndpointManager.Add<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
             }
         }
 
@@ -107,13 +106,13 @@ namespace On.Celeste {
         public static event hook_CtorTweenUpdate CtorTweenUpdate{
             add {
                 // The name is matched literally, angle brackets and dots included. Only an
-                // instance member with exactly this text as its name and a single Monocle.Tween
+                // instance member with exactly this text as its name and a single global::Monocle.Tween
                 // parameter is found; any other name or signature makes GetMethod return null.
-                HookEndpointManager.Add<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
             }
             remove {
                 // Keep this string identical to the one in add, or removal targets nothing.
-                HookEndpointManager.Remove<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
             }
         }
 
@@ -161,21 +160,21 @@ namespace On.Celeste {
         public delegate void hook_Render(orig_Render orig, global::Celeste.HeartGemDisplay self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_AppearSequence(global::Celeste.HeartGemDisplay self, Monocle.Sprite sprite);
+        public delegate System.Collections.IEnumerator orig_AppearSequence(global::Celeste.HeartGemDisplay self, global::Monocle.Sprite sprite);
         /// <summary>
         /// The IEnumerator a hook returns is the value handed back to the caller. A hook must
         /// return one, either the one from orig or its own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_AppearSequence(orig_AppearSequence orig, global::Celeste.HeartGemDisplay self, Monocle.Sprite sprite);
+        public delegate System.Collections.IEnumerator hook_AppearSequence(orig_AppearSequence orig, global::Celeste.HeartGemDisplay self, global::Monocle.Sprite sprite);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CtorTweenUpdate(global::Celeste.HeartGemDisplay self, Monocle.Tween t);
+        public delegate void orig_CtorTweenUpdate(global::Celeste.HeartGemDisplay self, global::Monocle.Tween t);
         /// <summary>
         /// self is the display instance and t is the Tween passed to the target member.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CtorTweenUpdate(orig_CtorTweenUpdate orig, global::Celeste.HeartGemDisplay self, Monocle.Tween t);
+        public delegate void hook_CtorTweenUpdate(orig_CtorTweenUpdate orig, global::Celeste.HeartGemDisplay self, global::Monocle.Tween t);
 
     }
 }
@@ -252,10 +251,10 @@ namespace IL.Celeste {
         /// <summary>Add IL editing callback for method AppearSequence</summary>
         public static event ILContext.Manipulator AppearSequence {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
             }
         }
 
@@ -264,10 +263,10 @@ namespace IL.Celeste {
             add {
                 // This literal name must stay identical to the one used by the On event for the
                 // same member.
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
             }
         }
 

@@ -17,7 +17,6 @@ using Microsoft.Xna.Framework;
 using Mono.Cecil;
 using Monocle;
 using MonoMod;
-using MonoMod.InlineRT;
 using System.ComponentModel;
 using System.Collections.Generic;
 namespace On.Celeste {

@@ -9,7 +9,6 @@ using Mono.Cecil.Cil;
 using Mono.Collections.Generic;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 
 namespace On.Celeste {

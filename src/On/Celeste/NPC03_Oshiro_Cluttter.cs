@@ -51,19 +51,19 @@ namespace On.Celeste {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Added(orig_Added orig, global::Celeste.NPC03_Oshiro_Cluttter self, Monocle.Scene scene);
+        public delegate void hook_Added(orig_Added orig, global::Celeste.NPC03_Oshiro_Cluttter self, global::Monocle.Scene scene);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Added(global::Celeste.NPC03_Oshiro_Cluttter self, Monocle.Scene scene);
+        public delegate void orig_Added(global::Celeste.NPC03_Oshiro_Cluttter self, global::Monocle.Scene scene);
 
         public static event hook_Added Added {
             add {
                 // NonPublic is included so the lookup still finds Added when it is protected or
                 // private. Instance keeps a static method of the same name from matching.
-                HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+                HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+                HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -241,10 +241,10 @@ namespace IL.Celeste {
 
         public static event ILContext.Manipulator Added {
             add {
-                HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Cluttter.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Cluttter.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Cluttter.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Monocle.Scene) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Cluttter.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Cluttter).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 

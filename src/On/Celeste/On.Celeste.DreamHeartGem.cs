@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Celeste;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 

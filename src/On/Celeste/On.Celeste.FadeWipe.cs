@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using Celeste;
 using Monocle;
-using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Celeste {
 	/// <summary>

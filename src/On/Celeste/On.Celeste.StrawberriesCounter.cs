@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using Celeste;
-using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Celeste {
 	/// <summary>

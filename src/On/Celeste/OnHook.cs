@@ -1,5 +1,4 @@
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
@@ -107,6 +106,43 @@ namespace On.Celeste {
         public delegate void hook_SetFrame(orig_SetFrame orig, global::Celeste.PlayerPlayback self, int index);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::Celeste.PlayerPlayback self);
+    }
+    /// <summary>
+    /// Only the delegate pairs that IL.Celeste.WallBooster names; no On events.
+    /// </summary>
+    public static class WallBooster {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Vector2_float_bool_bool(global::Celeste.WallBooster self, global::Microsoft.Xna.Framework.Vector2 position, float height, bool left, bool notCoreMode);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Vector2_float_bool_bool(orig_ctor_Vector2_float_bool_bool orig, global::Celeste.WallBooster self, global::Microsoft.Xna.Framework.Vector2 position, float height, bool left, bool notCoreMode);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_EntityData_Vector2(global::Celeste.WallBooster self, global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_EntityData_Vector2(orig_ctor_EntityData_Vector2 orig, global::Celeste.WallBooster self, global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BuildSprite(global::Celeste.WallBooster self, bool left);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BuildSprite(orig_BuildSprite orig, global::Celeste.WallBooster self, bool left);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Added(global::Celeste.WallBooster self, global::Monocle.Scene scene);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Added(orig_Added orig, global::Celeste.WallBooster self, global::Monocle.Scene scene);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnChangeMode(global::Celeste.WallBooster self, global::Celeste.Session.CoreModes mode);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnChangeMode(orig_OnChangeMode orig, global::Celeste.WallBooster self, global::Celeste.Session.CoreModes mode);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::Celeste.WallBooster self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::Celeste.WallBooster self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PositionIdleSfx(global::Celeste.WallBooster self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PositionIdleSfx(orig_PositionIdleSfx orig, global::Celeste.WallBooster self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnChangeMode_b__11_0(global::Celeste.WallBooster self, global::Monocle.Sprite sprite);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnChangeMode_b__11_0(orig_OnChangeMode_b__11_0 orig, global::Celeste.WallBooster self, global::Monocle.Sprite sprite);
     }
 }
 namespace IL.Celeste {

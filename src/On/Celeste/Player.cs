@@ -325,16 +325,28 @@ namespace On.Celeste {
         public delegate bool hook_bxb(orig_bxb orig, global::Celeste.Player self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_bxb(global::Celeste.Player self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_bxc(orig_bxc orig, global::Celeste.Player self, string anim);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_bxc(global::Celeste.Player self, string anim);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_bxd(orig_bxd orig, global::Celeste.Player self, string anim);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_bxd(global::Celeste.Player self, string anim);
 
         /// <summary>
         /// last and next arrive in the order the Type array in bxe's lookup lists them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_bxe(orig_bxe orig, global::Celeste.Player self, string last, string next);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_bxe(global::Celeste.Player self, string last, string next);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CallDashEvents(orig_CallDashEvents orig, global::Celeste.Player self);

@@ -44,8 +44,8 @@ namespace On.Celeste {
         }
 
         public static event hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
-            add { HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(Ctor(typeof(EntityData), typeof(Vector2)), value); }
-            remove { HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(Ctor(typeof(EntityData), typeof(Vector2)), value); }
+            add { HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(Ctor(typeof(global::Celeste.EntityData), typeof(Vector2)), value); }
+            remove { HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(Ctor(typeof(global::Celeste.EntityData), typeof(Vector2)), value); }
         }
 
         /// <summary>
@@ -57,18 +57,18 @@ namespace On.Celeste {
         }
 
         public static event hook_OnPlayer OnPlayer {
-            add { HookEndpointManager.Add<hook_OnPlayer>(Method("OnPlayer", typeof(Player)), value); }
-            remove { HookEndpointManager.Remove<hook_OnPlayer>(Method("OnPlayer", typeof(Player)), value); }
+            add { HookEndpointManager.Add<hook_OnPlayer>(Method("OnPlayer", typeof(global::Celeste.Player)), value); }
+            remove { HookEndpointManager.Remove<hook_OnPlayer>(Method("OnPlayer", typeof(global::Celeste.Player)), value); }
         }
 
         public static event hook_OnHoldable OnHoldable {
-            add { HookEndpointManager.Add<hook_OnHoldable>(Method("OnHoldable", typeof(Holdable)), value); }
-            remove { HookEndpointManager.Remove<hook_OnHoldable>(Method("OnHoldable", typeof(Holdable)), value); }
+            add { HookEndpointManager.Add<hook_OnHoldable>(Method("OnHoldable", typeof(global::Celeste.Holdable)), value); }
+            remove { HookEndpointManager.Remove<hook_OnHoldable>(Method("OnHoldable", typeof(global::Celeste.Holdable)), value); }
         }
 
         public static event hook_OnSeeker OnSeeker {
-            add { HookEndpointManager.Add<hook_OnSeeker>(Method("OnSeeker", typeof(Seeker)), value); }
-            remove { HookEndpointManager.Remove<hook_OnSeeker>(Method("OnSeeker", typeof(Seeker)), value); }
+            add { HookEndpointManager.Add<hook_OnSeeker>(Method("OnSeeker", typeof(global::Celeste.Seeker)), value); }
+            remove { HookEndpointManager.Remove<hook_OnSeeker>(Method("OnSeeker", typeof(global::Celeste.Seeker)), value); }
         }
 
         public static event hook_Update Update {
@@ -122,11 +122,11 @@ namespace On.Celeste {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_Lambda3(orig_ctor_Lambda3 orig, global::Celeste.TouchSwitch self, float v);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnHoldable(orig_OnHoldable orig, global::Celeste.TouchSwitch self, Holdable h);
+        public delegate void hook_OnHoldable(orig_OnHoldable orig, global::Celeste.TouchSwitch self, global::Celeste.Holdable h);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPlayer(orig_OnPlayer orig, global::Celeste.TouchSwitch self, Player player);
+        public delegate void hook_OnPlayer(orig_OnPlayer orig, global::Celeste.TouchSwitch self, global::Celeste.Player player);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSeeker(orig_OnSeeker orig, global::Celeste.TouchSwitch self, Seeker seeker);
+        public delegate void hook_OnSeeker(orig_OnSeeker orig, global::Celeste.TouchSwitch self, global::Celeste.Seeker seeker);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Render(orig_Render orig, global::Celeste.TouchSwitch self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -134,7 +134,7 @@ namespace On.Celeste {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::Celeste.TouchSwitch self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_EntityData_Vector2(orig_ctor_EntityData_Vector2 orig, global::Celeste.TouchSwitch self, EntityData data, Vector2 offset);
+        public delegate void hook_ctor_EntityData_Vector2(orig_ctor_EntityData_Vector2 orig, global::Celeste.TouchSwitch self, global::Celeste.EntityData data, Vector2 offset);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_Vector2(orig_ctor_Vector2 orig, global::Celeste.TouchSwitch self, Vector2 position);
         /// <summary>
@@ -150,11 +150,11 @@ namespace On.Celeste {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Lambda3(global::Celeste.TouchSwitch self, float v);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnHoldable(global::Celeste.TouchSwitch self, Holdable h);
+        public delegate void orig_OnHoldable(global::Celeste.TouchSwitch self, global::Celeste.Holdable h);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPlayer(global::Celeste.TouchSwitch self, Player player);
+        public delegate void orig_OnPlayer(global::Celeste.TouchSwitch self, global::Celeste.Player player);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSeeker(global::Celeste.TouchSwitch self, Seeker seeker);
+        public delegate void orig_OnSeeker(global::Celeste.TouchSwitch self, global::Celeste.Seeker seeker);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Render(global::Celeste.TouchSwitch self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace On.Celeste {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Celeste.TouchSwitch self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_EntityData_Vector2(global::Celeste.TouchSwitch self, EntityData data, Vector2 offset);
+        public delegate void orig_ctor_EntityData_Vector2(global::Celeste.TouchSwitch self, global::Celeste.EntityData data, Vector2 offset);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Vector2(global::Celeste.TouchSwitch self, Vector2 position);
     }

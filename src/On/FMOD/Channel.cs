@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Graphics;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Celeste;
 using FMOD;
 using FMOD.Studio;
-using MonoMod.Utils;
 
 namespace On.FMOD {
     public static partial class ChannelControl {

@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 using System.Reflection;
 using System.ComponentModel;
-using MonoMod.Utils;
 using Celeste;
 namespace On.FMOD {
     /// <summary>

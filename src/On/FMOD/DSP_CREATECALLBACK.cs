@@ -18,13 +18,13 @@ namespace On.FMOD {
         /// keyword.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_CREATECALLBACK self, object @object, System.IntPtr method);
+        public delegate void orig_ctor(global::FMOD.DSP_CREATECALLBACK self, object @object, global::System.IntPtr method);
         /// <summary>
         /// Handlers get orig first. A handler that never calls orig keeps the original constructor
         /// body from running.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_CREATECALLBACK self, object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_CREATECALLBACK self, object @object, global::System.IntPtr method);
         /// <summary>
         /// Delegate types expose a constructor taking the target object and an IntPtr method
         /// pointer, and the Type array selects exactly that overload.
@@ -34,12 +34,12 @@ namespace On.FMOD {
                 // Instance is required because GetConstructor finds nothing unless Instance or
                 // Static is given. Adding both visibility flags finds the constructor whatever its
                 // access.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Lookup must stay identical to add, and the handler passed in must be the same
                 // delegate instance that was added.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -64,35 +64,35 @@ namespace On.FMOD {
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.AsyncCallback callback, object @object);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// BeginInvoke takes the same ref state plus the AsyncCallback and state object used for
         /// asynchronous calls. The returned IAsyncResult is the one later given to EndInvoke.
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke {
             add {
-                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.IAsyncResult result);
+        public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.IAsyncResult result);
+        public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.DSP_CREATECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         /// <summary>
         /// EndInvoke repeats the ref DSP_STATE because an asynchronous call hands back ref
         /// arguments only here, together with the IAsyncResult from BeginInvoke.
         /// </summary>
         public static event hook_EndInvoke EndInvoke {
             add {
-                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }
@@ -108,11 +108,11 @@ namespace IL.FMOD {
             add {
                 // The type argument names the matching On delegate. Keep this lookup identical to
                 // the On event so both act on one constructor.
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that was added.
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
@@ -125,18 +125,18 @@ namespace IL.FMOD {
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }

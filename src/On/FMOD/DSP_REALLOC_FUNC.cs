@@ -3,7 +3,6 @@ using FMOD;
 using FMOD.Studio;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -13,13 +13,13 @@ namespace On.FMOD {
     public static class DSP_RELEASECALLBACK {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_RELEASECALLBACK self, object @object, System.IntPtr method);
+        public delegate void orig_ctor(global::FMOD.DSP_RELEASECALLBACK self, object @object, global::System.IntPtr method);
         /// <summary>
         /// The handler decides whether orig runs at all. Skipping it leaves the original
         /// constructor body unexecuted.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_RELEASECALLBACK self, object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_RELEASECALLBACK self, object @object, global::System.IntPtr method);
         /// <summary>
         /// The Type array of object and IntPtr picks the delegate constructor that takes the target
         /// and the method pointer.
@@ -28,12 +28,12 @@ namespace On.FMOD {
             add {
                 // Instance must be present for GetConstructor to find anything, and both
                 // visibility flags make access level irrelevant.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Must resolve the same constructor as add and receive the very delegate instance
                 // that was added.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -58,35 +58,35 @@ namespace On.FMOD {
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.AsyncCallback callback, object @object);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// The hook sees the ref state, the AsyncCallback and the state object. The IAsyncResult it
         /// returns is the one EndInvoke later receives.
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke {
             add {
-                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.IAsyncResult result);
+        public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.IAsyncResult result);
+        public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.DSP_RELEASECALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         /// <summary>
         /// The ref DSP_STATE appears again because an asynchronous call returns ref arguments only
         /// at EndInvoke, along with the IAsyncResult.
         /// </summary>
         public static event hook_EndInvoke EndInvoke {
             add {
-                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }
@@ -102,11 +102,11 @@ namespace IL.FMOD {
             add {
                 // The type argument refers to the matching On delegate. This lookup must match the
                 // On event's so both target one constructor.
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Pass the same manipulator instance that was given to add.
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
@@ -119,18 +119,18 @@ namespace IL.FMOD {
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.IAsyncResult), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }

@@ -11,12 +11,12 @@ namespace On.FMOD {
         /// <summary>
         /// Delegate type for the original FMOD.DSP_SETPARAM_INT_CALLBACK.ctor, passed to On.FMOD.DSP_SETPARAM_INT_CALLBACK.ctor hooks.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::FMOD.DSP_SETPARAM_INT_CALLBACK self, object @object, nint method);
         /// <summary>
         /// Delegate type for FMOD.DSP_SETPARAM_INT_CALLBACK.ctor to allow attaching custom logic via On.FMOD.DSP_SETPARAM_INT_CALLBACK.ctor.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_SETPARAM_INT_CALLBACK self, object @object, nint method);
         /// <summary>
         /// Event hook-in for FMOD.DSP_SETPARAM_INT_CALLBACK.ctor.
@@ -27,22 +27,22 @@ namespace On.FMOD {
             // because all four hooked members are instance members, which is why self leads every
             // orig and hook delegate. If the list stops matching, GetConstructor returns null and
             // that null is what reaches HookEndpointManager.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Detaching repeats the lookup in add and needs the same delegate instance that was
             // attached. A new lambda with an identical body is a different delegate and does not
             // match the registered one.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
         /// Delegate type for the original FMOD.DSP_SETPARAM_INT_CALLBACK.Invoke, passed to On.FMOD.DSP_SETPARAM_INT_CALLBACK.Invoke hooks.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT orig_Invoke(global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, int value);
         /// <summary>
         /// Delegate type for FMOD.DSP_SETPARAM_INT_CALLBACK.Invoke to allow attaching custom logic via On.FMOD.DSP_SETPARAM_INT_CALLBACK.Invoke.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT hook_Invoke(orig_Invoke orig, global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, int value);
         /// <summary>
         /// Event hook-in for FMOD.DSP_SETPARAM_INT_CALLBACK.Invoke.
@@ -53,21 +53,21 @@ namespace On.FMOD {
             // The two ints are index then value, in the order orig_Invoke declares them. A hook
             // receives orig and decides whether to call it; the FMOD.RESULT the hook returns is
             // what the caller of Invoke gets.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
             // This lookup must stay identical to the one in add, or removal addresses a different
             // member than the one hooked.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
         }
 
         /// <summary>
         /// Delegate type for the original FMOD.DSP_SETPARAM_INT_CALLBACK.BeginInvoke, passed to On.FMOD.DSP_SETPARAM_INT_CALLBACK.BeginInvoke hooks.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, int value, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// Delegate type for FMOD.DSP_SETPARAM_INT_CALLBACK.BeginInvoke to allow attaching custom logic via On.FMOD.DSP_SETPARAM_INT_CALLBACK.BeginInvoke.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, int value, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// Event hook-in for FMOD.DSP_SETPARAM_INT_CALLBACK.BeginInvoke.
@@ -76,19 +76,19 @@ namespace On.FMOD {
             // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
             // object. Its array is the Invoke array with those two appended, so 3 entries become
             // 5. The ref on dsp_state carries over.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
         /// Delegate type for the original FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke, passed to On.FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke hooks.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         /// <summary>
         /// Delegate type for FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke to allow attaching custom logic via On.FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.DSP_SETPARAM_INT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         /// <summary>
         /// Event hook-in for FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke.
@@ -97,8 +97,8 @@ namespace On.FMOD {
             // EndInvoke takes back only the ref parameters of Invoke, followed by the
             // IAsyncResult. That is why dsp_state appears here while index and value, passed by
             // value, do not. The array drops from Invoke's 3 entries to 2.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }
@@ -115,9 +115,9 @@ namespace IL.FMOD {
             // Modify is given the On hook delegate type as its type argument. That ties IL
             // manipulators for this constructor to the same signature as the On.FMOD ctor hooks,
             // so if the signature changes, both declarations must change together.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Like Remove, Unmodify needs the same Manipulator instance that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace IL.FMOD {
             // This parameter array must match the one used by the On.FMOD Invoke event, since both
             // target the same method. If they diverge, IL edits and wrapping hooks land on
             // different members.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -137,16 +137,16 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             // The five-entry array mirrors the BeginInvoke lookup in the On.FMOD class; keep the
             // two in step.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
         /// IL manipulator for FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }

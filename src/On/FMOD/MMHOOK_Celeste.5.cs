@@ -9,7 +9,6 @@ using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
-using MonoMod.Utils;
 using System.Reflection;
 using MonoMod.Cil;
 using System.ComponentModel;
@@ -23,12 +22,12 @@ namespace On.FMOD {
         /// Delegate type for a hook on .ctor. Use DSP_RESETCALLBACK.ctor+= to add your hook!
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_RESETCALLBACK self, System.Object @object, nint method);
+        public delegate void orig_ctor(global::FMOD.DSP_RESETCALLBACK self, global::System.Object @object, nint method);
         /// <summary>
         /// Delegate type for a detour of .ctor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_RESETCALLBACK self, System.Object @object, nint method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_RESETCALLBACK self, global::System.Object @object, nint method);
         /// <summary>
         /// Delegate type for a hook on Invoke. Use DSP_RESETCALLBACK.Invoke+= to add your hook!
         /// </summary>
@@ -43,12 +42,12 @@ namespace On.FMOD {
         /// Delegate type for a hook on BeginInvoke. Use DSP_RESETCALLBACK.BeginInvoke+= to add your hook!
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::FMOD.DSP_RESETCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, AsyncCallback callback, System.Object @object);
+        public delegate IAsyncResult orig_BeginInvoke(global::FMOD.DSP_RESETCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, AsyncCallback callback, global::System.Object @object);
         /// <summary>
         /// Delegate type for a detour of BeginInvoke.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_RESETCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, AsyncCallback callback, System.Object @object);
+        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_RESETCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, AsyncCallback callback, global::System.Object @object);
         /// <summary>
         /// Delegate type for a hook on EndInvoke. Use DSP_RESETCALLBACK.EndInvoke+= to add your hook!
         /// </summary>
@@ -72,7 +71,7 @@ namespace On.FMOD {
                 HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_RESETCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -82,7 +81,7 @@ namespace On.FMOD {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_RESETCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -123,7 +122,7 @@ namespace On.FMOD {
                 HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_RESETCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -132,7 +131,7 @@ namespace On.FMOD {
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_RESETCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -180,7 +179,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Modify<global::On.FMOD.DSP_RESETCALLBACK.hook_ctor>(typeof(global::FMOD.DSP_RESETCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -190,7 +189,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Unmodify<global::On.FMOD.DSP_RESETCALLBACK.hook_ctor>(typeof(global::FMOD.DSP_RESETCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -231,7 +230,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Modify<global::On.FMOD.DSP_RESETCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_RESETCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -240,7 +239,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Unmodify<global::On.FMOD.DSP_RESETCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_RESETCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -280,32 +279,32 @@ namespace On.FMOD {
         /// Delegate type for a hook on .ctor. Use DSP_SETPOSITIONCALLBACK.ctor+= to add your hook!
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_SETPOSITIONCALLBACK self, System.Object @object, nint method);
+        public delegate void orig_ctor(global::FMOD.DSP_SETPOSITIONCALLBACK self, global::System.Object @object, nint method);
         /// <summary>
         /// Delegate type for a detour of .ctor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, System.Object @object, nint method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, global::System.Object @object, nint method);
         /// <summary>
         /// Delegate type for a hook on Invoke. Use DSP_SETPOSITIONCALLBACK.Invoke+= to add your hook!
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT orig_Invoke(global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.UInt32 pos);
+        public delegate global::FMOD.RESULT orig_Invoke(global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.UInt32 pos);
         /// <summary>
         /// Delegate type for a detour of Invoke.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT hook_Invoke(orig_Invoke orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.UInt32 pos);
+        public delegate global::FMOD.RESULT hook_Invoke(orig_Invoke orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.UInt32 pos);
         /// <summary>
         /// Delegate type for a hook on BeginInvoke. Use DSP_SETPOSITIONCALLBACK.BeginInvoke+= to add your hook!
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.UInt32 pos, AsyncCallback callback, System.Object @object);
+        public delegate IAsyncResult orig_BeginInvoke(global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.UInt32 pos, AsyncCallback callback, global::System.Object @object);
         /// <summary>
         /// Delegate type for a detour of BeginInvoke.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, System.UInt32 pos, AsyncCallback callback, System.Object @object);
+        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_SETPOSITIONCALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.UInt32 pos, AsyncCallback callback, global::System.Object @object);
         /// <summary>
         /// Delegate type for a hook on EndInvoke. Use DSP_SETPOSITIONCALLBACK.EndInvoke+= to add your hook!
         /// </summary>
@@ -326,7 +325,7 @@ namespace On.FMOD {
                 HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -336,7 +335,7 @@ namespace On.FMOD {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -351,7 +350,7 @@ namespace On.FMOD {
                 HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("Invoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32) },
                     null
                 ), value);
             }
@@ -361,7 +360,7 @@ namespace On.FMOD {
                 HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("Invoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32) },
                     null
                 ), value);
             }
@@ -376,7 +375,7 @@ namespace On.FMOD {
                 HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -385,7 +384,7 @@ namespace On.FMOD {
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -432,7 +431,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Modify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -441,7 +440,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Unmodify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(nint) },
+                    new Type[] { typeof(global::System.Object), typeof(nint) },
                     null
                 ), value);
             }
@@ -456,7 +455,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Modify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("Invoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32) },
                     null
                 ), value);
             }
@@ -465,7 +464,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Unmodify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("Invoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32) },
                     null
                 ), value);
             }
@@ -480,7 +479,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Modify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }
@@ -489,7 +488,7 @@ namespace IL.FMOD {
                 HookEndpointManager.Unmodify<global::On.FMOD.DSP_SETPOSITIONCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPOSITIONCALLBACK).GetMethod("BeginInvoke", 
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(System.UInt32), typeof(AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.UInt32), typeof(AsyncCallback), typeof(global::System.Object) },
                     null
                 ), value);
             }

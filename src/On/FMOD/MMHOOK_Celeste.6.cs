@@ -72,9 +72,9 @@ namespace On.FMOD {
         /// handlers their signatures.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_PROCESS_CALLBACK self, System.Object @object, System.IntPtr method);
+        public delegate void orig_ctor(global::FMOD.DSP_PROCESS_CALLBACK self, global::System.Object @object, global::System.IntPtr method);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_PROCESS_CALLBACK self, System.Object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_PROCESS_CALLBACK self, global::System.Object @object, global::System.IntPtr method);
         /// <summary>
         /// orig_ delegates list the target's parameters with the instance first as self, and hook_
         /// delegates put orig in front of that. Both must line up with the target's parameters in
@@ -90,9 +90,9 @@ namespace On.FMOD {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT hook_Invoke(orig_Invoke orig, global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, uint length, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, bool inputsidle, global::FMOD.DSP_PROCESS_OPERATION op);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, uint length, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, bool inputsidle, global::FMOD.DSP_PROCESS_OPERATION op, global::System.AsyncCallback callback, System.Object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, uint length, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, bool inputsidle, global::FMOD.DSP_PROCESS_OPERATION op, global::System.AsyncCallback callback, global::System.Object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, uint length, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, bool inputsidle, global::FMOD.DSP_PROCESS_OPERATION op, global::System.AsyncCallback callback, System.Object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, uint length, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, bool inputsidle, global::FMOD.DSP_PROCESS_OPERATION op, global::System.AsyncCallback callback, global::System.Object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_PROCESS_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, ref global::FMOD.DSP_BUFFER_ARRAY inbufferarray, ref global::FMOD.DSP_BUFFER_ARRAY outbufferarray, global::System.IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -192,9 +192,9 @@ namespace On.FMOD {
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, System.Object @object, System.IntPtr method);
+        public delegate void orig_ctor(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, global::System.Object @object, global::System.IntPtr method);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, System.Object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, global::System.Object @object, global::System.IntPtr method);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT orig_Invoke(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value);
         /// <summary>
@@ -205,9 +205,9 @@ namespace On.FMOD {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT hook_Invoke(orig_Invoke orig, global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value, global::System.AsyncCallback callback, System.Object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value, global::System.AsyncCallback callback, global::System.Object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value, global::System.AsyncCallback callback, System.Object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, int index, float value, global::System.AsyncCallback callback, global::System.Object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.RESULT orig_EndInvoke(global::FMOD.DSP_SETPARAM_FLOAT_CALLBACK self, ref global::FMOD.DSP_STATE dsp_state, global::System.IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,31 +1,31 @@
+using System;
+using TargetException = System.Reflection.TargetException;
+using TargetInvocationException = System.Reflection.TargetInvocationException;
+using TargetParameterCountException = System.Reflection.TargetParameterCountException;
+using MethodBase = System.Reflection.MethodBase;
+using MethodInfo = System.Reflection.MethodInfo;
+using AmbiguousMatchException = System.Reflection.AmbiguousMatchException;
+using Exception = System.Exception;
+using ArgumentNullException = System.ArgumentNullException;
+using ArgumentException = System.ArgumentException;
+using InvalidOperationException = System.InvalidOperationException;
+using RankException = System.RankException;
+using IndexOutOfRangeException = System.IndexOutOfRangeException;
+using NotSupportedException = System.NotSupportedException;
+using OverflowException = System.OverflowException;
+using TimeoutException = System.TimeoutException;
+using Type = System.Type;
+using FieldInfo = System.Reflection.FieldInfo;
+using PropertyInfo = System.Reflection.PropertyInfo;
+using Activator = System.Activator;
+using IntPtr = System.IntPtr;
+using UIntPtr = System.UIntPtr;
+using System.Reflection;
+using System.ComponentModel;
+using global::FMOD;
+
 namespace On.FMOD
 {
-    using System;
-    using TargetException = System.Reflection.TargetException;
-    using TargetInvocationException = System.Reflection.TargetInvocationException;
-    using TargetParameterCountException = System.Reflection.TargetParameterCountException;
-    using MethodBase = System.Reflection.MethodBase;
-    using MethodInfo = System.Reflection.MethodInfo;
-    using AmbiguousMatchException = System.Reflection.AmbiguousMatchException;
-    using Exception = System.Exception;
-    using ArgumentNullException = System.ArgumentNullException;
-    using ArgumentException = System.ArgumentException;
-    using InvalidOperationException = System.InvalidOperationException;
-    using RankException = System.RankException;
-    using IndexOutOfRangeException = System.IndexOutOfRangeException;
-    using NotSupportedException = System.NotSupportedException;
-    using OverflowException = System.OverflowException;
-    using TimeoutException = System.TimeoutException;
-    using Type = System.Type;
-    using FieldInfo = System.Reflection.FieldInfo;
-    using PropertyInfo = System.Reflection.PropertyInfo;
-    using Activator = System.Activator;
-    using IntPtr = System.IntPtr;
-    using UIntPtr = System.UIntPtr;
-    using System.Reflection;
-    using System.ComponentModel;
-    using global::FMOD;
-
     /// <summary>
     /// Hidden from editor completion. Holds hooks for FMOD.Factory; each hook replaces the target
     /// call and receives an orig delegate that runs the original body.

@@ -13,11 +13,11 @@ namespace On.FMOD {
         /// orig_OFF takes no parameters and returns REVERB_PROPERTIES, matching OFF so the original
         /// can be invoked through it.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_OFF();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_OFF(orig_OFF orig);
         /// <summary>
         /// Subscribing attaches a detour to FMOD.PRESET.OFF, and unsubscribing detaches it. Callers
@@ -40,11 +40,11 @@ namespace On.FMOD {
         /// Like orig_OFF, this delegate takes nothing and returns REVERB_PROPERTIES. hook_GENERIC
         /// receives it so the handler can choose whether to run the original.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_GENERIC();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_GENERIC(orig_GENERIC orig);
         /// <summary>
         /// This event attaches to FMOD.PRESET.GENERIC. Both accessors spell "GENERIC" the same way,
@@ -59,11 +59,11 @@ namespace On.FMOD {
         /// The orig and hook delegates for each preset differ only in name. The signatures stay
         /// parameterless so they can stand in for the static target.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_PADDEDCELL();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_PADDEDCELL(orig_PADDEDCELL orig);
         /// <summary>
         /// A handler that never calls orig replaces the PADDEDCELL body entirely. Its returned
@@ -78,11 +78,11 @@ namespace On.FMOD {
         /// orig_ROOM has to keep the original's return type, or the detour could not forward ROOM's
         /// result.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_ROOM();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_ROOM(orig_ROOM orig);
         /// <summary>
         /// This hooks only the parameterless static ROOM. An overload with parameters would not
@@ -96,11 +96,11 @@ namespace On.FMOD {
         /// <summary>
         /// These attributes affect only editor listing and leave compiled behaviour unchanged.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_BATHROOM();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_BATHROOM(orig_BATHROOM orig);
         /// <summary>
         /// Renaming this event without touching the string literal leaves the detour on BATHROOM.
@@ -115,11 +115,11 @@ namespace On.FMOD {
         /// hook_LIVINGROOM takes orig as its sole parameter, because the target has none of its
         /// own.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_LIVINGROOM();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_LIVINGROOM(orig_LIVINGROOM orig);
         /// <summary>
         /// The handler may call orig more than once or not at all. Only its own return value
@@ -133,11 +133,11 @@ namespace On.FMOD {
         /// <summary>
         /// Calling orig inside hook_STONEROOM runs the original STONEROOM body.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_STONEROOM();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_STONEROOM(orig_STONEROOM orig);
         /// <summary>
         /// The add and remove lookups must stay identical, or a handler attached to STONEROOM could
@@ -151,11 +151,11 @@ namespace On.FMOD {
         /// <summary>
         /// The return type REVERB_PROPERTIES is shared by every preset delegate in this class.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_AUDITORIUM();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_AUDITORIUM(orig_AUDITORIUM orig);
         /// <summary>
         /// This follows the OFF pattern, with "AUDITORIUM" as the lookup name in both accessors.
@@ -169,11 +169,11 @@ namespace On.FMOD {
         /// orig_CONCERTHALL exists only to be handed to the hook. Callers outside a handler would
         /// use the preset method directly.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_CONCERTHALL();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_CONCERTHALL(orig_CONCERTHALL orig);
         /// <summary>
         /// Calling orig inside the handler is the only way to get the unmodified CONCERTHALL result
@@ -187,11 +187,11 @@ namespace On.FMOD {
         /// <summary>
         /// Both delegates for CAVE stay parameterless to match the static target.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_CAVE();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_CAVE(orig_CAVE orig);
         /// <summary>
         /// A NonPublic CAVE would still be found, because both access flags are passed.
@@ -204,11 +204,11 @@ namespace On.FMOD {
         /// <summary>
         /// hook_ARENA's result is what callers of ARENA receive.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_ARENA();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_ARENA(orig_ARENA orig);
         /// <summary>
         /// Detaching needs the exact delegate instance given to add, so keep a reference to it when
@@ -222,11 +222,11 @@ namespace On.FMOD {
         /// <summary>
         /// orig_HANGAR mirrors HANGAR's signature exactly.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_HANGAR();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_HANGAR(orig_HANGAR orig);
         /// <summary>
         /// The empty Type array restricts the match to a parameterless HANGAR, which is the shape
@@ -240,11 +240,11 @@ namespace On.FMOD {
         /// <summary>
         /// The delegate names repeat the target name so each event is paired with its own types.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_CARPETTEDHALLWAY();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_CARPETTEDHALLWAY(orig_CARPETTEDHALLWAY orig);
         /// <summary>
         /// The literal "CARPETTEDHALLWAY" must stay spelled as the target member is. A mismatch
@@ -258,11 +258,11 @@ namespace On.FMOD {
         /// <summary>
         /// orig_HALLWAY takes no arguments, matching HALLWAY.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_HALLWAY();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_HALLWAY(orig_HALLWAY orig);
         /// <summary>
         /// This hooks HALLWAY only, and CARPETTEDHALLWAY keeps its own event, since GetMethod
@@ -276,11 +276,11 @@ namespace On.FMOD {
         /// <summary>
         /// hook_STONECORRIDOR must return a value, since the target does.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_STONECORRIDOR();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_STONECORRIDOR(orig_STONECORRIDOR orig);
         /// <summary>
         /// What the handler returns replaces STONECORRIDOR's result for every caller while the
@@ -294,11 +294,11 @@ namespace On.FMOD {
         /// <summary>
         /// orig_ALLEY lets the handler fall back to the original ALLEY result.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_ALLEY();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_ALLEY(orig_ALLEY orig);
         /// <summary>
         /// Both accessors look up "ALLEY" with the same flags and an empty parameter list, so
@@ -312,11 +312,11 @@ namespace On.FMOD {
         /// <summary>
         /// These FOREST delegates follow the same signature rule as OFF.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_FOREST();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_FOREST(orig_FOREST orig);
         /// <summary>
         /// Whatever FOREST returns reaches callers only through the handler once this event has a
@@ -330,11 +330,11 @@ namespace On.FMOD {
         /// <summary>
         /// hook_CITY takes orig first, then no further parameters.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_CITY();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_CITY(orig_CITY orig);
         /// <summary>
         /// Static is required here, because an instance member named CITY would not be the preset
@@ -348,11 +348,11 @@ namespace On.FMOD {
         /// <summary>
         /// orig_MOUNTAINS mirrors the static MOUNTAINS method.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_MOUNTAINS();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_MOUNTAINS(orig_MOUNTAINS orig);
         /// <summary>
         /// Handlers for MOUNTAINS get orig as their only argument, because the target takes no
@@ -366,11 +366,11 @@ namespace On.FMOD {
         /// <summary>
         /// The QUARRY delegates are parameterless and return REVERB_PROPERTIES.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_QUARRY();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_QUARRY(orig_QUARRY orig);
         /// <summary>
         /// Keep the literal "QUARRY" in step with the target's name in both accessors.
@@ -383,11 +383,11 @@ namespace On.FMOD {
         /// <summary>
         /// hook_PLAIN can return orig() or a replacement.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_PLAIN();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_PLAIN(orig_PLAIN orig);
         /// <summary>
         /// Returning orig() unchanged leaves PLAIN's behaviour as it was while the detour is
@@ -401,11 +401,11 @@ namespace On.FMOD {
         /// <summary>
         /// orig_PARKINGLOT matches PARKINGLOT's empty parameter list.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_PARKINGLOT();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_PARKINGLOT(orig_PARKINGLOT orig);
         /// <summary>
         /// The PARKINGLOT lookup runs again on every add and remove rather than being cached. Its
@@ -419,11 +419,11 @@ namespace On.FMOD {
         /// <summary>
         /// The SEWERPIPE delegates follow the shared preset signature.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_SEWERPIPE();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_SEWERPIPE(orig_SEWERPIPE orig);
         /// <summary>
         /// This matches the OFF pattern. Only the literal "SEWERPIPE" and the delegate types
@@ -437,11 +437,11 @@ namespace On.FMOD {
         /// <summary>
         /// hook_UNDERWATER's return value replaces UNDERWATER's result for callers.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES orig_UNDERWATER();
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <returns>A value that will be returned from the invocation in place of the original method's return value.</returns>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::FMOD.REVERB_PROPERTIES hook_UNDERWATER(orig_UNDERWATER orig);
         /// <summary>
         /// UNDERWATER is the last preset event. Its literal and its hook_UNDERWATER type must agree
@@ -453,11 +453,11 @@ namespace On.FMOD {
         }
 
         /// <param name="self">The object instance to invoke the method on.</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::FMOD.PRESET self);
         /// <param name="orig">The original method to be called by this detour at the point of the method's choosing.</param>
         /// <param name="self">The object instance to invoke the method on.</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::FMOD.PRESET self);
         /// <summary>
         /// Unlike the preset hooks, this one passes both orig and self, and the handler returns

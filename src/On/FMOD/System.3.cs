@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 using System;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 

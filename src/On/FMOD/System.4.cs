@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 using MonoMod.Cil;
 

@@ -41,10 +41,10 @@ namespace On.FMOD {
             add {
                 // SYSTEM_CALLBACK is matched as its own delegate type, and SYSTEM_CALLBACK_TYPE
                 // comes after it. Both are by value.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetCallback>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetCallback", BindingFlags.Static | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SYSTEM_CALLBACK), typeof(SYSTEM_CALLBACK_TYPE) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetCallback>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetCallback", BindingFlags.Static | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::FMOD.SYSTEM_CALLBACK), typeof(SYSTEM_CALLBACK_TYPE) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetCallback>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetCallback", BindingFlags.Static | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SYSTEM_CALLBACK), typeof(SYSTEM_CALLBACK_TYPE) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetCallback>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetCallback", BindingFlags.Static | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::FMOD.SYSTEM_CALLBACK), typeof(SYSTEM_CALLBACK_TYPE) }, null), value);
             }
         }
 

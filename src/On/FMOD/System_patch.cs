@@ -146,8 +146,8 @@ namespace On.FMOD {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate RESULT hook_FMOD_System_AttachFileSystem(orig_FMOD_System_AttachFileSystem orig, IntPtr system,
-            FILE_OPENCALLBACK useropen, FILE_CLOSECALLBACK userclose, FILE_READCALLBACK userread,
-            FILE_SEEKCALLBACK userseek);
+            global::FMOD.FILE_OPENCALLBACK useropen, global::FMOD.FILE_CLOSECALLBACK userclose, global::FMOD.FILE_READCALLBACK userread,
+            global::FMOD.FILE_SEEKCALLBACK userseek);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate RESULT hook_FMOD_System_Close(orig_FMOD_System_Close orig, IntPtr system);
@@ -463,7 +463,7 @@ namespace On.FMOD {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate RESULT hook_FMOD_System_SetCallback(orig_FMOD_System_SetCallback orig, IntPtr system,
-            SYSTEM_CALLBACK callback, SYSTEM_CALLBACK_TYPE callbackmask);
+            global::FMOD.SYSTEM_CALLBACK callback, SYSTEM_CALLBACK_TYPE callbackmask);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate RESULT hook_FMOD_System_SetDSPBufferSize(orig_FMOD_System_SetDSPBufferSize orig, IntPtr system,
@@ -478,8 +478,8 @@ namespace On.FMOD {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate RESULT hook_FMOD_System_SetFileSystem(orig_FMOD_System_SetFileSystem orig, IntPtr system,
-            FILE_OPENCALLBACK useropen, FILE_CLOSECALLBACK userclose, FILE_READCALLBACK userread,
-            FILE_SEEKCALLBACK userseek, FILE_ASYNCREADCALLBACK userasyncread, FILE_ASYNCCANCELCALLBACK userasynccancel,
+            global::FMOD.FILE_OPENCALLBACK useropen, global::FMOD.FILE_CLOSECALLBACK userclose, global::FMOD.FILE_READCALLBACK userread,
+            global::FMOD.FILE_SEEKCALLBACK userseek, global::FMOD.FILE_ASYNCREADCALLBACK userasyncread, global::FMOD.FILE_ASYNCCANCELCALLBACK userasynccancel,
             int blockalign);
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,6 +1,5 @@
 using Microsoft.Xna.Framework;
 using MonoMod;
-using MonoMod.ModInterop;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System;

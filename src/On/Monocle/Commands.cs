@@ -488,20 +488,19 @@ namespace On.Monocle {
             }
 
             /// <summary>
-            /// Line's constructor hooks take self as ref ValueType rather than as a Line reference,
-            /// so the receiver is passed by reference. Writes made through self change the value
-            /// being constructed, and reading its fields requires a cast from ValueType.
+            /// Line is a struct, so its constructor hooks take self by reference. Writes made
+            /// through self change the value being constructed.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string(ref ValueType self, string text);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string(orig_ctor_string orig, ref ValueType self, string text);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string(ref global::Monocle.Commands.Line self, string text);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string(orig_ctor_string orig, ref global::Monocle.Commands.Line self, string text);
 
             /// <summary>
             /// This has the same by-reference receiver as the single-argument constructor. The
             /// string-plus-Color overload is a separate constructor, so a hook on one does not see
             /// lines built through the other.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string_Color(ref ValueType self, string text, Color color);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string_Color(orig_ctor_string_Color orig, ref ValueType self, string text, Color color);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string_Color(ref global::Monocle.Commands.Line self, string text, Color color);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string_Color(orig_ctor_string_Color orig, ref global::Monocle.Commands.Line self, string text, Color color);
         }
     }
 }

@@ -142,6 +142,29 @@ namespace On.Monocle {
         public delegate void hook_ctor_float_float(orig_ctor_float_float orig, global::Monocle.SineWave self, float frequency, float offset);
     }
 }
+namespace On.Monocle {
+    /// <summary>
+    /// Hook delegates for Shaker: the orig_/hook_ pairs that the IL.Monocle.Shaker events name.
+    /// </summary>
+    public static class Shaker {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor_bool_Action1(global::Monocle.Shaker self, bool on, global::System.Action<Microsoft.Xna.Framework.Vector2> onShake);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor_bool_Action1(orig_ctor_bool_Action1 orig, global::Monocle.Shaker self, bool on, global::System.Action<Microsoft.Xna.Framework.Vector2> onShake);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor_float_bool_Action1(global::Monocle.Shaker self, float time, bool removeOnFinish, global::System.Action<Microsoft.Xna.Framework.Vector2> onShake);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor_float_bool_Action1(orig_ctor_float_bool_Action1 orig, global::Monocle.Shaker self, float time, bool removeOnFinish, global::System.Action<Microsoft.Xna.Framework.Vector2> onShake);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Monocle.Shaker orig_ShakeFor(global::Monocle.Shaker self, float seconds, bool removeOnFinish);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Monocle.Shaker hook_ShakeFor(orig_ShakeFor orig, global::Monocle.Shaker self, float seconds, bool removeOnFinish);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::Monocle.Shaker self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::Monocle.Shaker self);
+    }
+}
 namespace IL.Monocle {
     /// <summary>
     /// These events rewrite the compiled instructions of Shaker members instead of wrapping them.

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Collections.Generic;
-using MonoMod.Utils;
 using Monocle;
 
 namespace On.Monocle {

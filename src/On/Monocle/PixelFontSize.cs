@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using MonoMod;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

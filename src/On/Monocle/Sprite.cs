@@ -439,7 +439,7 @@ namespace On.Monocle {
         
             /// <summary>
             /// Within Animation, the name hook_ctor resolves to Animation.hook_ctor, which takes
-            /// object self. Code outside must write Sprite.Animation.ctor to reach this event and
+            /// the Animation as self. Code outside must write Sprite.Animation.ctor to reach this event and
             /// not Sprite.ctor.
             /// </summary>
             public static event hook_ctor ctor
@@ -456,14 +456,10 @@ namespace On.Monocle {
 			    }
 		    }
 
-		    /// <summary>
-		    /// Here self is typed as object, not as the Animation type. Handlers must cast it
-		    /// before using any members.
-		    /// </summary>
 		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor(orig_ctor orig, object self);
+		    public delegate void hook_ctor(orig_ctor orig, global::Monocle.Sprite.Animation self);
 		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor(object self);
+		    public delegate void orig_ctor(global::Monocle.Sprite.Animation self);
         }
 
 		/// <summary>

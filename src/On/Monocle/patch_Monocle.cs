@@ -132,12 +132,12 @@ namespace On.Monocle
         /// Hook type for Create(ref Particle, Entity, Vector2, float, Color).
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Particle orig_Create_refParticle_Entity_Vector2_float_Color(global::Monocle.ParticleType self, ref Particle particle, Entity entity, Vector2 position, float direction, Color color);
+        public delegate Particle orig_Create_refParticle_Entity_Vector2_float_Color(global::Monocle.ParticleType self, ref Particle particle, global::Monocle.Entity entity, Vector2 position, float direction, Color color);
         /// <summary>
         /// Hook type for Create(ref Particle, Entity, Vector2, float, Color).
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Particle hook_Create_refParticle_Entity_Vector2_float_Color(orig_Create_refParticle_Entity_Vector2_float_Color orig, global::Monocle.ParticleType self, ref Particle particle, Entity entity, Vector2 position, float direction, Color color);
+        public delegate Particle hook_Create_refParticle_Entity_Vector2_float_Color(orig_Create_refParticle_Entity_Vector2_float_Color orig, global::Monocle.ParticleType self, ref Particle particle, global::Monocle.Entity entity, Vector2 position, float direction, Color color);
         /// <summary>
         /// An event that allows detour-hooking Create(ref Particle, Entity, Vector2, float, Color).
         /// </summary>
@@ -456,12 +456,12 @@ namespace On.Monocle
         /// Hook type for the original BeforeRender method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BeforeRender(global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void orig_BeforeRender(global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// Hook type for the original BeforeRender method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BeforeRender(orig_BeforeRender orig, global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void hook_BeforeRender(orig_BeforeRender orig, global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// An event that allows detour-hooking the original BeforeRender method.
         /// </summary>
@@ -485,12 +485,12 @@ namespace On.Monocle
         /// Hook type for the original Render method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void orig_Render(global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// Hook type for the original Render method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void hook_Render(orig_Render orig, global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// An event that allows detour-hooking the original Render method.
         /// </summary>
@@ -513,12 +513,12 @@ namespace On.Monocle
         /// Hook type for the original AfterRender method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AfterRender(global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void orig_AfterRender(global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// Hook type for the original AfterRender method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AfterRender(orig_AfterRender orig, global::Monocle.EverythingRenderer self, Scene scene);
+        public delegate void hook_AfterRender(orig_AfterRender orig, global::Monocle.EverythingRenderer self, global::Monocle.Scene scene);
         /// <summary>
         /// An event that allows detour-hooking the original AfterRender method.
         /// </summary>

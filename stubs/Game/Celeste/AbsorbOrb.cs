@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class AbsorbOrb
     {
+        public void Update() { }
+        public AbsorbOrb(global::Microsoft.Xna.Framework.Vector2 position, global::Monocle.Entity into, global::Microsoft.Xna.Framework.Vector2? absorbTarget) { }
     }
 }

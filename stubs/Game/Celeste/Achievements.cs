@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class Achievements
     {
+        public static string ID(global::Celeste.Achievement achievement) { return default; }
+        public static bool Has(global::Celeste.Achievement achievement) { return default; }
+        public static void Register(global::Celeste.Achievement achievement) { }
     }
 }

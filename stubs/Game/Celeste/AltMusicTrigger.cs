@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class AltMusicTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public void OnLeave(global::Celeste.Player player) { }
+        public AltMusicTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class AngledWipe
     {
+        public void Render(global::Monocle.Scene scene) { }
+        public AngledWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
 namespace Celeste
 {
-    public class AreaKey
+    public struct AreaKey
     {
     }
 }

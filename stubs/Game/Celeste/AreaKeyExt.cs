@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class AreaKeyExt
     {
+        public static string GetLevelSet(global::Celeste.AreaKey self) { return default; }
+        public static string GetSID(global::Celeste.AreaKey self) { return default; }
+        public static global::Celeste.AreaKey SetSID(global::Celeste.AreaKey self, string value) { return default; }
+        public static int GetRelativeIndex(global::Celeste.AreaKey self) { return default; }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class AutoSplitterInfo
     {
+        public void Update() { }
+        public AutoSplitterInfo() { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class BadelineAutoAnimator
     {
+        public BadelineAutoAnimator() { }
+        public void Added(global::Monocle.Entity entity) { }
+        public void Removed(global::Monocle.Entity entity) { }
+        public void SetReturnToAnimation(string anim) { }
+        public void Update() { }
     }
 }

@@ -6,5 +6,10 @@ namespace Celeste
         public class Modes
         {
         }
+        public BestTimeDisplay(global::Celeste.BestTimeDisplay.Modes mode, global::System.TimeSpan time) { }
+        public void UpdateString() { }
+        public void Wiggle() { }
+        public void Update() { }
+        public void Render() { }
     }
 }

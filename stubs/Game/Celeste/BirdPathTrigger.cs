@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class BirdPathTrigger
     {
+        public BirdPathTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class BlackholeStrengthTrigger
     {
+        public BlackholeStrengthTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class BladeRotateSpinner
     {
+        public void Update() { }
+        public BladeRotateSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class BloomPoint
     {
+        public BloomPoint(float alpha, float radius) { }
+        public BloomPoint(global::Microsoft.Xna.Framework.Vector2 position, float alpha, float radius) { }
     }
 }

@@ -6,5 +6,10 @@ namespace Celeste
         public class Mode
         {
         }
+        public Bonfire(global::Microsoft.Xna.Framework.Vector2 position, global::Celeste.Bonfire.Mode mode) { }
+        public Bonfire(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void SetMode(global::Celeste.Bonfire.Mode mode) { }
+        public void Update() { }
     }
 }

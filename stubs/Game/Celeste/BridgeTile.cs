@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class BridgeTile
     {
+        public BridgeTile(global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle tileSize) { }
+        public void Update() { }
+        public void Fall(float timer) { }
     }
 }

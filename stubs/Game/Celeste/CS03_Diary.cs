@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class CS03_Diary
     {
+        public CS03_Diary(global::Celeste.Player player) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

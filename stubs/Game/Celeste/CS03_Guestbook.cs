@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class CS03_Guestbook
     {
+        public CS03_Guestbook(global::Celeste.Player arg0) { }
+        public void OnBegin(global::Celeste.Level arg0) { }
+        public void Routine() { }
+        public void OnEnd(global::Celeste.Level arg0) { }
     }
 }

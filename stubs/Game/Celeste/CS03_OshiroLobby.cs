@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class CS03_OshiroLobby
     {
+        public CS03_OshiroLobby(global::Celeste.Player player, global::Celeste.NPC oshiro) { }
+        public void Update() { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public global::System.Collections.IEnumerator ZoomOut() { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class CS05_SaveTheo
     {
+        public CS05_SaveTheo(global::Celeste.Player player) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public global::System.Collections.IEnumerator TryToBreakCrystal() { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

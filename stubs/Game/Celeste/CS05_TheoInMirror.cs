@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class CS05_TheoInMirror
     {
+        public CS05_TheoInMirror(global::Celeste.NPC theo, global::Celeste.Player player) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class CS06_Reflection
     {
+        public CS06_Reflection(global::Celeste.Player player, float targetX) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class CS08_EnterDoor
     {
+        public CS08_EnterDoor(global::Celeste.Player player, float targetX) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class CameraOffsetTrigger
     {
+        public CameraOffsetTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class CameraTargetTrigger
     {
+        public CameraTargetTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnStay(global::Celeste.Player player) { }
+        public void OnLeave(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class ChaserBarrier
     {
+        public void Render() { }
+        public ChaserBarrier(global::Microsoft.Xna.Framework.Vector2 position, int width, int height) { }
+        public ChaserBarrier(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -6,5 +6,9 @@ namespace Celeste
         public class Colors
         {
         }
+        public ClutterBlock(global::Microsoft.Xna.Framework.Vector2 position, global::Monocle.MTexture texture, global::Celeste.ClutterBlock.Colors color) { }
+        public void WeightDown() { }
+        public void Update() { }
+        public void Absorb(global::Celeste.ClutterAbsorbEffect effect) { }
     }
 }

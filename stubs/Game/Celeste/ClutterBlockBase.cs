@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class ClutterBlockBase
     {
+        public ClutterBlockBase(global::Microsoft.Xna.Framework.Vector2 position, int width, int height, bool enabled, global::Celeste.ClutterBlock.Colors blockColor) { }
+        public void Deactivate() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class Cobweb
     {
+        public void Added(global::Monocle.Scene scene) { }
+        public void DrawCobweb(global::Microsoft.Xna.Framework.Vector2 a, global::Microsoft.Xna.Framework.Vector2 b, int steps, bool drawOffshoots) { }
+        public void Render() { }
+        public void Update() { }
+        public Cobweb(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

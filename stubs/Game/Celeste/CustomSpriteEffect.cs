@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class CustomSpriteEffect
     {
+        public CustomSpriteEffect(global::Microsoft.Xna.Framework.Graphics.Effect effect) { }
+        public void OnApply() { }
     }
 }

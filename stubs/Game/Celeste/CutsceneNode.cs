@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class CutsceneNode
     {
+        public CutsceneNode(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public static global::Celeste.CutsceneNode Find(string name) { return default; }
     }
 }

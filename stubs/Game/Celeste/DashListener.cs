@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class DashListener
     {
+        public DashListener() { }
     }
 }

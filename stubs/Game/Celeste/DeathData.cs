@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class DeathData
     {
+        public DeathData(global::Microsoft.Xna.Framework.Vector2 position) { }
+        public DeathData(global::Celeste.DeathData old, global::Microsoft.Xna.Framework.Vector2 add) { }
+        public bool CombinesWith(global::Microsoft.Xna.Framework.Vector2 position) { return default; }
+        public void Render() { }
     }
 }

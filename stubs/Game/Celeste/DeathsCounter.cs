@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class DeathsCounter
     {
+        public DeathsCounter(global::Celeste.AreaMode mode, bool centeredX, int amount, int minDigits) { }
+        public void UpdateString() { }
+        public void SetMode(global::Celeste.AreaMode mode) { }
+        public void Wiggle() { }
+        public void Update() { }
+        public void Render() { }
     }
 }

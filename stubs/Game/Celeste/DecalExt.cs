@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class DecalExt
     {
+        public static global::Microsoft.Xna.Framework.Vector2 GetScale(global::Celeste.Decal self) { return default; }
+        public static void SetScale(global::Celeste.Decal self, global::Microsoft.Xna.Framework.Vector2 value) { }
     }
 }

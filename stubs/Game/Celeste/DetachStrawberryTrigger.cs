@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class DetachStrawberryTrigger
     {
+        public DetachStrawberryTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
+        public global::System.Collections.IEnumerator DetatchFollower(global::Celeste.Follower follower) { return default; }
     }
 }

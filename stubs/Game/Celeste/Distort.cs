@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class Distort
     {
+        public static void Render(global::Microsoft.Xna.Framework.Graphics.Texture2D source, global::Microsoft.Xna.Framework.Graphics.Texture2D map, bool hasDistortion) { }
     }
 }

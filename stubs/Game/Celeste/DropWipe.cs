@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class DropWipe
     {
+        public void Render(global::Monocle.Scene scene) { }
+        public DropWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
     }
 }

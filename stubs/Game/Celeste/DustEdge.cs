@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class DustEdge
     {
+        public DustEdge(global::System.Action onRenderDust) { }
     }
 }

@@ -3,5 +3,15 @@ namespace Celeste
 {
     public class DustEdges
     {
+        public DustEdges() { }
+        public void CreateTextures() { }
+        public void Update() { }
+        public void Removed(global::Monocle.Scene scene) { }
+        public void SceneEnd(global::Monocle.Scene scene) { }
+        public void HandleGraphicsReset() { }
+        public void Dispose() { }
+        public void BeforeRender() { }
+        public void Render() { }
+        public global::Microsoft.Xna.Framework.Vector2 FlooredCamera() { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class DustRotateSpinner
     {
+        public DustRotateSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
+        public void OnPlayer(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class DustTrackSpinner
     {
+        public DustTrackSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Establish() { }
+        public void Update() { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void OnTrackEnd() { }
     }
 }

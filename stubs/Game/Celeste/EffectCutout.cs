@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class EffectCutout
     {
+        public EffectCutout() { }
+        public void Update() { }
+        public void Removed(global::Monocle.Entity entity) { }
+        public void EntityRemoved(global::Monocle.Scene scene) { }
+        public void MakeLightsDirty() { }
     }
 }

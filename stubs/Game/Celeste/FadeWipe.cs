@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class FadeWipe
     {
+        public FadeWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
+        public void Update(global::Monocle.Scene scene) { }
+        public void Render(global::Monocle.Scene scene) { }
     }
 }

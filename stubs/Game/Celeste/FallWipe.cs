@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class FallWipe
     {
+        public FallWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
+        public void Render(global::Monocle.Scene scene) { }
     }
 }

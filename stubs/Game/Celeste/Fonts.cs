@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class Fonts
     {
+        public static global::Monocle.PixelFont Load(string face) { return default; }
+        public static global::Monocle.PixelFont Get(string face) { return default; }
+        public static void Unload(string face) { }
+        public static void Reload() { }
+        public static void Prepare() { }
+        public static void Log() { }
     }
 }

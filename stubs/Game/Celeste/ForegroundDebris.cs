@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class ForegroundDebris
     {
+        public ForegroundDebris(global::Microsoft.Xna.Framework.Vector2 position) { }
+        public ForegroundDebris(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class GameplayStats
     {
+        public void Render() { }
+        public void Update() { }
+        public GameplayStats() { }
     }
 }

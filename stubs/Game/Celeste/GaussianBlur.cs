@@ -10,5 +10,6 @@ namespace Celeste
         public class Samples
         {
         }
+        public static global::Microsoft.Xna.Framework.Graphics.Texture2D Blur(global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Monocle.VirtualRenderTarget temp, global::Monocle.VirtualRenderTarget output, float fade, bool clear, global::Celeste.GaussianBlur.Samples samples, float sampleScale, global::Celeste.GaussianBlur.Direction direction, float alpha) { return default; }
     }
 }

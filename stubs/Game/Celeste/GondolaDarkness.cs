@@ -3,8 +3,17 @@ namespace Celeste
 {
     public class GondolaDarkness
     {
-        public class Blackness
+        public class Blackness : global::Monocle.Entity
         {
+            public Blackness() { }
+            public void Render() { }
         }
+        public GondolaDarkness() { }
+        public void Appear(global::Celeste.WindSnowFG arg0) { }
+        public void Reach(global::Celeste.Gondola arg0) { }
+        public void Expand() { }
+        public void Update() { }
+        public void Render() { }
+        public void Removed(global::Monocle.Scene arg0) { }
     }
 }

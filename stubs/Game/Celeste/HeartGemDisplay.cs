@@ -3,5 +3,12 @@ namespace Celeste
 {
     public class HeartGemDisplay
     {
+        public HeartGemDisplay(int heartgem, bool hasGem) { }
+        public void Wiggle() { }
+        public void Appear(global::Celeste.AreaMode mode) { }
+        public void SetCurrentMode(global::Celeste.AreaMode mode, bool has) { }
+        public void Update() { }
+        public void Render() { }
+        public global::System.Collections.IEnumerator AppearSequence(global::Monocle.Sprite sprite) { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class HoldableCollider
     {
+        public HoldableCollider(global::System.Action<global::Celeste.Holdable> onCollide, global::Monocle.Collider collider) { }
+        public bool Check(global::Celeste.Holdable holdable) { return default; }
+        public HoldableCollider(global::System.Action<global::Celeste.TheoCrystal> onCollide, global::Monocle.Collider collider) { }
     }
 }

@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class IceBlock
     {
+        public IceBlock(global::Microsoft.Xna.Framework.Vector2 position, float width, float height) { }
+        public IceBlock(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void OnChangeMode(global::Celeste.Session.CoreModes mode) { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class IntroCarBarrier
     {
+        public IntroCarBarrier(global::Microsoft.Xna.Framework.Vector2 position, int depth, global::Microsoft.Xna.Framework.Color color) { }
     }
 }

@@ -3,5 +3,15 @@ namespace Celeste
 {
     public class IntroVignette
     {
+        public IntroVignette(global::Celeste.Session session, global::Celeste.HiresSnow snow) { }
+        public global::System.Collections.IEnumerator TextSequence() { return default; }
+        public void Update() { }
+        public void OpenMenu() { }
+        public void CloseMenu() { }
+        public void StartGame() { }
+        public void ReturnToMap() { }
+        public void StopSfx() { }
+        public void End() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class InvisibleBarrier
     {
+        public InvisibleBarrier(global::Microsoft.Xna.Framework.Vector2 position, float width, float height) { }
+        public InvisibleBarrier(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class JumpthruPlatform
     {
+        public JumpthruPlatform(global::Microsoft.Xna.Framework.Vector2 position, int width, string overrideTexture, int overrideSoundIndex) { }
+        public JumpthruPlatform(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
     }
 }

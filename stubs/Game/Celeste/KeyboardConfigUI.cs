@@ -6,5 +6,12 @@ namespace Celeste
         public class Mappings
         {
         }
+        public KeyboardConfigUI() { }
+        public void Reload(int index) { }
+        public void Remap(global::Celeste.KeyboardConfigUI.Mappings mapping) { }
+        public void SetRemap(global::Microsoft.Xna.Framework.Input.Keys key) { }
+        public string Label(global::Celeste.KeyboardConfigUI.Mappings mapping) { return default; }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class Killbox
     {
+        public Killbox(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void Update() { }
     }
 }

@@ -3,8 +3,18 @@ namespace Celeste
 {
     public class LanguageSelectUI
     {
-        public class LanguageOption
+        public class LanguageOption : global::Celeste.TextMenu.Item
         {
+            public LanguageOption(global::Celeste.Language language) { }
+            public void Added() { }
+            public float LeftWidth() { return default; }
+            public float Height() { return default; }
+            public void Update() { }
+            public void Render(global::Microsoft.Xna.Framework.Vector2 position, bool highlighted) { }
         }
+        public LanguageSelectUI() { }
+        public void SetNextLanguage(global::Celeste.Language next) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,14 @@ namespace Celeste
 {
     public class Leader
     {
+        public Leader() { }
+        public Leader(global::Microsoft.Xna.Framework.Vector2 position) { }
+        public void GainFollower(global::Celeste.Follower follower) { }
+        public void LoseFollower(global::Celeste.Follower follower) { }
+        public void LoseFollowers() { }
+        public void Update() { }
+        public void TransferFollowers() { }
+        public static void StoreStrawberries(global::Celeste.Leader leader) { }
+        public static void RestoreStrawberries(global::Celeste.Leader leader) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class LedgeBlocker
     {
+        public LedgeBlocker(global::System.Func<global::Celeste.Player, bool> blockChecker) { }
+        public bool HopBlockCheck(global::Celeste.Player player) { return default; }
+        public bool JumpThruBoostCheck(global::Celeste.Player player) { return default; }
     }
 }

@@ -6,5 +6,10 @@ namespace Celeste
         public class Mode
         {
         }
+        public LevelExit(global::Celeste.LevelExit.Mode mode, global::Celeste.Session session, global::Celeste.HiresSnow snow) { }
+        public void Begin() { }
+        public void LoadCompleteThread() { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
+        public void Update() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class LevelExt
     {
+        public static global::Celeste.Mod.UI.SubHudRenderer GetSubHudRenderer(global::Celeste.Level self) { return default; }
+        public static void SetSubHudRenderer(global::Celeste.Level self, global::Celeste.Mod.UI.SubHudRenderer value) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class LevelSetStats
     {
+        public LevelSetStats() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class LightBeam
     {
+        public LightBeam(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
+        public void Render() { }
+        public void DrawTexture(float offset, float width, float length, float a) { }
     }
 }

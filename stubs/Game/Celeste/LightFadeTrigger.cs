@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class LightFadeTrigger
     {
+        public LightFadeTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnStay(global::Celeste.Player player) { }
     }
 }

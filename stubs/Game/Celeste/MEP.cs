@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class MEP
     {
+        public MEP() { }
+        public MEP(string key, float value) { }
     }
 }

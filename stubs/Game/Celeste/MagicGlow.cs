@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class MagicGlow
     {
+        public static void Render(global::Microsoft.Xna.Framework.Graphics.Texture2D texture, float noiseEase, float direction, global::Microsoft.Xna.Framework.Matrix matrix) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class MainMenuSmallButton
     {
+        public MainMenuSmallButton(string labelName, string iconName, global::Celeste.Oui oui, global::Microsoft.Xna.Framework.Vector2 targetPosition, global::Microsoft.Xna.Framework.Vector2 tweenFrom, global::System.Action onConfirm) { }
+        public void Update() { }
+        public void Render() { }
+        public void OnSelect() { }
     }
 }

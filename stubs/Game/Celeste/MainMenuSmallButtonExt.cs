@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class MainMenuSmallButtonExt
     {
+        public static string GetLabelName(global::Celeste.MainMenuSmallButton self) { return default; }
+        public static string GetIconName(global::Celeste.MainMenuSmallButton self) { return default; }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class MapDataExt
     {
+        public static global::Celeste.Mod.Meta.MapMetaModeProperties GetMeta(global::Celeste.MapData self) { return default; }
     }
 }

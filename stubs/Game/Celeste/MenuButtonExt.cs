@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class MenuButtonExt
     {
+        public static void SetSelected(global::Celeste.MenuButton self, bool value) { }
     }
 }

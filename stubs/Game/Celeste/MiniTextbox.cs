@@ -3,5 +3,12 @@ namespace Celeste
 {
     public class MiniTextbox
     {
+        public MiniTextbox(string dialogId) { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
+        public global::System.Collections.IEnumerator Close() { return default; }
+        public void Update() { }
+        public void Render() { }
+        public void Removed(global::Monocle.Scene scene) { }
+        public void SceneEnd(global::Monocle.Scene scene) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class MiniTextboxTrigger
     {
+        public MiniTextboxTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset, global::Celeste.EntityID id) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void OnEnter(global::Celeste.Player player) { }
+        public void Trigger() { }
     }
 }

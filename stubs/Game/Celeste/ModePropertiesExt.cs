@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class ModePropertiesExt
     {
+        public static void GetMapMeta(global::Celeste.ModeProperties arg0) { }
+        public static void SetMapMeta(global::Celeste.ModeProperties arg0, global::Celeste.Mod.Meta.MapMeta arg1) { }
     }
 }

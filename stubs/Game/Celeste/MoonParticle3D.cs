@@ -5,6 +5,10 @@ namespace Celeste
     {
         public class Particle
         {
+            public Particle(global::Monocle.MTexture texture, global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Vector3 center, float size, global::Microsoft.Xna.Framework.Matrix matrix) { }
+            public void Update() { }
         }
+        public MoonParticle3D(global::Celeste.MountainModel model, global::Microsoft.Xna.Framework.Vector3 center) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public struct MountainCamera
     {
+        public MountainCamera(global::Microsoft.Xna.Framework.Vector3 pos, global::Microsoft.Xna.Framework.Vector3 target) { }
+        public void LookAt(global::Microsoft.Xna.Framework.Vector3 pos) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class MountainState
     {
+        public MountainState(global::Monocle.VirtualTexture terrainTexture, global::Monocle.VirtualTexture buildingsTexture, global::Monocle.VirtualTexture skyboxTexture, global::Microsoft.Xna.Framework.Color fogColor) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class MountainWipe
     {
+        public MountainWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
+        public void Render(global::Monocle.Scene scene) { }
     }
 }

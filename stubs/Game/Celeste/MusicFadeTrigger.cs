@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class MusicFadeTrigger
     {
+        public MusicFadeTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnStay(global::Celeste.Player player) { }
     }
 }

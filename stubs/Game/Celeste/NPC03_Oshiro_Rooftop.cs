@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class NPC03_Oshiro_Rooftop
     {
+        public NPC03_Oshiro_Rooftop(global::Microsoft.Xna.Framework.Vector2 position) { }
+        public void Added(global::Monocle.Scene scene) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class NPC06_Granny_Ending
     {
+        public NPC06_Granny_Ending(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 position) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class NPC06_Theo_Ending
     {
+        public NPC06_Theo_Ending(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class NPC08_Granny
     {
+        public NPC08_Granny(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 position) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class NPC08_Theo
     {
+        public NPC08_Theo(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 position) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class NPC10_Gravestone
     {
+        public NPC10_Gravestone(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Interact(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class NegaBlock
     {
+        public NegaBlock(global::Microsoft.Xna.Framework.Vector2 position, float width, float height) { }
+        public NegaBlock(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class NoRefillTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public NoRefillTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

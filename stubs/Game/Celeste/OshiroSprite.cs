@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class OshiroSprite
     {
+        public void Added(global::Monocle.Entity entity) { }
+        public void Update() { }
+        public void Wiggle() { }
+        public void Pop(string name, bool flip) { }
+        public OshiroSprite(int facing) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class OshiroTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public OshiroTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

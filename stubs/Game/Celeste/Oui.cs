@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class Oui
     {
+        public Oui() { }
+        public bool IsStart(global::Celeste.Overworld overworld, global::Celeste.Overworld.StartMode start) { return default; }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class OuiChapterSelectIconExt
     {
+        public static bool GetIsHidden(global::Celeste.OuiChapterSelectIcon self) { return default; }
+        public static bool GetIsSelected(global::Celeste.OuiChapterSelectIcon self) { return default; }
     }
 }

@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class OuiCredits
     {
+        public void Added(global::Monocle.Scene scene) { }
+        public void Enter(global::Celeste.Oui oui) { }
+        public void Leave(global::Celeste.Oui oui) { }
+        public void Update() { }
+        public void Render() { }
+        public OuiCredits() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class OuiJournalDeaths
     {
+        public OuiJournalDeaths(global::Celeste.OuiJournal journal) { }
+        public void Redraw(global::Monocle.VirtualRenderTarget buffer) { }
     }
 }

@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class Overlay
     {
+        public Overlay() { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Removed(global::Monocle.Scene scene) { }
+        public void FadeIn() { }
+        public void FadeOut() { }
+        public void RenderFade() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class OverworldReflectionsFall
     {
+        public OverworldReflectionsFall(global::Celeste.Level returnTo, global::System.Action returnCallback) { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
+        public global::System.Collections.IEnumerator MaddyFall(float duration) { return default; }
+        public void Return() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class ParticleTypes
     {
+        public static void Load() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class Payphone
     {
+        public Payphone(global::Microsoft.Xna.Framework.Vector2 pos) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class Plateau
     {
+        public Plateau(global::Celeste.EntityData e, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class PlayerCollider
     {
+        public PlayerCollider(global::System.Action<global::Celeste.Player> arg0, global::Monocle.Collider arg1, global::Monocle.Collider arg2) { }
+        public void Check(global::Celeste.Player arg0) { }
+        public void DebugRender(global::Monocle.Camera arg0) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class PlayerExt
     {
+        public static global::Microsoft.Xna.Framework.Color GetCurrentTrailColor(global::Celeste.Player self) { return default; }
+        public static bool IsIntroState(global::Celeste.Player self) { return default; }
     }
 }

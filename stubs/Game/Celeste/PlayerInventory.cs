@@ -3,5 +3,6 @@ namespace Celeste
 {
     public struct PlayerInventory
     {
+        public PlayerInventory(int dashes, bool dreamDash, bool backpack, bool noRefills) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class QuickResetHint
     {
+        public QuickResetHint() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class RespawnTargetTrigger
     {
+        public RespawnTargetTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class ReturnMapHint
     {
+        public ReturnMapHint() { }
+        public void Added(global::Monocle.Scene scene) { }
+        public static void GetCheckpointPreviewName(global::Celeste.AreaKey areaKey, string text) { }
+        public void GetCheckpointPreview(global::Celeste.AreaKey areaKey, string text) { }
+        public void Render() { }
     }
 }

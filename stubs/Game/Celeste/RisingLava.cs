@@ -3,5 +3,12 @@ namespace Celeste
 {
     public class RisingLava
     {
+        public void Added(global::Monocle.Scene scene) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void OnChangeMode(global::Celeste.Session.CoreModes mode) { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void Update() { }
+        public RisingLava(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public RisingLava(bool intro) { }
     }
 }

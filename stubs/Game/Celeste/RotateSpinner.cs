@@ -3,5 +3,11 @@ namespace Celeste
 {
     public class RotateSpinner
     {
+        public void Awake(global::Monocle.Scene scene) { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void Update() { }
+        public RotateSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public float Easer(float v) { return default; }
+        public float EaserInverse(float v) { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class RotatingPlatform
     {
+        public RotatingPlatform(global::Microsoft.Xna.Framework.Vector2 position, int width, global::Microsoft.Xna.Framework.Vector2 center, bool clockwise) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

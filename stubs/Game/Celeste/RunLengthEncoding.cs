@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class RunLengthEncoding
     {
+        public static byte[] Encode(string str) { return default; }
+        public static string Decode(byte[] bytes) { return default; }
     }
 }

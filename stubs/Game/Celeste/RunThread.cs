@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class RunThread
     {
+        public static void Start(global::System.Action method, string name, bool highPriority) { }
+        public static void RunThreadWithLogging(global::System.Action method) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class SFX
     {
+        public static void Initialize() { }
+        public static string EventnameByHandle(string handle) { return default; }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class ScreenWipe
     {
+        public ScreenWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
+        public global::System.Collections.IEnumerator Wait() { return default; }
+        public void Update(global::Monocle.Scene scene) { }
+        public void Cancel() { }
+        public static void DrawPrimitives(global::Microsoft.Xna.Framework.Graphics.VertexPositionColor[] vertices) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class SeekerStatue
     {
+        public SeekerStatue(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
+        public void BreakOutParticles() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class SinkingPlatformLine
     {
+        public void Render() { }
+        public void Added(global::Monocle.Scene scene) { }
+        public SinkingPlatformLine(global::Microsoft.Xna.Framework.Vector2 position) { }
     }
 }

@@ -5,6 +5,14 @@ namespace Celeste
     {
         public class Particle
         {
+            public Particle(global::Celeste.Snow3D manager, float size) { }
+            public void ResetPosition() { }
+            public void Reset(float percent) { }
+            public void Update() { }
+            public bool InView() { return default; }
+            public bool InLastView() { return default; }
         }
+        public Snow3D(global::Celeste.MountainModel model) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,13 @@ namespace Celeste
 {
     public class Snowball
     {
+        public Snowball() { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void ResetPosition() { }
+        public void Destroy() { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void OnPlayerBounce(global::Celeste.Player player) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

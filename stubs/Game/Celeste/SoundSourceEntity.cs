@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class SoundSourceEntity
     {
+        public SoundSourceEntity(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class StarRotateSpinner
     {
+        public StarRotateSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
     }
 }

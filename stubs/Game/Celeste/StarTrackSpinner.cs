@@ -3,5 +3,9 @@ namespace Celeste
 {
     public class StarTrackSpinner
     {
+        public StarTrackSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
+        public void OnTrackStart() { }
+        public void OnTrackEnd() { }
     }
 }

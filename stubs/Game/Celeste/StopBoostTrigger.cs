@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class StopBoostTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public StopBoostTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

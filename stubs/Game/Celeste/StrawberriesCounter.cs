@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class StrawberriesCounter
     {
+        public StrawberriesCounter(bool centeredX, int amount, int outOf, bool showOutOf) { }
+        public void UpdateStrings() { }
+        public void Wiggle() { }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class StrawberryPoints
     {
+        public StrawberryPoints(global::Microsoft.Xna.Framework.Vector2 position, bool ghostberry, int index, bool moonberry) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Update() { }
     }
 }

@@ -5,6 +5,14 @@ namespace Celeste
     {
         public class ConfettiRenderer
         {
+            public ConfettiRenderer(global::Microsoft.Xna.Framework.Vector2 position) { }
+            public void Update() { }
+            public void Render() { }
         }
+        public SummitCheckpoint(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,8 +3,14 @@ namespace Celeste
 {
     public class SummitGemManager
     {
-        public class Gem
+        public class Gem : global::Monocle.Entity
         {
+            public Gem(int index, global::Microsoft.Xna.Framework.Vector2 position) { }
+            public void Update() { }
+            public void Render() { }
         }
+        public SummitGemManager(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class SurfaceIndex
     {
+        public SurfaceIndex() { }
+        public static global::Celeste.Platform GetPlatformByPriority(global::System.Collections.Generic.List<global::Monocle.Entity> platforms) { return default; }
     }
 }

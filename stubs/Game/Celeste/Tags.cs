@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class Tags
     {
+        public static void Initialize() { }
     }
 }

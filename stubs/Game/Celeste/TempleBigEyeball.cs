@@ -5,6 +5,15 @@ namespace Celeste
     {
         public class Fader
         {
+            public void Render() { }
+            public Fader() { }
         }
+        public void Render() { }
+        public void Update() { }
+        public void OnSkip(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Burst() { return default; }
+        public void OnHoldable(global::Celeste.Holdable h) { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public TempleBigEyeball(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

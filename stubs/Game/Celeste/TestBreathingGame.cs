@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class TestBreathingGame
     {
+        public TestBreathingGame() { }
+        public void BeforeRender() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class TheoCrystalCollider
     {
+        public TheoCrystalCollider() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class TheoCrystalPedestal
     {
+        public TheoCrystalPedestal(global::Celeste.EntityData entityData, global::Microsoft.Xna.Framework.Vector2 vector2) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void Update() { }
     }
 }

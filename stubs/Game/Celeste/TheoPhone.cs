@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class TheoPhone
     {
+        public TheoPhone(global::Microsoft.Xna.Framework.Vector2 position) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,12 @@ namespace Celeste
 {
     public class TrackSpinner
     {
+        public TrackSpinner(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void UpdatePosition() { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void Update() { }
+        public void OnPlayer(global::Celeste.Player player) { }
+        public void OnTrackStart() { }
+        public void OnTrackEnd() { }
     }
 }

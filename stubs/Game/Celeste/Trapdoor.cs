@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class Trapdoor
     {
+        public Trapdoor(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Open(global::Celeste.Player player) { }
+        public global::System.Collections.IEnumerator OpenFromBottom() { return default; }
     }
 }

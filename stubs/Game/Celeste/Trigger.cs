@@ -6,5 +6,10 @@ namespace Celeste
         public class PositionModes
         {
         }
+        public Trigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
+        public void OnStay(global::Celeste.Player player) { }
+        public void OnLeave(global::Celeste.Player player) { }
+        public float GetPositionLerp(global::Celeste.Player player, global::Celeste.Trigger.PositionModes mode) { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste
 {
     public class UnlockEverythingThingy
     {
+        public UnlockEverythingThingy() { }
+        public void EnteredCheat() { }
+        public void UnlockEverything(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class ViewportAdjustmentUI
     {
+        public ViewportAdjustmentUI() { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Removed(global::Monocle.Scene scene) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

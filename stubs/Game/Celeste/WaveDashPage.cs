@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class WaveDashPage
     {
+        public void Added(global::Celeste.WaveDashPresentation presentation) { }
+        public void Update() { }
+        public void Render() { }
+        public global::System.Collections.IEnumerator PressButton() { return default; }
+        public WaveDashPage() { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class WaveDashPage04
     {
+        public WaveDashPage04() { }
+        public void Added(global::Celeste.WaveDashPresentation presentation) { }
+        public global::System.Collections.IEnumerator Routine() { return default; }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,10 @@ namespace Celeste
 {
     public class WhiteBlock
     {
+        public WhiteBlock(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void Disable() { }
+        public void Activate(global::Celeste.Player player) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class WindAttackTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public WindAttackTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

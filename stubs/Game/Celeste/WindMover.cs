@@ -3,5 +3,6 @@ namespace Celeste
 {
     public class WindMover
     {
+        public WindMover(global::System.Action<global::Microsoft.Xna.Framework.Vector2> move) { }
     }
 }

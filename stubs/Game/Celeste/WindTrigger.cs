@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class WindTrigger
     {
+        public void OnEnter(global::Celeste.Player player) { }
+        public WindTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

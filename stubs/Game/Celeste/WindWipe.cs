@@ -3,5 +3,7 @@ namespace Celeste
 {
     public class WindWipe
     {
+        public WindWipe(global::Monocle.Scene scene, bool wipeIn, global::System.Action onComplete) { }
+        public void Render(global::Monocle.Scene scene) { }
     }
 }

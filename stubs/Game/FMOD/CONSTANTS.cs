@@ -3,5 +3,6 @@ namespace FMOD
 {
     public class CONSTANTS
     {
+        public CONSTANTS() { }
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for the host game: types and members that the hook events look up; plain bodies, no game logic.
 namespace FMOD
 {
-    public class DSP_GETPARAM_FLOAT_CALLBACK
-    {
-    }
+    public delegate global::FMOD.RESULT DSP_GETPARAM_FLOAT_CALLBACK(ref global::FMOD.DSP_STATE dsp_state, int index, ref float value, nint valuestr);
 }

@@ -3,5 +3,6 @@ namespace FMOD
 {
     public class DSP_METERING_INFO
     {
+        public DSP_METERING_INFO() { }
     }
 }

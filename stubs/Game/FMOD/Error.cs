@@ -3,5 +3,7 @@ namespace FMOD
 {
     public class Error
     {
+        public static string String(global::FMOD.RESULT errcode) { return default; }
+        public Error() { }
     }
 }

@@ -3,5 +3,7 @@ namespace FMOD
 {
     public class StringMarshalHelper
     {
+        public static void NativeToBuilder(global::System.Text.StringBuilder builder, nint nativeMem) { }
+        public StringMarshalHelper() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Monocle
 {
     public class AutotileData
     {
+        public AutotileData(global::System.Xml.XmlElement xml) { }
+        public int TileHandler() { return default; }
+        public int GetTileID(int[] choices) { return default; }
     }
 }

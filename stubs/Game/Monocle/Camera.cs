@@ -3,5 +3,16 @@ namespace Monocle
 {
     public class Camera
     {
+        public Camera() { }
+        public Camera(int width, int height) { }
+        public override string ToString() { return default; }
+        public void UpdateMatrices() { }
+        public void CopyFrom(global::Monocle.Camera other) { }
+        public void CenterOrigin() { }
+        public void RoundPosition() { }
+        public global::Microsoft.Xna.Framework.Vector2 ScreenToCamera(global::Microsoft.Xna.Framework.Vector2 position) { return default; }
+        public global::Microsoft.Xna.Framework.Vector2 CameraToScreen(global::Microsoft.Xna.Framework.Vector2 position) { return default; }
+        public void Approach(global::Microsoft.Xna.Framework.Vector2 position, float ease) { }
+        public void Approach(global::Microsoft.Xna.Framework.Vector2 position, float ease, float maxDistance) { }
     }
 }

@@ -3,5 +3,15 @@ namespace Monocle
 {
     public class Circle
     {
+        public Circle(float radius, float x, float y) { }
+        public global::Monocle.Collider Clone() { return default; }
+        public void Render(global::Monocle.Camera camera, global::Microsoft.Xna.Framework.Color color) { }
+        public bool Collide(global::Microsoft.Xna.Framework.Vector2 point) { return default; }
+        public bool Collide(global::Microsoft.Xna.Framework.Rectangle rect) { return default; }
+        public bool Collide(global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to) { return default; }
+        public bool Collide(global::Monocle.Circle circle) { return default; }
+        public bool Collide(global::Monocle.Hitbox hitbox) { return default; }
+        public bool Collide(global::Monocle.Grid grid) { return default; }
+        public bool Collide(global::Monocle.ColliderList list) { return default; }
     }
 }

@@ -3,5 +3,11 @@ namespace Monocle
 {
     public class Coroutine
     {
+        public Coroutine(bool removeOnComplete) { }
+        public Coroutine(global::System.Collections.IEnumerator functionCall, bool removeOnComplete) { }
+        public void Update() { }
+        public void Replace(global::System.Collections.IEnumerator functionCall) { }
+        public void Jump() { }
+        public void Cancel() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Monocle
 {
     public class CoroutineExt
     {
+        public static void Jump(global::Monocle.Coroutine self) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Monocle
 {
     public class ErrorLog
     {
+        public static void Write(global::System.Exception e) { }
+        public static void Write(string str) { }
+        public static void Open() { }
     }
 }

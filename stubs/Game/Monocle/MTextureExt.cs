@@ -3,5 +3,9 @@ namespace Monocle
 {
     public class MTextureExt
     {
+        public static void SetAtlasPath(global::Monocle.MTexture self, string path) { }
+        public static void SetOverride(global::Monocle.MTexture self, global::Monocle.VirtualTexture texture, global::Microsoft.Xna.Framework.Vector2 drawOffset, int frameWidth, int frameHeight) { }
+        public static global::Monocle.MTexture GetParent(global::Monocle.MTexture self) { return default; }
+        public static void SetParent(global::Monocle.MTexture self, global::Monocle.MTexture parent) { }
     }
 }

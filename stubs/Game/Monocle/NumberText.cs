@@ -3,5 +3,8 @@ namespace Monocle
 {
     public class NumberText
     {
+        public NumberText(global::Microsoft.Xna.Framework.Graphics.SpriteFont font, string prefix, int value, bool centered) { }
+        public void UpdateString() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Monocle
 {
     public class PixelFontCharacter
     {
+        public PixelFontCharacter(int character, global::Monocle.MTexture texture, global::System.Xml.XmlElement xml) { }
     }
 }

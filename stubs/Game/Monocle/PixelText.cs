@@ -3,5 +3,8 @@ namespace Monocle
 {
     public class PixelText
     {
+        public PixelText(global::Monocle.PixelFont font, string text, global::Microsoft.Xna.Framework.Color color) { }
+        public void Refresh() { }
+        public void Render() { }
     }
 }

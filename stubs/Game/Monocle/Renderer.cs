@@ -3,5 +3,10 @@ namespace Monocle
 {
     public class Renderer
     {
+        public void Update(global::Monocle.Scene scene) { }
+        public void BeforeRender(global::Monocle.Scene scene) { }
+        public void Render(global::Monocle.Scene scene) { }
+        public void AfterRender(global::Monocle.Scene scene) { }
+        public Renderer() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Monocle
 {
     public class Shaker
     {
+        public Shaker(bool on, global::System.Action<global::Microsoft.Xna.Framework.Vector2> onShake) { }
+        public Shaker(float time, bool removeOnFinish, global::System.Action<global::Microsoft.Xna.Framework.Vector2> onShake) { }
+        public global::Monocle.Shaker ShakeFor(float seconds, bool removeOnFinish) { return default; }
+        public void Update() { }
     }
 }

@@ -3,5 +3,13 @@ namespace Monocle
 {
     public class SineWave
     {
+        public SineWave() { }
+        public SineWave(float frequency, float offset) { }
+        public void Update() { }
+        public float ValueOffset(float offset) { return default; }
+        public global::Monocle.SineWave Randomize() { return default; }
+        public void Reset() { }
+        public void StartUp() { }
+        public void StartDown() { }
     }
 }

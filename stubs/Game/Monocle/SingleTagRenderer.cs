@@ -3,5 +3,9 @@ namespace Monocle
 {
     public class SingleTagRenderer
     {
+        public void BeforeRender(global::Monocle.Scene scene) { }
+        public void Render(global::Monocle.Scene scene) { }
+        public void AfterRender(global::Monocle.Scene scene) { }
+        public SingleTagRenderer(global::Monocle.BitTag tag) { }
     }
 }

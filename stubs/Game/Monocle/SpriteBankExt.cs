@@ -3,5 +3,6 @@ namespace Monocle
 {
     public class SpriteBankExt
     {
+        public static string GetXMLPath(global::Monocle.SpriteBank self) { return default; }
     }
 }

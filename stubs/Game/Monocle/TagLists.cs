@@ -3,5 +3,10 @@ namespace Monocle
 {
     public class TagLists
     {
+        public TagLists() { }
+        public void MarkUnsorted(int index) { }
+        public void UpdateLists() { }
+        public void EntityAdded(global::Monocle.Entity entity) { }
+        public void EntityRemoved(global::Monocle.Entity entity) { }
     }
 }

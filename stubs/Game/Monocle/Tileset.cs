@@ -3,5 +3,6 @@ namespace Monocle
 {
     public class Tileset
     {
+        public Tileset(global::Monocle.MTexture texture, int tileWidth, int tileHeight) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Monocle
 {
     public class Tracked
     {
+        public Tracked(bool inherited) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Monocle
 {
     public class VirtualAsset
     {
+        public void Reload() { }
+        public void Unload() { }
+        public void Dispose() { }
+        public VirtualAsset() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Monocle
 {
     public class VirtualAssetExt
     {
+        public static void Unload(global::Monocle.VirtualAsset asset) { }
+        public static void Reload(global::Monocle.VirtualAsset asset) { }
     }
 }

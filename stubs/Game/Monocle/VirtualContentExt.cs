@@ -3,5 +3,10 @@ namespace Monocle
 {
     public class VirtualContentExt
     {
+        public static global::Monocle.VirtualTexture CreateTexture(global::Celeste.Mod.ModAsset metadata) { return default; }
+        public static void Reload() { }
+        public static void Unload() { }
+        public static void ForceReload() { }
+        public static void UnloadOverworld() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Monocle
 {
     public class VirtualTextureExt
     {
+        public static global::Celeste.Mod.ModAsset GetMetadata(global::Monocle.VirtualTexture self) { return default; }
+        public static void SetFallback(global::Monocle.VirtualTexture self, global::Monocle.VirtualTexture fallback) { }
     }
 }

@@ -6,7 +6,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Celeste;
 using Celeste.Editor;
 using System.Security;

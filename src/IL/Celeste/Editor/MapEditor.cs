@@ -6,7 +6,6 @@ using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 

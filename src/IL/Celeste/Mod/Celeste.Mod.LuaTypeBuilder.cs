@@ -6,7 +6,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 
 namespace IL.Celeste.Mod {
     /// <summary>

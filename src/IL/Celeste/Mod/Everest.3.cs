@@ -5,15 +5,15 @@ namespace IL.Celeste.Mod {
     /// event with no backing field, so nothing is stored here and the event cannot be raised from
     /// this class.
     /// </summary>
-    public static class Everest {
-        public static class Events {
+    public static partial class Everest {
+        public static partial class Events {
             /// <summary>
             /// The OuiJournal class here is nested under Events and is not the OuiJournal parameter
             /// type. That type is always written with the global:: prefix to avoid resolving to
             /// this class.
             /// </summary>
-            public static class OuiJournal {
-                public static class EnterHandler {
+            public static partial class OuiJournal {
+                public static partial class EnterHandler {
                     public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                         add {
                             // Every add accessor calls Modify with two things: the On hook
@@ -269,7 +269,7 @@ namespace IL.Celeste.Mod {
             }
         }
 
-        public static class Relinker {
+        public static partial class Relinker {
             public static event global::MonoMod.Cil.ILContext.Manipulator GetRelinkedAssembly {
                 add {
                     // All five parameter types must match exactly, including the closed generic

@@ -6,7 +6,6 @@ using Microsoft.Xna.Framework.Input;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace On.Celeste.Editor{
     using global::System.IO;
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;
-    using global::MonoMod.Utils;
     using global::MonoMod.RuntimeDetour;
     /// <summary>
     /// Each public event in this class stands for one method of Celeste.Editor.MapEditor. Adding a
@@ -23,16 +22,12 @@ namespace On.Celeste.Editor{
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_cctor();
         /// <summary>
-        /// The static constructor has only these private add and remove helpers and no public
-        /// event, so outside code cannot attach a handler to it with +=. Type.TypeInitializer is
-        /// null for a type that declares no static initializer.
+        /// The static constructor is found through Type.TypeInitializer, which is null for a type
+        /// that declares no static initializer. Removal matches on the delegate instance, so -=
+        /// must be given the same instance that was added.
         /// </summary>
-        private static void add_cctor(hook_cctor value){global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(global::Celeste.Editor.MapEditor).TypeInitializer,(System.Delegate)value);}
-        /// <summary>
-        /// Removal matches on the delegate instance, so this must receive the same instance that
-        /// was given to add_cctor.
-        /// </summary>
-        private static void remove_cctor(hook_cctor value){global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(global::Celeste.Editor.MapEditor).TypeInitializer,(System.Delegate)value);}
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static event hook_cctor cctor { add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(global::Celeste.Editor.MapEditor).TypeInitializer,(System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(global::Celeste.Editor.MapEditor).TypeInitializer,(System.Delegate)value);} }
         /// <summary>
         /// The handler receives orig. Calling it runs the original static initializer, and not
         /// calling it skips that step.

@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
-using MonoMod.Utils;
 using MonoMod;
 using System.ComponentModel;
 

@@ -73,31 +73,31 @@ namespace On.Celeste.Mod {
         /// invokes it, so a handler that never calls orig replaces the method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NullModule.orig_ctor orig, global::Celeste.Mod.EverestModule self, global::Celeste.Mod.EverestModuleMetadata metadata);
+        public delegate void hook_ctor(NullModule.orig_ctor orig, global::Celeste.Mod.NullModule self, global::Celeste.Mod.EverestModuleMetadata metadata);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(NullModule.orig_Load orig, global::Celeste.Mod.EverestModule self);
+        public delegate void hook_Load(NullModule.orig_Load orig, global::Celeste.Mod.NullModule self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Unload(NullModule.orig_Unload orig, global::Celeste.Mod.EverestModule self);
+        public delegate void hook_Unload(NullModule.orig_Unload orig, global::Celeste.Mod.NullModule self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreateModMenuSection(NullModule.orig_CreateModMenuSection orig, global::Celeste.Mod.EverestModule self, global::Celeste.TextMenu menu, bool inGame, global::FMOD.Studio.EventInstance snapshot);
+        public delegate void hook_CreateModMenuSection(NullModule.orig_CreateModMenuSection orig, global::Celeste.Mod.NullModule self, global::Celeste.TextMenu menu, bool inGame, global::FMOD.Studio.EventInstance snapshot);
 
         /// <summary>
         /// An orig delegate takes the instance first as self, followed by the target's own
         /// parameters.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Celeste.Mod.EverestModule self, global::Celeste.Mod.EverestModuleMetadata metadata);
+        public delegate void orig_ctor(global::Celeste.Mod.NullModule self, global::Celeste.Mod.EverestModuleMetadata metadata);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Celeste.Mod.EverestModule self);
+        public delegate void orig_Load(global::Celeste.Mod.NullModule self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Unload(global::Celeste.Mod.EverestModule self);
+        public delegate void orig_Unload(global::Celeste.Mod.NullModule self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreateModMenuSection(global::Celeste.Mod.EverestModule self, global::Celeste.TextMenu menu, bool inGame, global::FMOD.Studio.EventInstance snapshot);
+        public delegate void orig_CreateModMenuSection(global::Celeste.Mod.NullModule self, global::Celeste.TextMenu menu, bool inGame, global::FMOD.Studio.EventInstance snapshot);
     }
 }

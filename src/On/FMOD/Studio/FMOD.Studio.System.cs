@@ -1001,7 +1001,7 @@ namespace On.FMOD.Studio {
         /// orig must assign bank itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT orig_FMOD_Studio_System_LoadBankMemory(IntPtr studiosystem, byte[] buffer, int length, int mode, global::FMOD.Studio.LOAD_BANK_FLAGS flags, out IntPtr bank);
+        public delegate global::FMOD.RESULT orig_FMOD_Studio_System_LoadBankMemory(IntPtr studiosystem, byte[] buffer, int length, global::FMOD.Studio.LOAD_MEMORY_MODE mode, global::FMOD.Studio.LOAD_BANK_FLAGS flags, out IntPtr bank);
         public static event hook_FMOD_Studio_System_LoadBankMemory FMOD_Studio_System_LoadBankMemory {
             add {
                 HookEndpointManager.Add<hook_FMOD_Studio_System_LoadBankMemory>(typeof(global::FMOD.Studio.System).GetMethod("FMOD_Studio_System_LoadBankMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(byte[]), typeof(int), typeof(global::FMOD.Studio.LOAD_MEMORY_MODE), typeof(global::FMOD.Studio.LOAD_BANK_FLAGS), typeof(IntPtr).MakeByRefType() }, null), value);
@@ -1015,7 +1015,7 @@ namespace On.FMOD.Studio {
         /// orig change what orig is given, and length travels as a separate argument alongside it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FMOD.RESULT hook_FMOD_Studio_System_LoadBankMemory(orig_FMOD_Studio_System_LoadBankMemory orig, IntPtr studiosystem, byte[] buffer, int length, int mode, global::FMOD.Studio.LOAD_BANK_FLAGS flags, out IntPtr bank);
+        public delegate global::FMOD.RESULT hook_FMOD_Studio_System_LoadBankMemory(orig_FMOD_Studio_System_LoadBankMemory orig, IntPtr studiosystem, byte[] buffer, int length, global::FMOD.Studio.LOAD_MEMORY_MODE mode, global::FMOD.Studio.LOAD_BANK_FLAGS flags, out IntPtr bank);
 
         /// <summary>
         /// BANK_INFO is passed by ref, so a handler's changes reach orig and the caller.

@@ -3,5 +3,7 @@ namespace Celeste.Mod
 {
     public class AssemblyModAsset
     {
+        public AssemblyModAsset(global::Celeste.Mod.AssemblyModContent source, string resourceName) { }
+        public void Open(out global::System.IO.Stream stream, out bool isSection) { stream = default; isSection = default; }
     }
 }

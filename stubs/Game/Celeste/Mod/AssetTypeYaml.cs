@@ -3,5 +3,6 @@ namespace Celeste.Mod
 {
     public class AssetTypeYaml
     {
+        public AssetTypeYaml() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste.Mod
 {
     public class EndUserException
     {
+        public EndUserException(string message, global::System.Exception innerException) { }
+        public override string ToString() { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class EverestModuleMetadata
     {
+        public override string ToString() { return default; }
+        public void PostParse() { }
+        public EverestModuleMetadata() { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class FileSystemModAsset
     {
+        public FileSystemModAsset(global::Celeste.Mod.FileSystemModContent source, string path) { }
+        public void Open(out global::System.IO.Stream stream, out bool isSection) { stream = default; isSection = default; }
+        public string GetCachedPath() { return default; }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class Logger
     {
+        public static void Log(string tag, string str) { }
+        public static void Log(global::Celeste.Mod.LogLevel level, string tag, string str) { }
+        public static void LogDetailed(global::System.Exception e, string tag) { }
     }
 }

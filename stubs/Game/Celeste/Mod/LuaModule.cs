@@ -3,5 +3,9 @@ namespace Celeste.Mod
 {
     public class LuaModule
     {
+        public LuaModule(global::Celeste.Mod.EverestModuleMetadata arg0) { }
+        public void Load() { }
+        public void Unload() { }
+        public void CreateModMenuSection(global::Celeste.TextMenu arg0, bool arg1, global::FMOD.Studio.EventInstance arg2) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class ModAsset
     {
+        public ModAsset(global::Celeste.Mod.ModContent source) { }
+        public string GetCachedPath() { return default; }
+        public void WriteCache(string path) { }
     }
 }

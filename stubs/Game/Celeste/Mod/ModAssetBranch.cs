@@ -3,5 +3,7 @@ namespace Celeste.Mod
 {
     public class ModAssetBranch
     {
+        public ModAssetBranch() { }
+        public void Open(out global::System.IO.Stream stream, out bool isSection) { stream = default; isSection = default; }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste.Mod
 {
     public class NullModule
     {
+        public NullModule(global::Celeste.Mod.EverestModuleMetadata metadata) { }
+        public void Load() { }
+        public void Unload() { }
+        public void CreateModMenuSection(global::Celeste.TextMenu menu, bool inGame, global::FMOD.Studio.EventInstance snapshot) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class SafeRoutine
     {
+        public bool MoveNext() { return default; }
+        public void Reset() { }
+        public SafeRoutine(global::System.Collections.IEnumerator inner) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste.Mod
 {
     public class SettingIgnoreAttribute
     {
+        public SettingIgnoreAttribute() { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste.Mod
 {
     public class TextInput
     {
+        public static void Initialize(global::Microsoft.Xna.Framework.Game game) { }
+        public static void ReceiveTextInput(char c) { }
     }
 }

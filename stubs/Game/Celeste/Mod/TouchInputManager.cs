@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class TouchInputManager
     {
+        public TouchInputManager(global::Microsoft.Xna.Framework.Game game) { }
+        public void Update(global::Microsoft.Xna.Framework.GameTime gameTime) { }
+        public void Draw(global::Microsoft.Xna.Framework.GameTime gameTime) { }
     }
 }

@@ -5,6 +5,7 @@ namespace Celeste.Mod
     {
         public class Button
         {
+            public Button(global::Celeste.Mod.ATouchRegion region) { }
         }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod
 {
     public class ZipModAsset
     {
+        public ZipModAsset(global::Celeste.Mod.ZipModContent source, string path) { }
+        public ZipModAsset(global::Celeste.Mod.ZipModContent source, global::Ionic.Zip.ZipEntry entry) { }
+        public void Open(out global::System.IO.Stream stream, out bool isSection) { stream = default; isSection = default; }
     }
 }

@@ -3,5 +3,6 @@ namespace FMOD.Studio
 {
     public struct COMMAND_INFO_INTERNAL
     {
+        public global::FMOD.Studio.COMMAND_INFO createPublic() { return default; }
     }
 }

@@ -3,5 +3,11 @@ namespace FMOD.Studio
 {
     public class HandleBase
     {
+        public HandleBase(nint newPtr) { }
+        public bool isValid() { return default; }
+        public nint getRaw() { return default; }
+        public override bool Equals(object obj) { return default; }
+        public bool Equals(global::FMOD.Studio.HandleBase p) { return default; }
+        public override int GetHashCode() { return default; }
     }
 }

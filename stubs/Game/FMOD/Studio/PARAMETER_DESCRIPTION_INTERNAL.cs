@@ -3,5 +3,6 @@ namespace FMOD.Studio
 {
     public struct PARAMETER_DESCRIPTION_INTERNAL
     {
+        public void assign(out global::FMOD.Studio.PARAMETER_DESCRIPTION publicDesc) { publicDesc = default; }
     }
 }

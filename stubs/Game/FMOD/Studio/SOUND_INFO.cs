@@ -3,5 +3,8 @@ namespace FMOD.Studio
 {
     public class SOUND_INFO
     {
+        ~SOUND_INFO() {
+        }
+        public SOUND_INFO() { }
     }
 }

@@ -3,5 +3,6 @@ namespace FMOD.Studio
 {
     public struct SOUND_INFO_INTERNAL
     {
+        public void assign(out global::FMOD.Studio.SOUND_INFO publicInfo) { publicInfo = default; }
     }
 }

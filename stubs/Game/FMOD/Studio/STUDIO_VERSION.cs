@@ -3,5 +3,6 @@ namespace FMOD.Studio
 {
     public class STUDIO_VERSION
     {
+        public STUDIO_VERSION() { }
     }
 }

@@ -3,5 +3,6 @@ namespace FMOD.Studio
 {
     public struct USER_PROPERTY_INTERNAL
     {
+        public global::FMOD.Studio.USER_PROPERTY createPublic() { return default; }
     }
 }

@@ -7,7 +7,6 @@ using Celeste.Mod.Core;
 using Celeste.Mod.Meta;
 using Celeste.Mod.UI;
 using Mono.Cecil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Mono.Cecil.Cil;

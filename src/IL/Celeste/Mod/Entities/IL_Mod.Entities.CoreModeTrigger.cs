@@ -4,7 +4,6 @@ namespace IL.Celeste.Mod.Entities {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using System;
     using System.Runtime.CompilerServices;
     using On.Celeste;

@@ -9,7 +9,6 @@ namespace IL.Celeste.Mod.Meta {
     using global::Mono.Cecil.Cil;
     using global::MonoMod;
     using global::MonoMod.Cil;
-    using global::MonoMod.Utils;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
     

@@ -96,8 +96,8 @@ namespace IL.Celeste.Mod.Meta {
         /// null is what gets passed to Modify or Unmodify.
         /// </summary>
         public static event ILContext.Manipulator byt {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.qw>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.qw>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_0>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_0>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -105,16 +105,16 @@ namespace IL.Celeste.Mod.Meta {
         /// or GetMethod finds nothing.
         /// </summary>
         public static event ILContext.Manipulator byu {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.qy>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.qy>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_1>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_1>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
         }
 
         /// <summary>
         /// byv's target is the only one in this group that takes an int.
         /// </summary>
         public static event ILContext.Manipulator byv {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.ra>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.ra>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_2>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_2>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -122,23 +122,23 @@ namespace IL.Celeste.Mod.Meta {
         /// delegate type paired as they are.
         /// </summary>
         public static event ILContext.Manipulator byw {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rc>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rc>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_3>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_3>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator byx {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.re>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.re>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_4>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_4>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator byy {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rg>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rg>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_5>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_5>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator byz {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.ri>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.ri>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_6>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_6>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -146,18 +146,18 @@ namespace IL.Celeste.Mod.Meta {
         /// distinguish them, so the literal name has to.
         /// </summary>
         public static event ILContext.Manipulator bza {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rk>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rk>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_7>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_7>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
         }
 
         public static event ILContext.Manipulator bzb {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rm>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rm>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_8>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_8>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzc {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.ro>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.ro>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_9>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_9>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -165,18 +165,18 @@ namespace IL.Celeste.Mod.Meta {
         /// tells the targets apart.
         /// </summary>
         public static event ILContext.Manipulator bzd {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rq>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rq>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_10>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_10>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
         }
 
         public static event ILContext.Manipulator bze {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rs>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rs>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_11>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_11>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
         }
 
         public static event ILContext.Manipulator bzf {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.ru>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.ru>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_12>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_12>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -184,53 +184,53 @@ namespace IL.Celeste.Mod.Meta {
         /// other method, because the parameter lists are identical.
         /// </summary>
         public static event ILContext.Manipulator bzg {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.rw>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.rw>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_13>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_13>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzh {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.ry>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.ry>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_14>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_14>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzi {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sa>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sa>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_15>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_15>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzj {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sc>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sc>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_16>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_16>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzk {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.se>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.se>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_17>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_17>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzl {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sg>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sg>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_18>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_18>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzm {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.si>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.si>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_19>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_19>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzn {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sk>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sk>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_20>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_20>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzo {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sn>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sn>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_21>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_21>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         public static event ILContext.Manipulator bzp {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sp>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sp>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_22>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_22>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace IL.Celeste.Mod.Meta {
         /// class.
         /// </summary>
         public static event ILContext.Manipulator bzq {
-            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.sr>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.sr>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_23>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMeta.hook_lambda_cctor_b__114_23>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
         }
     }
 }

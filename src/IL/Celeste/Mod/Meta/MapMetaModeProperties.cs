@@ -68,43 +68,43 @@ namespace IL.Celeste.Mod.Meta {
         /// mismatch in either one leaves the lookup without a match.
         /// </summary>
         public static event ILContext.Manipulator ParseLambda0 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.st>(Method("<Parse>b__43_0", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.st>(Method("<Parse>b__43_0", typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda0>(Method("<Parse>b__43_0", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda0>(Method("<Parse>b__43_0", typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda1 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.sv>(Method("<Parse>b__43_1", typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.sv>(Method("<Parse>b__43_1", typeof(string)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda1>(Method("<Parse>b__43_1", typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda1>(Method("<Parse>b__43_1", typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda2 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.sx>(Method("<Parse>b__43_2", typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.sx>(Method("<Parse>b__43_2", typeof(string)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda2>(Method("<Parse>b__43_2", typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda2>(Method("<Parse>b__43_2", typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda3 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.sz>(Method("<Parse>b__43_3", typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.sz>(Method("<Parse>b__43_3", typeof(string)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda3>(Method("<Parse>b__43_3", typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda3>(Method("<Parse>b__43_3", typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda4 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.tb>(Method("<Parse>b__43_4", typeof(string)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.tb>(Method("<Parse>b__43_4", typeof(string)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda4>(Method("<Parse>b__43_4", typeof(string)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda4>(Method("<Parse>b__43_4", typeof(string)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda5 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.td>(Method("<Parse>b__43_5", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.td>(Method("<Parse>b__43_5", typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda5>(Method("<Parse>b__43_5", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda5>(Method("<Parse>b__43_5", typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda6 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.tf>(Method("<Parse>b__43_6", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.tf>(Method("<Parse>b__43_6", typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda6>(Method("<Parse>b__43_6", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda6>(Method("<Parse>b__43_6", typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator ParseLambda7 {
-            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.th>(Method("<Parse>b__43_7", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.th>(Method("<Parse>b__43_7", typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda7>(Method("<Parse>b__43_7", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.Mod.Meta.MapMetaModeProperties.hook_ParseLambda7>(Method("<Parse>b__43_7", typeof(bool)), value); }
         }
     }
 }

@@ -5,7 +5,6 @@ using Celeste.Mod;
 using Celeste.Mod.UI;
 using Mono.Cecil;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

@@ -1,5 +1,4 @@
 using Celeste.Mod.Meta;
-using MonoMod.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

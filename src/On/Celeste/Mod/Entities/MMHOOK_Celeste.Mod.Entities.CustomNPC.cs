@@ -4,7 +4,6 @@ namespace On.Celeste.Mod.Entities {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -14,9 +13,9 @@ namespace On.Celeste.Mod.Entities {
     using On.Celeste.Mod.Entities;
     using On.Celeste.Mod;
     using On;
-    using Celeste;
-    using Celeste.Mod.Entities;
-    using Celeste.Mod;
+    using global::Celeste;
+    using global::Celeste.Mod.Entities;
+    using global::Celeste.Mod;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework.Input;

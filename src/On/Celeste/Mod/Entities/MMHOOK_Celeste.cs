@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using Monocle;
 

@@ -1,14 +1,13 @@
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Celeste.Mod.Helpers {
-    using Celeste;
-    using Celeste.Mod;
-    using Celeste.Mod.Helpers;
+    using global::Celeste;
+    using global::Celeste.Mod;
+    using global::Celeste.Mod.Helpers;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
     using MonoMod;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

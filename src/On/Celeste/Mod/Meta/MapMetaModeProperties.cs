@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Win32.SafeHandles;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Celeste.Mod.Meta {

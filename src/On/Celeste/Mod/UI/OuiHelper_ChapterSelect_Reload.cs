@@ -1,6 +1,5 @@
 using Celeste.Mod.UI;
 using Monocle;
-using MonoMod.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;

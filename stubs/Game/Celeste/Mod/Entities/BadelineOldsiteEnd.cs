@@ -3,5 +3,7 @@ namespace Celeste.Mod.Entities
 {
     public class BadelineOldsiteEnd
     {
+        public BadelineOldsiteEnd(global::Microsoft.Xna.Framework.Vector2 position, int width, int height) { }
+        public BadelineOldsiteEnd(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste.Mod.Entities
 {
     public class CompleteAreaTrigger
     {
+        public CompleteAreaTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

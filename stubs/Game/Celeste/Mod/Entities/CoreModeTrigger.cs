@@ -3,5 +3,7 @@ namespace Celeste.Mod.Entities
 {
     public class CoreModeTrigger
     {
+        public CoreModeTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Celeste.Mod.Entities
 {
     public class CustomCoreMessage
     {
+        public CustomCoreMessage(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Update() { }
+        public void Render() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste.Mod.Entities
 {
     public class CustomMemorial
     {
+        public CustomMemorial(global::Microsoft.Xna.Framework.Vector2 position, string texture, string dialog, float spacing) { }
+        public CustomMemorial(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Added(global::Monocle.Scene scene) { }
+        public void Update() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste.Mod.Entities
 {
     public class CustomMemorialText
     {
+        public CustomMemorialText(global::Celeste.Mod.Entities.CustomMemorial memorial, bool dreamy, string text, float spacing) { }
+        public int CountToNewline(int start) { return default; }
+        public void Update() { }
+        public void Render() { }
     }
 }

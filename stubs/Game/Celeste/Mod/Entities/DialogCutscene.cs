@@ -3,5 +3,9 @@ namespace Celeste.Mod.Entities
 {
     public class DialogCutscene
     {
+        public DialogCutscene(string dialogID, global::Celeste.Player player, bool endLevel) { }
+        public void OnBegin(global::Celeste.Level level) { }
+        public global::System.Collections.IEnumerator Cutscene(global::Celeste.Level level) { return default; }
+        public void OnEnd(global::Celeste.Level level) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste.Mod.Entities
 {
     public class DialogCutsceneTrigger
     {
+        public DialogCutsceneTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset, global::Celeste.EntityID entId) { }
+        public void OnEnter(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste.Mod.Entities
 {
     public class LavaBlockerTrigger
     {
+        public LavaBlockerTrigger(global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset) { }
+        public void Awake(global::Monocle.Scene scene) { }
+        public void OnStay(global::Celeste.Player player) { }
+        public void OnLeave(global::Celeste.Player player) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Celeste.Mod.Entities
 {
     public class SpaceControllerBlocker
     {
+        public void Added(global::Monocle.Scene scene) { }
+        public SpaceControllerBlocker() { }
     }
 }

@@ -3,5 +3,6 @@ namespace Celeste.Mod.Helpers
 {
     public class Commands
     {
+        public static void Hide() { }
     }
 }

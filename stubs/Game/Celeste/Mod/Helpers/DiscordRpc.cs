@@ -41,6 +41,12 @@ namespace Celeste.Mod.Helpers
 
         public class RichPresence
         {
+            public global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct GetStruct() { return default; }
+            public nint StrToPtr(string text, int num) { return default; }
+            public static byte[] StrToUtf8NullTerm(string text) { return default; }
+            public static string StrClampBytes(string text, int num) { return default; }
+            public void FreeMem() { }
+            public RichPresence() { }
         }
 
         public class RichPresenceStruct
@@ -48,5 +54,7 @@ namespace Celeste.Mod.Helpers
         }
 
         public delegate void SpectateCallback(string arg1);
+        public static void UpdatePresence(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence richPresence) { }
+        public DiscordRpc() { }
     }
 }

@@ -3,5 +3,12 @@ namespace Celeste.Mod.Helpers
 {
     public class LogWriter
     {
+        public void Write(string value) { }
+        public void WriteLine(string value) { }
+        public void Write(char value) { }
+        public void Write(char[] buffer, int index, int count) { }
+        public void Flush() { }
+        public void Close() { }
+        public LogWriter() { }
     }
 }

@@ -12,5 +12,10 @@ namespace Celeste.Mod.Helpers
         }
 
         public delegate int WndProcDelegate(int nCode, nint wParam, ref global::Celeste.Mod.Helpers.Win32.Message m);
+        public static nint SetWindowsHookEx(global::Celeste.Mod.Helpers.Win32.HookType hook, global::Celeste.Mod.Helpers.Win32.WndProcDelegate callback, nint hMod, uint dwThreadId) { return default; }
+        public static bool UnhookWindowsHookEx(nint hhk) { return default; }
+        public static int CallNextHookEx(nint hhk, int nCode, nint wParam, ref global::Celeste.Mod.Helpers.Win32.Message m) { return default; }
+        public static bool TranslateMessage(ref global::Celeste.Mod.Helpers.Win32.Message m) { return default; }
+        public static uint GetWindowThreadProcessId(nint window, nint module) { return default; }
     }
 }

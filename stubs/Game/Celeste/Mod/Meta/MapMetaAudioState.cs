@@ -3,5 +3,9 @@ namespace Celeste.Mod.Meta
 {
     public class MapMetaAudioState
     {
+        public MapMetaAudioState() { }
+        public MapMetaAudioState(global::Celeste.BinaryPacker.Element meta) { }
+        public global::Celeste.AudioState Convert() { return default; }
+        public void Parse(global::Celeste.BinaryPacker.Element meta) { }
     }
 }

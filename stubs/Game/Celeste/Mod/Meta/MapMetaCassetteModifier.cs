@@ -3,5 +3,8 @@ namespace Celeste.Mod.Meta
 {
     public class MapMetaCassetteModifier
     {
+        public MapMetaCassetteModifier() { }
+        public MapMetaCassetteModifier(global::Celeste.BinaryPacker.Element meta) { }
+        public void Parse(global::Celeste.BinaryPacker.Element meta) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Celeste.Mod.Meta
 {
     public class MapMetaCheckpointData
     {
+        public MapMetaCheckpointData() { }
+        public MapMetaCheckpointData(global::Celeste.BinaryPacker.Element meta) { }
+        public global::Celeste.CheckpointData Convert() { return default; }
+        public void Parse(global::Celeste.BinaryPacker.Element meta) { }
     }
 }

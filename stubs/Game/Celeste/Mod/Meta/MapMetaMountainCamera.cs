@@ -3,5 +3,7 @@ namespace Celeste.Mod.Meta
 {
     public class MapMetaMountainCamera
     {
+        public global::Celeste.MountainCamera Convert() { return default; }
+        public MapMetaMountainCamera() { }
     }
 }

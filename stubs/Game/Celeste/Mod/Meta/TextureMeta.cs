@@ -3,5 +3,6 @@ namespace Celeste.Mod.Meta
 {
     public class TextureMeta
     {
+        public TextureMeta() { }
     }
 }

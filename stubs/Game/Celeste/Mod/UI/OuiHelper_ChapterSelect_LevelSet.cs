@@ -3,5 +3,8 @@ namespace Celeste.Mod.UI
 {
     public class OuiHelper_ChapterSelect_LevelSet
     {
+        public OuiHelper_ChapterSelect_LevelSet() { }
+        public global::System.Collections.IEnumerator Enter(global::Celeste.Oui from) { return default; }
+        public global::System.Collections.IEnumerator Leave(global::Celeste.Oui next) { return default; }
     }
 }
