@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
 using HarmonyLib;
 using MonoMod.Cil;
 using Xunit;
@@ -53,6 +54,38 @@ namespace Hooks.Tests {
             Assert.Equal(new[] { "outer", "inner", "outer", "outer" }, order);
             Assert.Equal(0f, SimplexNoise.Noise.grad(3, 0f));
             Assert.Equal(4, order.Count);
+        }
+
+        [Fact]
+        public void HandlerOrigRunsTheBodyAsRewrittenByAManipulator() {
+            ILContext.Manipulator manipulator = il => {
+                il.Instrs.Clear();
+                il.Instrs.Add(new CodeInstruction(OpCodes.Ldc_I4_5));
+                il.Instrs.Add(new CodeInstruction(OpCodes.Ret));
+            };
+            On.SimplexNoise.Noise.hook_Mod handler = (orig, x, m) => orig(x, m) * 2;
+            IL.SimplexNoise.Noise.Mod += manipulator;
+            On.SimplexNoise.Noise.Mod += handler;
+            Assert.Equal(10, SimplexNoise.Noise.Mod(1, 1));
+            IL.SimplexNoise.Noise.Mod -= manipulator;
+            Assert.Equal(0, SimplexNoise.Noise.Mod(1, 1));
+            On.SimplexNoise.Noise.Mod -= handler;
+        }
+
+        [Fact]
+        public void OutArgumentsPassBackThroughHandlerAndOrig() {
+            global::FMOD.System system = (global::FMOD.System)RuntimeHelpers.GetUninitializedObject(typeof(global::FMOD.System));
+            On.FMOD.System.hook_getDriver handler = (On.FMOD.System.orig_getDriver orig, global::FMOD.System self, out int driver) => {
+                global::FMOD.RESULT result = orig(self, out driver);
+                driver += 5;
+                return result;
+            };
+            On.FMOD.System.getDriver += handler;
+            system.getDriver(out int attached);
+            On.FMOD.System.getDriver -= handler;
+            system.getDriver(out int detached);
+            Assert.Equal(5, attached);
+            Assert.Equal(0, detached);
         }
 
         [Fact]
