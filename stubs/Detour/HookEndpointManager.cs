@@ -18,6 +18,9 @@ namespace MonoMod.RuntimeDetour.HookGen {
     public static class HookEndpointManager {
         private static readonly Harmony harmony = new Harmony("MonoMod.RuntimeDetour.HookGen");
         private static readonly MethodInfo transpiler = typeof(HookEndpointManager).GetMethod(nameof(Transpile), BindingFlags.NonPublic | BindingFlags.Static);
+        private static readonly MethodInfo bypassMethod = typeof(HookEndpointManager).GetMethod(nameof(Bypass), BindingFlags.NonPublic | BindingFlags.Static);
+        private static readonly MethodInfo runMethod = typeof(HookEndpointManager).GetMethod(nameof(Run), BindingFlags.NonPublic | BindingFlags.Static);
+        private static readonly MethodInfo nextMethod = typeof(HookEndpointManager).GetMethod(nameof(Next), BindingFlags.NonPublic | BindingFlags.Static);
         private static readonly Dictionary<MethodBase, Endpoint> endpoints = new Dictionary<MethodBase, Endpoint>();
         private static readonly List<Endpoint> byId = new List<Endpoint> { null };
         [ThreadStatic] private static int bypass;
@@ -105,7 +108,7 @@ namespace MonoMod.RuntimeDetour.HookGen {
             Label body = generator.DefineLabel();
             List<CodeInstruction> pre = new List<CodeInstruction> {
                 new CodeInstruction(OpCodes.Ldc_I4, ep.Id),
-                new CodeInstruction(OpCodes.Call, typeof(HookEndpointManager).GetMethod(nameof(Bypass), BindingFlags.NonPublic | BindingFlags.Static)),
+                new CodeInstruction(OpCodes.Call, bypassMethod),
                 new CodeInstruction(OpCodes.Brtrue, body),
                 new CodeInstruction(OpCodes.Ldc_I4, ps.Length + 1),
                 new CodeInstruction(OpCodes.Newarr, typeof(object)),
@@ -117,7 +120,7 @@ namespace MonoMod.RuntimeDetour.HookGen {
                 Store(pre, frame, i + 1, i + first, ps[i].ParameterType);
             pre.Add(new CodeInstruction(OpCodes.Ldc_I4, ep.Id));
             pre.Add(new CodeInstruction(OpCodes.Ldloc, frame));
-            pre.Add(new CodeInstruction(OpCodes.Call, typeof(HookEndpointManager).GetMethod(nameof(Run), BindingFlags.NonPublic | BindingFlags.Static)));
+            pre.Add(new CodeInstruction(OpCodes.Call, runMethod));
             if (!original.IsStatic && self.IsValueType)
                 Load(pre, frame, 0, 0, self);
             for (int i = 0; i < ps.Length; i++)
@@ -215,8 +218,7 @@ namespace MonoMod.RuntimeDetour.HookGen {
                 };
                 for (int i = 0; i < ps.Length; i++)
                     body.Add(Expression.Assign(Expression.ArrayAccess(frame, Expression.Constant(i + first)), Expression.Convert(ps[i], typeof(object))));
-                MethodInfo next = typeof(HookEndpointManager).GetMethod(nameof(Next), BindingFlags.NonPublic | BindingFlags.Static);
-                body.Add(Expression.Assign(result, Expression.Call(next, Expression.Constant(chain), Expression.Constant(level - 1), frame)));
+                body.Add(Expression.Assign(result, Expression.Call(nextMethod, Expression.Constant(chain), Expression.Constant(level - 1), frame)));
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].IsByRef)
                         body.Add(Expression.Assign(ps[i], Expression.Convert(Expression.ArrayAccess(frame, Expression.Constant(i + first)), ps[i].Type)));
