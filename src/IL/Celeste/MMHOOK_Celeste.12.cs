@@ -294,11 +294,11 @@ namespace On.Celeste {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int hook_Compare(On.Celeste.Pathfinder.PointMapComparer.orig_Compare orig, object self, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.Celeste.Pathfinder.PointMapComparer.orig_ctor orig, object self, System.ValueType map);
+            public delegate void hook_ctor(On.Celeste.Pathfinder.PointMapComparer.orig_ctor orig, object self, object map);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_Compare(object self, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, System.ValueType map);
+            public delegate void orig_ctor(object self, object map);
         }
         /// <summary>
         /// path is passed by ref, so a handler can replace the list the caller ends up with, not
