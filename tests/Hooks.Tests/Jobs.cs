@@ -101,5 +101,16 @@ namespace Hooks.Tests {
             Assert.Same(target, self);
             Assert.Equal(9u, seed);
         }
+
+        [Fact]
+        public void HandlerGetsAnArrayOfATypeTheHookCannotName() {
+            global::Celeste.Pathfinder.Tile[,] map = new global::Celeste.Pathfinder.Tile[2, 2];
+            object seen = null;
+            On.Celeste.Pathfinder.PointMapComparer.hook_ctor handler = (orig, self, m) => { seen = m; orig(self, m); };
+            On.Celeste.Pathfinder.PointMapComparer.ctor += handler;
+            new global::Celeste.Pathfinder.PointMapComparer(map);
+            On.Celeste.Pathfinder.PointMapComparer.ctor -= handler;
+            Assert.Same(map, seen);
+        }
     }
 }
