@@ -3,7 +3,7 @@ namespace Celeste
 {
     public class ReflectionTentacles
     {
-        public class Tentacle
+        public struct Tentacle
         {
         }
         public ReflectionTentacles() { }
