@@ -19,11 +19,11 @@ namespace IL {
                 // The lookup sets both NonPublic and Public so the method is found whatever its
                 // access level. The exact Type[] picks a single overload. If the engine changes
                 // this signature, GetMethod returns null instead of a near match.
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Create>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Create>(typeof(global::Monocle.Tween).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), value);
                 // Detaching repeats the same lookup and must receive the same delegate instance
                 // given to add. An equal but separate delegate does not remove the earlier
                 // manipulator.
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Create>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Create>(typeof(global::Monocle.Tween).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -32,8 +32,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Set
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Set>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Set", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Tween.TweenMode), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(System.Action<global::Monocle.Tween>), typeof(System.Action<global::Monocle.Tween>) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Set>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Set", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Tween.TweenMode), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(System.Action<global::Monocle.Tween>), typeof(System.Action<global::Monocle.Tween>) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Set>(typeof(global::Monocle.Tween).GetMethod("Set", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Tween.TweenMode), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(System.Action<global::Monocle.Tween>), typeof(System.Action<global::Monocle.Tween>) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Set>(typeof(global::Monocle.Tween).GetMethod("Set", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Tween.TweenMode), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(System.Action<global::Monocle.Tween>), typeof(System.Action<global::Monocle.Tween>) }, null), value);
             }
 
             /// <summary>
@@ -42,16 +42,16 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Position
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Position>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Position", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(global::Monocle.Tween.TweenMode) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Position>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Position", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(global::Monocle.Tween.TweenMode) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Position>(typeof(global::Monocle.Tween).GetMethod("Position", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(global::Monocle.Tween.TweenMode) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Position>(typeof(global::Monocle.Tween).GetMethod("Position", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(global::Monocle.Ease.Easer), typeof(global::Monocle.Tween.TweenMode) }, null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // GetConstructor with the Instance flag and an empty Type[] selects only the
                 // parameterless instance constructor. A static constructor is never matched here.
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_ctor>(typeof(global::Monocle.Tween).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_ctor>(typeof(global::Monocle.Tween).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -60,8 +60,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Init
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Init>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Init>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Init>(typeof(global::Monocle.Tween).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Init>(typeof(global::Monocle.Tween).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Tween.TweenMode), typeof(global::Monocle.Ease.Easer), typeof(float), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -70,8 +70,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Removed
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Removed>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Removed>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Removed>(typeof(global::Monocle.Tween).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Removed>(typeof(global::Monocle.Tween).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
 
             /// <summary>
@@ -80,8 +80,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Update>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Update>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Update>(typeof(global::Monocle.Tween).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Update>(typeof(global::Monocle.Tween).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -90,8 +90,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Start
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -101,8 +101,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Start_bool
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start_bool>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start_bool>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start_bool>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start_bool>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -110,8 +110,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Start_float_bool
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start_float_bool>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(bool) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start_float_bool>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Start_float_bool>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Start_float_bool>(typeof(global::Monocle.Tween).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -119,8 +119,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Stop
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Stop>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Stop>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Stop>(typeof(global::Monocle.Tween).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Stop>(typeof(global::Monocle.Tween).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -129,8 +129,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Reset
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Reset>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Reset>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Reset>(typeof(global::Monocle.Tween).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Reset>(typeof(global::Monocle.Tween).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -138,8 +138,8 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Wait
             {
-                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Wait>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Wait", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Wait>((System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Wait", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify<On.Monocle.Tween.hook_Wait>(typeof(global::Monocle.Tween).GetMethod("Wait", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.Monocle.Tween.hook_Wait>(typeof(global::Monocle.Tween).GetMethod("Wait", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -160,10 +160,10 @@ namespace On {
             {
                 // The Type[] follows Create's declared order: duration, frequency, onChange,
                 // start, removeSelfOnFinish.
-                add => HookEndpointManager.Add<hook_Create>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Create>(typeof(global::Monocle.Wiggler).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), value);
                 // Remove needs the same delegate instance passed to add, found through an
                 // identical lookup.
-                remove => HookEndpointManager.Remove<hook_Create>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                remove => HookEndpointManager.Remove<hook_Create>(typeof(global::Monocle.Wiggler).GetMethod("Create", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -174,8 +174,8 @@ namespace On {
             {
                 // Handlers attached here run around the parameterless instance constructor only.
                 // Constructors that take arguments are not covered.
-                add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Wiggler).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Wiggler).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -184,8 +184,8 @@ namespace On {
             /// </summary>
             public static event hook_Init Init
             {
-                add => HookEndpointManager.Add<hook_Init>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Init>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Init>(typeof(global::Monocle.Wiggler).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Init>(typeof(global::Monocle.Wiggler).GetMethod("Init", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(System.Action<float>), typeof(bool), typeof(bool) }, null), value);
             }
 
             /// <summary>
@@ -194,8 +194,8 @@ namespace On {
             /// </summary>
             public static event hook_Removed Removed
             {
-                add => HookEndpointManager.Add<hook_Removed>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Removed>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Removed>(typeof(global::Monocle.Wiggler).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Removed>(typeof(global::Monocle.Wiggler).GetMethod("Removed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
 
             /// <summary>
@@ -204,8 +204,8 @@ namespace On {
             /// </summary>
             public static event hook_Start Start
             {
-                add => HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Start>(typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_Start>(typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -214,8 +214,8 @@ namespace On {
             /// </summary>
             public static event hook_Start_float_float Start_float_float
             {
-                add => HookEndpointManager.Add<hook_Start_float_float>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Start_float_float>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Start_float_float>(typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Start_float_float>(typeof(global::Monocle.Wiggler).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
 
             /// <summary>
@@ -224,8 +224,8 @@ namespace On {
             /// </summary>
             public static event hook_Stop Stop
             {
-                add => HookEndpointManager.Add<hook_Stop>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Stop>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Stop>(typeof(global::Monocle.Wiggler).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_Stop>(typeof(global::Monocle.Wiggler).GetMethod("Stop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -233,8 +233,8 @@ namespace On {
             /// </summary>
             public static event hook_StopAndClear StopAndClear
             {
-                add => HookEndpointManager.Add<hook_StopAndClear>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("StopAndClear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_StopAndClear>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("StopAndClear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_StopAndClear>(typeof(global::Monocle.Wiggler).GetMethod("StopAndClear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_StopAndClear>(typeof(global::Monocle.Wiggler).GetMethod("StopAndClear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -243,8 +243,8 @@ namespace On {
             /// </summary>
             public static event hook_Update Update
             {
-                add => HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::Monocle.Wiggler).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_Update>(typeof(global::Monocle.Wiggler).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Monocle.Wiggler).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>

@@ -26,14 +26,14 @@ namespace IL.Celeste {
             add {
                 // The binding flags include Instance, Public and NonPublic but not Static. Only
                 // instance constructors are searched, so the type initializer is never matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ctor>(typeof(global::Celeste.Actor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
                 // Unmodify repeats the exact reflection lookup and the exact hook_ type argument
                 // used in add. If either one drifts, the removal targets a different entry and the
                 // patch stays applied. Keep the handler passed to add and pass that same instance
                 // here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ctor>(typeof(global::Celeste.Actor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -42,10 +42,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnSquish {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnSquish>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnSquish", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnSquish>(typeof(global::Celeste.Actor).GetMethod("OnSquish", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnSquish>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnSquish", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnSquish>(typeof(global::Celeste.Actor).GetMethod("OnSquish", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), value);
             }
         }
         /// <summary>
@@ -54,10 +54,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TrySquishWiggle {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_TrySquishWiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("TrySquishWiggle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_TrySquishWiggle>(typeof(global::Celeste.Actor).GetMethod("TrySquishWiggle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_TrySquishWiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("TrySquishWiggle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_TrySquishWiggle>(typeof(global::Celeste.Actor).GetMethod("TrySquishWiggle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.CollisionData) }, null), value);
             }
         }
         /// <summary>
@@ -69,10 +69,10 @@ namespace IL.Celeste {
             add {
                 // The Type[] must list the parameters exactly and in order. Here { JumpThru }
                 // excludes the Solid overload patched by IsRiding_Solid.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_IsRiding_JumpThru>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.JumpThru) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_IsRiding_JumpThru>(typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.JumpThru) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_IsRiding_JumpThru>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.JumpThru) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_IsRiding_JumpThru>(typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.JumpThru) }, null), value);
             }
         }
         /// <summary>
@@ -81,10 +81,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsRiding_Solid {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_IsRiding_Solid>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_IsRiding_Solid>(typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Solid) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_IsRiding_Solid>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_IsRiding_Solid>(typeof(global::Celeste.Actor).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Solid) }, null), value);
             }
         }
         /// <summary>
@@ -93,10 +93,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnGround_int {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnGround_int>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnGround_int>(typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnGround_int>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnGround_int>(typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -105,10 +105,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnGround_Vector2_int {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnGround_Vector2_int>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_OnGround_Vector2_int>(typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnGround_Vector2_int>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_OnGround_Vector2_int>(typeof(global::Celeste.Actor).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -119,10 +119,10 @@ namespace IL.Celeste {
             add {
                 // The lookup runs again on every add and remove; nothing is cached. Each
                 // subscription pays the reflection cost.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ZeroRemainderX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ZeroRemainderX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ZeroRemainderX>(typeof(global::Celeste.Actor).GetMethod("ZeroRemainderX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ZeroRemainderX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ZeroRemainderX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ZeroRemainderX>(typeof(global::Celeste.Actor).GetMethod("ZeroRemainderX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -131,10 +131,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ZeroRemainderY {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ZeroRemainderY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ZeroRemainderY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ZeroRemainderY>(typeof(global::Celeste.Actor).GetMethod("ZeroRemainderY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ZeroRemainderY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ZeroRemainderY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ZeroRemainderY>(typeof(global::Celeste.Actor).GetMethod("ZeroRemainderY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -143,10 +143,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_Update>(typeof(global::Celeste.Actor).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_Update>(typeof(global::Celeste.Actor).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -155,10 +155,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ResetLiftSpeed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ResetLiftSpeed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ResetLiftSpeed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_ResetLiftSpeed>(typeof(global::Celeste.Actor).GetMethod("ResetLiftSpeed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ResetLiftSpeed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("ResetLiftSpeed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_ResetLiftSpeed>(typeof(global::Celeste.Actor).GetMethod("ResetLiftSpeed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -170,10 +170,10 @@ namespace IL.Celeste {
             add {
                 // The Type[] order is float, Collision, Solid, matching the declared parameter
                 // order. All three must match for GetMethod to find the target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveH>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveH", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveH>(typeof(global::Celeste.Actor).GetMethod("MoveH", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveH>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveH", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveH>(typeof(global::Celeste.Actor).GetMethod("MoveH", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
         }
         /// <summary>
@@ -182,10 +182,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MoveV {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveV>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveV", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveV>(typeof(global::Celeste.Actor).GetMethod("MoveV", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveV>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveV", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveV>(typeof(global::Celeste.Actor).GetMethod("MoveV", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
         }
         /// <summary>
@@ -197,10 +197,10 @@ namespace IL.Celeste {
             add {
                 // Same three-parameter shape as MoveH, but with int first. Keep add and remove
                 // identical.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveHExact>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveHExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveHExact>(typeof(global::Celeste.Actor).GetMethod("MoveHExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveHExact>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveHExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveHExact>(typeof(global::Celeste.Actor).GetMethod("MoveHExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
         }
         /// <summary>
@@ -208,10 +208,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MoveVExact {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveVExact>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveVExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveVExact>(typeof(global::Celeste.Actor).GetMethod("MoveVExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveVExact>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveVExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveVExact>(typeof(global::Celeste.Actor).GetMethod("MoveVExact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(global::Celeste.Collision), typeof(global::Celeste.Solid) }, null), value);
             }
         }
         /// <summary>
@@ -221,10 +221,10 @@ namespace IL.Celeste {
             add {
                 // If the game adds another overload of MoveTowardsX, this exact Type[] still
                 // selects only the (float, float, Collision) form.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveTowardsX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveTowardsX>(typeof(global::Celeste.Actor).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveTowardsX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveTowardsX>(typeof(global::Celeste.Actor).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
         }
         /// <summary>
@@ -232,10 +232,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MoveTowardsY {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveTowardsY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveTowardsY>(typeof(global::Celeste.Actor).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveTowardsY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveTowardsY>(typeof(global::Celeste.Actor).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
         }
         /// <summary>
@@ -246,10 +246,10 @@ namespace IL.Celeste {
             add {
                 // Instance methods only. A static member named MoveToX would not be found with
                 // these flags.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveToX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveToX>(typeof(global::Celeste.Actor).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveToX>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveToX>(typeof(global::Celeste.Actor).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
         }
         /// <summary>
@@ -257,10 +257,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator MoveToY {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveToY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_MoveToY>(typeof(global::Celeste.Actor).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveToY>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_MoveToY>(typeof(global::Celeste.Actor).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::Celeste.Collision) }, null), value);
             }
         }
         /// <summary>
@@ -270,10 +270,10 @@ namespace IL.Celeste {
             add {
                 // Every add installs another manipulator on NaiveMove. Adding the same handler
                 // twice means it is applied twice, and it needs a matching remove for each add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_NaiveMove>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("NaiveMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Actor.hook_NaiveMove>(typeof(global::Celeste.Actor).GetMethod("NaiveMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_NaiveMove>((global::System.Reflection.MethodBase)typeof(global::Celeste.Actor).GetMethod("NaiveMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Actor.hook_NaiveMove>(typeof(global::Celeste.Actor).GetMethod("NaiveMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
     }

@@ -27,20 +27,20 @@ namespace IL.Celeste {
                 // returned. Parameter order matters: (Vector2, bool) picks this overload and would
                 // not match a constructor taking (bool, Vector2). The result is null when no such
                 // constructor exists.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ctor_Vector2_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ctor_Vector2_bool>(typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ctor_Vector2_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ctor_Vector2_bool>(typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2 {
             add {
                 // EntityData first and Vector2 second. This order is what separates this overload
                 // from the (Vector2, bool) one, since both take a Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.AngryOshiro).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
@@ -49,28 +49,28 @@ namespace IL.Celeste {
                 // the match does not depend on access level. DeclaredOnly is not set, so if
                 // AngryOshiro declares no such Added, a public or protected one inherited from a
                 // base type also matches. The manipulator is then applied to that base method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Added>(typeof(global::Celeste.AngryOshiro).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Added>(typeof(global::Celeste.AngryOshiro).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Monocle.Scene)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
                 // OnPlayer and OnPlayerBounce both take a single Player, so only the name string
                 // decides which one is hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_OnPlayer>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_OnPlayer>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayerBounce {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_OnPlayerBounce>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_OnPlayerBounce>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_OnPlayerBounce>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_OnPlayerBounce>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
@@ -78,12 +78,12 @@ namespace IL.Celeste {
                 // The empty type array limits the match to a parameterless Update. GetMethod
                 // called with only a name and flags would throw AmbiguousMatchException if more
                 // than one visible Update existed, such as an overload that takes arguments.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Update>(typeof(global::Celeste.AngryOshiro).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
                 // Unmodify receives the delegate given to -=. To undo a registration, pass the
                 // same delegate that was given to +=, so both calls carry identical arguments.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Update>(typeof(global::Celeste.AngryOshiro).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator StopControllingTime {
@@ -91,18 +91,18 @@ namespace IL.Celeste {
                 // StopControllingTime is matched with no parameters. An overload of the same name
                 // taking arguments would be ignored, and the hook would land only on the
                 // parameterless one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_StopControllingTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_StopControllingTime>(typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_StopControllingTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_StopControllingTime>(typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Render>(typeof(global::Celeste.AngryOshiro).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Render>(typeof(global::Celeste.AngryOshiro).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Leave {
@@ -110,20 +110,20 @@ namespace IL.Celeste {
                 // Name matching is exact and case-sensitive, because IgnoreCase is not among the
                 // flags. "Leave" therefore never picks up LeaveDummyMode, and "leave" would find
                 // nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Leave>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Leave>(typeof(global::Celeste.AngryOshiro).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Leave>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Leave>(typeof(global::Celeste.AngryOshiro).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Squish {
             add {
                 // Each += calls Modify once, and nothing here checks whether the delegate was
                 // already added. Subscribing the same manipulator twice makes two Modify calls.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Squish>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Squish", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_Squish>(typeof(global::Celeste.AngryOshiro).GetMethod("Squish", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Squish>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Squish", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_Squish>(typeof(global::Celeste.AngryOshiro).GetMethod("Squish", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -132,18 +132,18 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ChaseBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChaseUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChaseCoroutine {
@@ -151,10 +151,10 @@ namespace IL.Celeste {
                 // ChaseCoroutine is looked up by name with no parameters. The method hooked by
                 // ChaseCoroutineLambda0 is a separate method, so a manipulator on this one does
                 // not reach the code inside that one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -163,26 +163,26 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ChargeUpUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChargeUpEnd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChargeUpCoroutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChargeUpCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChargeUpCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -192,34 +192,34 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator AttackBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AttackEnd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AttackUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AttackCoroutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_AttackCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackCoroutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_AttackCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EnterDummyMode {
@@ -227,26 +227,26 @@ namespace IL.Celeste {
                 // EnterDummyMode and LeaveDummyMode are separate targets. A manipulator added to
                 // one is not applied to the other, so a change that must cover both needs a
                 // subscription on each event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_EnterDummyMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_EnterDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_EnterDummyMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_EnterDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator LeaveDummyMode {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_LeaveDummyMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_LeaveDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_LeaveDummyMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_LeaveDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator WaitingUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_WaitingUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_WaitingUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_WaitingUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_WaitingUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -255,18 +255,18 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator HurtBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_HurtBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_HurtBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_HurtBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_HurtBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator HurtUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_HurtUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_HurtUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_HurtUpdate>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_HurtUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -282,24 +282,24 @@ namespace IL.Celeste {
                 // method. If the loaded type has no method with this exact name, suffix included,
                 // GetMethod returns null rather than throwing, and that null is what gets passed
                 // on to Modify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
             }
             remove {
                 // This repeats the add accessor's lookup exactly (name, flags and the single
                 // string parameter type), so Unmodify gets the same method that Modify got. If the
                 // two lookups drift apart, removal aims at a different method from the one the
                 // manipulator was registered on.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaString>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda1 {
             add {
                 // Suffix 1 with an empty type array, so only a parameterless method of this name
                 // matches. A method of this name that takes arguments would not be selected.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaVoid>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda2 {
@@ -307,10 +307,10 @@ namespace IL.Celeste {
                 // The three bracketed lookups tied to the constructor differ only in the numeric
                 // suffix and the parameter list. Changing a suffix here would hook a sibling
                 // method, as long as that sibling also takes a single float.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_CtorLambdaFloat>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ChaseCoroutineLambda0 {
@@ -318,10 +318,10 @@ namespace IL.Celeste {
                 // This name ties the lookup to ChaseCoroutine only as text. It takes no parameters
                 // and, like every lookup here, skips static methods because Static is not among
                 // the flags.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>(typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify <global::On.Celeste.AngryOshiro.hook_ChaseCoroutineLambda>(typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }

@@ -19,19 +19,19 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_ctor>(typeof(global::Celeste.BestTimeDisplay).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.BestTimeDisplay.Modes),
 typeof(global::System.TimeSpan)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
       // Removal looks the constructor up again with the same flags and types. Pass the same
       // delegate instance that was added: a new lambda with an identical body is a different
       // delegate and will not match.
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_ctor>(typeof(global::Celeste.BestTimeDisplay).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.BestTimeDisplay.Modes),
 typeof(global::System.TimeSpan)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
     }
     /// <summary>
@@ -41,22 +41,22 @@ typeof(global::System.TimeSpan)
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateString {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_UpdateString>(typeof(global::Celeste.BestTimeDisplay).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_UpdateString>(typeof(global::Celeste.BestTimeDisplay).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator Wiggle {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Wiggle>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Wiggle>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     /// <summary>
@@ -65,22 +65,22 @@ typeof(global::System.TimeSpan)
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Update {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Update>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Update>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator Render {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.BestTimeDisplay.hook_Render>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.BestTimeDisplay).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.BestTimeDisplay.hook_Render>(typeof(global::Celeste.BestTimeDisplay).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
   }

@@ -41,7 +41,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.NPC), typeof(global::Celeste.Gondola), typeof(global::Celeste.Player) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             // Unmodify is handed the manipulator exactly as the caller passes it. Pairing it with
             // an earlier Modify call is left to HookEndpointManager.
@@ -55,7 +55,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.NPC), typeof(global::Celeste.Gondola), typeof(global::Celeste.Player) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -73,7 +73,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.Level) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             // This mirrors the add lookup so the same OnBegin method reaches Unmodify.
             remove {
@@ -82,7 +82,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.Level) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -99,7 +99,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // The lookup here must stay identical to the one in add, including the empty
@@ -109,7 +109,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -126,7 +126,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.Level) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // The name string and Level parameter must match add exactly, or the detach goes
@@ -136,7 +136,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(global::Celeste.Level) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -152,7 +152,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_EnterTheo>(typeof(global::Celeste.CS04_Gondola).GetMethod("EnterTheo",
@@ -160,7 +160,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -177,7 +177,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // This uses the same case-sensitive name and empty array as add.
@@ -186,7 +186,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -202,7 +202,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // The type argument and string are kept in step with add so the pair stays
@@ -212,7 +212,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -228,7 +228,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_LookAtLever>(typeof(global::Celeste.CS04_Gondola).GetMethod("LookAtLever",
@@ -236,7 +236,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -252,7 +252,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_PullLever>(typeof(global::Celeste.CS04_Gondola).GetMethod("PullLever",
@@ -260,7 +260,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -275,7 +275,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_WaitABit>(typeof(global::Celeste.CS04_Gondola).GetMethod("WaitABit",
@@ -283,7 +283,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -299,7 +299,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_WaitForCenter>(typeof(global::Celeste.CS04_Gondola).GetMethod("WaitForCenter",
@@ -307,7 +307,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -323,7 +323,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_SelfieThenStallsOut>(typeof(global::Celeste.CS04_Gondola).GetMethod("SelfieThenStallsOut",
@@ -331,7 +331,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -347,7 +347,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_MovePlayerLeft>(typeof(global::Celeste.CS04_Gondola).GetMethod("MovePlayerLeft",
@@ -355,7 +355,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -371,7 +371,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_SnapLeverOff>(typeof(global::Celeste.CS04_Gondola).GetMethod("SnapLeverOff",
@@ -379,7 +379,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -395,7 +395,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_DarknessAppears>(typeof(global::Celeste.CS04_Gondola).GetMethod("DarknessAppears",
@@ -403,7 +403,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -419,7 +419,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_DarknessConsumes>(typeof(global::Celeste.CS04_Gondola).GetMethod("DarknessConsumes",
@@ -427,7 +427,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -443,7 +443,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_CantBreath>(typeof(global::Celeste.CS04_Gondola).GetMethod("CantBreath",
@@ -451,7 +451,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -467,7 +467,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_StartBreathing>(typeof(global::Celeste.CS04_Gondola).GetMethod("StartBreathing",
@@ -475,7 +475,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -490,7 +490,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_Ascend>(typeof(global::Celeste.CS04_Gondola).GetMethod("Ascend",
@@ -498,7 +498,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -514,7 +514,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_TheoTakesOutPhone>(typeof(global::Celeste.CS04_Gondola).GetMethod("TheoTakesOutPhone",
@@ -522,7 +522,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -538,7 +538,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_FaceTheo>(typeof(global::Celeste.CS04_Gondola).GetMethod("FaceTheo",
@@ -546,7 +546,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -562,7 +562,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS04_Gondola.hook_ShowPhoto>(typeof(global::Celeste.CS04_Gondola).GetMethod("ShowPhoto",
@@ -570,7 +570,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -587,7 +587,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // This is the same lookup as in add, so detaching resolves to whichever Update the
@@ -597,7 +597,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -613,7 +613,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // This uses the same name and float parameter as add.
@@ -622,7 +622,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -639,7 +639,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Monocle.Ease.Easer) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // This must list the same three types in the same order as add, or the detach is
@@ -649,7 +649,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Monocle.Ease.Easer) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -665,7 +665,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // The name and float parameter are kept identical to add so removal targets the
@@ -675,7 +675,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -691,7 +691,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float), typeof(bool) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // This uses the same float, bool order as add; the two arrays must change
@@ -701,7 +701,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(float), typeof(bool) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
 
@@ -717,7 +717,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(int), typeof(float), typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
             remove {
                 // The int, float, float list must stay identical to the one in add.
@@ -726,7 +726,7 @@ namespace IL.Celeste {
                     null,
                     new global::System.Type[] { typeof(int), typeof(float), typeof(float) },
                     null
-                ), (global::System.Delegate) value);
+                ), value);
             }
         }
     }

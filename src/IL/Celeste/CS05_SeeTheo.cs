@@ -21,13 +21,13 @@ namespace IL.Celeste {
 				// Instance, Public and NonPublic together find the member whatever its access
 				// level, but static members are never matched. The lookup runs again on every add
 				// and remove and is not cached.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::System.Int32)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_ctor>(typeof(global::Celeste.CS05_SeeTheo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::System.Int32)}, null), value);
 			}
 			// Removal repeats the exact lookup used by add, so Unmodify addresses the same method
 			// that Modify changed. The delegate passed here should be the same instance that was
 			// added.
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::System.Int32)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_ctor>(typeof(global::Celeste.CS05_SeeTheo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::System.Int32)}, null), value);
 			}
 		}
 		/// <summary>
@@ -36,10 +36,10 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 		/// <summary>
@@ -48,10 +48,10 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 		/// <summary>
@@ -60,12 +60,12 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ZoomIn{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_ZoomIn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_ZoomIn>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 			// Every remove accessor must stay identical to its add lookup. If the two drift apart,
 			// a manipulator is left attached to a member it can no longer be removed from.
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_ZoomIn>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_ZoomIn>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 		}
 		/// <summary>
@@ -74,34 +74,34 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator MadelineTurnsAround{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsAround>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsAround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsAround>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsAround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsAround>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsAround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsAround>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsAround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator WaitABit{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_WaitABit>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("WaitABit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_WaitABit>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("WaitABit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_WaitABit>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("WaitABit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_WaitABit>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("WaitABit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator MadelineTurnsBackAndBrighten{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsBackAndBrighten>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsBackAndBrighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsBackAndBrighten>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsBackAndBrighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsBackAndBrighten>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsBackAndBrighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_MadelineTurnsBackAndBrighten>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("MadelineTurnsBackAndBrighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Brighten{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_Brighten>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("Brighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_Brighten>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("Brighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_Brighten>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("Brighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_Brighten>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("Brighten", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
 			}
 		}
 		/// <summary>
@@ -110,10 +110,10 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SeeTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SeeTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SeeTheo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 	}

@@ -20,12 +20,12 @@ namespace IL.Celeste {
             // dropped or reordered, the lookup no longer names this constructor and GetConstructor
             // returns null. Instance together with Public and NonPublic means both accessibility
             // levels are searched, but static members never are.
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_Vector2_EntityID_float_float_int_float>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[6]{ typeof (Vector2), typeof (global::Celeste.EntityID), typeof (float), typeof (float), typeof (int), typeof (float)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_Vector2_EntityID_float_float_int_float>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[6]{ typeof (Vector2), typeof (global::Celeste.EntityID), typeof (float), typeof (float), typeof (int), typeof (float)}, (ParameterModifier[]) null), value); }
             // Remove must repeat the same lookup and the same hook type argument as add, and pass
             // the same delegate instance. If either side drifts, a hook that was attached can no
             // longer be detached. The member is looked up again by reflection on every add and
             // remove.
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_Vector2_EntityID_float_float_int_float>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[6]{ typeof (Vector2), typeof (global::Celeste.EntityID), typeof (float), typeof (float), typeof (int), typeof (float)}, (ParameterModifier[]) null), (Delegate) value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_Vector2_EntityID_float_float_int_float>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[6]{ typeof (Vector2), typeof (global::Celeste.EntityID), typeof (float), typeof (float), typeof (int), typeof (float)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace IL.Celeste {
         /// this one takes EntityData, Vector2 and EntityID.
         /// </summary>
         public static event ILContext.Manipulator ctor_EntityData_Vector2_EntityID {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2_EntityID>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[3]{ typeof (global::Celeste.EntityData), typeof (Vector2), typeof (global::Celeste.EntityID)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2_EntityID>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[3]{ typeof (global::Celeste.EntityData), typeof (Vector2), typeof (global::Celeste.EntityID)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[3]{ typeof (global::Celeste.EntityData), typeof (Vector2), typeof (global::Celeste.EntityID)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[3]{ typeof (global::Celeste.EntityData), typeof (Vector2), typeof (global::Celeste.EntityID)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace IL.Celeste {
         /// other signature is not affected.
         /// </summary>
         public static event ILContext.Manipulator Awake {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Awake>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Awake", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Scene)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Awake>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Awake", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Scene)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Awake>(typeof(global::Celeste.CassetteBlock).GetMethod("Awake", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Scene)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Awake>(typeof(global::Celeste.CassetteBlock).GetMethod("Awake", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Scene)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace IL.Celeste {
         /// which is why the type in the array is written with global::.
         /// </summary>
         public static event ILContext.Manipulator FindInGroup {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_FindInGroup>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("FindInGroup", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (global::Celeste.CassetteBlock)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_FindInGroup>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("FindInGroup", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (global::Celeste.CassetteBlock)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_FindInGroup>(typeof(global::Celeste.CassetteBlock).GetMethod("FindInGroup", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (global::Celeste.CassetteBlock)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_FindInGroup>(typeof(global::Celeste.CassetteBlock).GetMethod("FindInGroup", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (global::Celeste.CassetteBlock)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace IL.Celeste {
         /// would not be picked up.
         /// </summary>
         public static event ILContext.Manipulator CheckForSame {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_CheckForSame>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("CheckForSame", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (float), typeof (float)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_CheckForSame>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("CheckForSame", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (float), typeof (float)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_CheckForSame>(typeof(global::Celeste.CassetteBlock).GetMethod("CheckForSame", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (float), typeof (float)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_CheckForSame>(typeof(global::Celeste.CassetteBlock).GetMethod("CheckForSame", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (float), typeof (float)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -69,13 +69,13 @@ namespace IL.Celeste {
         /// CreateImage is distinguished by an extra MTexture parameter.
         /// </summary>
         public static event ILContext.Manipulator SetImage {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_SetImage>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("SetImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[4]{ typeof (float), typeof (float), typeof (int), typeof (int)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_SetImage>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("SetImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[4]{ typeof (float), typeof (float), typeof (int), typeof (int)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_SetImage>(typeof(global::Celeste.CassetteBlock).GetMethod("SetImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[4]{ typeof (float), typeof (float), typeof (int), typeof (int)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_SetImage>(typeof(global::Celeste.CassetteBlock).GetMethod("SetImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[4]{ typeof (float), typeof (float), typeof (int), typeof (int)}, (ParameterModifier[]) null), value); }
         }
 
         public static event ILContext.Manipulator CreateImage {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_CreateImage>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("CreateImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[5]{ typeof (float), typeof (float), typeof (int), typeof (int), typeof (MTexture)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_CreateImage>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("CreateImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[5]{ typeof (float), typeof (float), typeof (int), typeof (int), typeof (MTexture)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_CreateImage>(typeof(global::Celeste.CassetteBlock).GetMethod("CreateImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[5]{ typeof (float), typeof (float), typeof (int), typeof (int), typeof (MTexture)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_CreateImage>(typeof(global::Celeste.CassetteBlock).GetMethod("CreateImage", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[5]{ typeof (float), typeof (float), typeof (int), typeof (int), typeof (MTexture)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace IL.Celeste {
         /// inherited one can be returned instead.
         /// </summary>
         public static event ILContext.Manipulator Update {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Update>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Update", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Update>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Update", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Update>(typeof(global::Celeste.CassetteBlock).GetMethod("Update", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Update>(typeof(global::Celeste.CassetteBlock).GetMethod("Update", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -93,39 +93,39 @@ namespace IL.Celeste {
         /// BlockedCheck.
         /// </summary>
         public static event ILContext.Manipulator BlockedCheck {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_BlockedCheck>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("BlockedCheck", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_BlockedCheck>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("BlockedCheck", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_BlockedCheck>(typeof(global::Celeste.CassetteBlock).GetMethod("BlockedCheck", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_BlockedCheck>(typeof(global::Celeste.CassetteBlock).GetMethod("BlockedCheck", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
         }
 
         public static event ILContext.Manipulator UpdateVisualState {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_UpdateVisualState>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("UpdateVisualState", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_UpdateVisualState>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("UpdateVisualState", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_UpdateVisualState>(typeof(global::Celeste.CassetteBlock).GetMethod("UpdateVisualState", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_UpdateVisualState>(typeof(global::Celeste.CassetteBlock).GetMethod("UpdateVisualState", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
         /// The single bool parameter is part of the match.
         /// </summary>
         public static event ILContext.Manipulator SetActivatedSilently {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_SetActivatedSilently>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("SetActivatedSilently", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (bool)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_SetActivatedSilently>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("SetActivatedSilently", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (bool)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_SetActivatedSilently>(typeof(global::Celeste.CassetteBlock).GetMethod("SetActivatedSilently", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (bool)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_SetActivatedSilently>(typeof(global::Celeste.CassetteBlock).GetMethod("SetActivatedSilently", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (bool)}, (ParameterModifier[]) null), value); }
         }
 
         public static event ILContext.Manipulator Finish {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Finish>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Finish", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Finish>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("Finish", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_Finish>(typeof(global::Celeste.CassetteBlock).GetMethod("Finish", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_Finish>(typeof(global::Celeste.CassetteBlock).GetMethod("Finish", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
         }
 
         public static event ILContext.Manipulator WillToggle {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_WillToggle>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("WillToggle", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_WillToggle>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("WillToggle", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_WillToggle>(typeof(global::Celeste.CassetteBlock).GetMethod("WillToggle", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_WillToggle>(typeof(global::Celeste.CassetteBlock).GetMethod("WillToggle", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
         /// ShiftSize is matched by its single int parameter.
         /// </summary>
         public static event ILContext.Manipulator ShiftSize {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ShiftSize>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("ShiftSize", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (int)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ShiftSize>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("ShiftSize", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (int)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ShiftSize>(typeof(global::Celeste.CassetteBlock).GetMethod("ShiftSize", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (int)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ShiftSize>(typeof(global::Celeste.CassetteBlock).GetMethod("ShiftSize", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (int)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace IL.Celeste {
         /// here, not as a more specific type.
         /// </summary>
         public static event ILContext.Manipulator TryActorWiggleUp {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_TryActorWiggleUp>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("TryActorWiggleUp", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Entity)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_TryActorWiggleUp>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetMethod("TryActorWiggleUp", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Entity)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_TryActorWiggleUp>(typeof(global::Celeste.CassetteBlock).GetMethod("TryActorWiggleUp", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Entity)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_TryActorWiggleUp>(typeof(global::Celeste.CassetteBlock).GetMethod("TryActorWiggleUp", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[1]{ typeof (Entity)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace IL.Celeste {
         /// that missing last parameter, so the two type arrays must stay distinct.
         /// </summary>
         public static event ILContext.Manipulator ctor_EntityData_Vector2 {
-            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.EntityData), typeof (Vector2)}, (ParameterModifier[]) null), (Delegate) value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.EntityData), typeof (Vector2)}, (ParameterModifier[]) null), (Delegate) value); }
+            add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.EntityData), typeof (Vector2)}, (ParameterModifier[]) null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.CassetteBlock).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.EntityData), typeof (Vector2)}, (ParameterModifier[]) null), value); }
         }
 
         /// <summary>
@@ -158,16 +158,16 @@ namespace IL.Celeste {
             /// order.
             /// </summary>
             public static event ILContext.Manipulator ctor {
-                add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.BoxSide.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock.BoxSide).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.CassetteBlock), typeof (Color)}, (ParameterModifier[]) null), (Delegate) value); }
-                remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.BoxSide.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock.BoxSide).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.CassetteBlock), typeof (Color)}, (ParameterModifier[]) null), (Delegate) value); }
+                add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.BoxSide.hook_ctor>(typeof(global::Celeste.CassetteBlock.BoxSide).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.CassetteBlock), typeof (Color)}, (ParameterModifier[]) null), value); }
+                remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.BoxSide.hook_ctor>(typeof(global::Celeste.CassetteBlock.BoxSide).GetConstructor((BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[2]{ typeof (global::Celeste.CassetteBlock), typeof (Color)}, (ParameterModifier[]) null), value); }
             }
 
             /// <summary>
             /// Render is matched with no parameters, following the same rule as Update above.
             /// </summary>
             public static event ILContext.Manipulator Render {
-                add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.BoxSide.hook_Render>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock.BoxSide).GetMethod("Render", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
-                remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.BoxSide.hook_Render>((MethodBase) (MethodBase) typeof(global::Celeste.CassetteBlock.BoxSide).GetMethod("Render", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value); }
+                add { HookEndpointManager.Modify<On.Celeste.CassetteBlock.BoxSide.hook_Render>(typeof(global::Celeste.CassetteBlock.BoxSide).GetMethod("Render", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
+                remove { HookEndpointManager.Unmodify<On.Celeste.CassetteBlock.BoxSide.hook_Render>(typeof(global::Celeste.CassetteBlock.BoxSide).GetMethod("Render", (BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic), (Binder) null, new Type[0], (ParameterModifier[]) null), value); }
             }
         }
     }

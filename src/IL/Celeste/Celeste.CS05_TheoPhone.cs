@@ -21,13 +21,13 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(System.Single) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_ctor>(typeof(global::Celeste.CS05_TheoPhone).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(System.Single) }, null), value);
       }}
 
       // Removal repeats the exact lookup used on add, so Unmodify resolves the same method that
       // Modify changed; pass the same manipulator instance that was added.
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(System.Single) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_ctor>(typeof(global::Celeste.CS05_TheoPhone).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(System.Single) }, null), value);
       }}
     }
 
@@ -35,11 +35,11 @@ namespace IL.Celeste {
       add {{
           // OnBegin and OnEnd match only on a single Level parameter. The hook_ type named in the
           // generic argument is paired with this target, so keep the two in step when retargeting.
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_OnBegin>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_OnBegin>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
       }}
     }
 
@@ -47,51 +47,51 @@ namespace IL.Celeste {
       add {{
           // The empty type array selects only the overload with no parameters; if the scene method
           // gains a parameter, this lookup no longer finds it.
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_Routine>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_Routine>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator WalkToPhone {
       add {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_WalkToPhone>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_WalkToPhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_WalkToPhone>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_WalkToPhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator StandBackUp {
       add {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_StandBackUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_StandBackUp>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_StandBackUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_StandBackUp>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
       add {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_OnEnd>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_OnEnd>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
       }}
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator RemovePhone {
       add {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_RemovePhone>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS05_TheoPhone.hook_RemovePhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
 
       remove {{
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_RemovePhone>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS05_TheoPhone.hook_RemovePhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }}
     }
   }

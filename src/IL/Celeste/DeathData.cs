@@ -10,10 +10,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_ctor_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_ctor_Vector2>(typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_ctor_Vector2>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_ctor_Vector2>(typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -23,10 +23,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_DeathData_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_ctor_DeathData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.DeathData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_ctor_DeathData_Vector2>(typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.DeathData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_ctor_DeathData_Vector2>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.DeathData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_ctor_DeathData_Vector2>(typeof(global::Celeste.DeathData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.DeathData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -36,10 +36,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CombinesWith {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_CombinesWith>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.DeathData).GetMethod("CombinesWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_CombinesWith>(typeof(global::Celeste.DeathData).GetMethod("CombinesWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_CombinesWith>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.DeathData).GetMethod("CombinesWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_CombinesWith>(typeof(global::Celeste.DeathData).GetMethod("CombinesWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -48,10 +48,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.DeathData).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathData.hook_Render>(typeof(global::Celeste.DeathData).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_Render>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.DeathData).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathData.hook_Render>(typeof(global::Celeste.DeathData).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     }

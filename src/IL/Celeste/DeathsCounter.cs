@@ -20,32 +20,32 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_ctor>(typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode),
 typeof(bool),
 typeof(int),
 typeof(int)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
       // Unmodify needs the same manipulator instance that was given to Modify. Re-resolving the
       // constructor with identical flags and types keeps the method side consistent.
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_ctor>(typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode),
 typeof(bool),
 typeof(int),
 typeof(int)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateString {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_UpdateString>(typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_UpdateString>(typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     /// <summary>
@@ -53,14 +53,14 @@ typeof(int)
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator SetMode {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_SetMode>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_SetMode>(typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_SetMode>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_SetMode>(typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
     }
     /// <summary>
@@ -69,32 +69,32 @@ typeof(global::Celeste.AreaMode)
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Wiggle {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Wiggle>(typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Wiggle>(typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator Update {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Update>(typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Update>(typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator Render {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.DeathsCounter.hook_Render>(typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.DeathsCounter.hook_Render>(typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
   }

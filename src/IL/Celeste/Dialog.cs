@@ -15,13 +15,13 @@ namespace IL.Celeste {
                 // The empty Type array picks only the parameterless overload. GetMethod returns
                 // null when no static method with exactly these parameter types exists, whatever
                 // its visibility.
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Load>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Load>(typeof(global::Celeste.Dialog).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
             remove {
                 // This repeats the lookup in add exactly, so both accessors name the same method.
                 // Changing the flags or parameter types in only one of them makes removal target a
                 // different method.
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Load>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Load>(typeof(global::Celeste.Dialog).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -30,18 +30,18 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator LoadLanguage {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_LoadLanguage>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("LoadLanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_LoadLanguage>(typeof(global::Celeste.Dialog).GetMethod("LoadLanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_LoadLanguage>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("LoadLanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_LoadLanguage>(typeof(global::Celeste.Dialog).GetMethod("LoadLanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
         }
         public static event ILContext.Manipulator Unload {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Unload>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Unload", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Unload>(typeof(global::Celeste.Dialog).GetMethod("Unload", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Unload>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Unload", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Unload>(typeof(global::Celeste.Dialog).GetMethod("Unload", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -50,26 +50,26 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Has {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Has>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Has", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Has>(typeof(global::Celeste.Dialog).GetMethod("Has", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Has>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Has", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Has>(typeof(global::Celeste.Dialog).GetMethod("Has", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
         }
         public static event ILContext.Manipulator Get {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Get>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Get", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Get>(typeof(global::Celeste.Dialog).GetMethod("Get", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Get>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Get", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Get>(typeof(global::Celeste.Dialog).GetMethod("Get", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
         }
         public static event ILContext.Manipulator Clean {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Clean>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Clean>(typeof(global::Celeste.Dialog).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Clean>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Clean>(typeof(global::Celeste.Dialog).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Celeste.Language) }, null), value);
             }
         }
         /// <summary>
@@ -78,18 +78,18 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Time {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Time>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Time", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Time>(typeof(global::Celeste.Dialog).GetMethod("Time", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Time>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Time", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Time>(typeof(global::Celeste.Dialog).GetMethod("Time", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
             }
         }
         public static event ILContext.Manipulator FileTime {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_FileTime>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("FileTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_FileTime>(typeof(global::Celeste.Dialog).GetMethod("FileTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_FileTime>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("FileTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_FileTime>(typeof(global::Celeste.Dialog).GetMethod("FileTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
             }
         }
         /// <summary>
@@ -97,10 +97,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Deaths {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Deaths>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Deaths", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_Deaths>(typeof(global::Celeste.Dialog).GetMethod("Deaths", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Deaths>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("Deaths", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_Deaths>(typeof(global::Celeste.Dialog).GetMethod("Deaths", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -109,18 +109,18 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator CheckCharacters {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CheckCharacters>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CheckCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CheckCharacters>(typeof(global::Celeste.Dialog).GetMethod("CheckCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CheckCharacters>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CheckCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CheckCharacters>(typeof(global::Celeste.Dialog).GetMethod("CheckCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
         public static event ILContext.Manipulator CheckLanguageFontCharacters {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CheckLanguageFontCharacters>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CheckLanguageFontCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CheckLanguageFontCharacters>(typeof(global::Celeste.Dialog).GetMethod("CheckLanguageFontCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CheckLanguageFontCharacters>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CheckLanguageFontCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CheckLanguageFontCharacters>(typeof(global::Celeste.Dialog).GetMethod("CheckLanguageFontCharacters", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -129,10 +129,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator CompareLanguages {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CompareLanguages>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CompareLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CompareLanguages>(typeof(global::Celeste.Dialog).GetMethod("CompareLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CompareLanguages>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CompareLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CompareLanguages>(typeof(global::Celeste.Dialog).GetMethod("CompareLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -141,10 +141,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator MergeLanguages {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_MergeLanguages>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("MergeLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Celeste.Language), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_MergeLanguages>(typeof(global::Celeste.Dialog).GetMethod("MergeLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Celeste.Language), typeof(global::Celeste.Language) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_MergeLanguages>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("MergeLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Celeste.Language), typeof(global::Celeste.Language) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_MergeLanguages>(typeof(global::Celeste.Dialog).GetMethod("MergeLanguages", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Celeste.Language), typeof(global::Celeste.Language) }, null), value);
             }
         }
         /// <summary>
@@ -153,10 +153,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator CleanLevelSet {
             add {
-                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CleanLevelSet>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CleanLevelSet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify<On.Celeste.Dialog.hook_CleanLevelSet>(typeof(global::Celeste.Dialog).GetMethod("CleanLevelSet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CleanLevelSet>((MethodBase)typeof(global::Celeste.Dialog).GetMethod("CleanLevelSet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Dialog.hook_CleanLevelSet>(typeof(global::Celeste.Dialog).GetMethod("CleanLevelSet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
         }
     }

@@ -20,27 +20,27 @@ namespace IL.Celeste {
                 // The flags and type list are identical to those in the On event, so both resolve
                 // to the same constructor. The list must match the constructor's parameters in
                 // order, or GetConstructor returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Celeste.EntityID),
                                                                                                                             typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                             typeof(char),
                                                                                                                             typeof(float),
                                                                                                                             typeof(float),
                                                                                                                             typeof(global::Celeste.FakeWall.Modes)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             // Unmodify needs a manipulator equal to the one given to Modify. A second lambda with
             // the same body is a separate delegate and removes nothing.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Celeste.EntityID),
                                                                                                                             typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                             typeof(char),
                                                                                                                             typeof(float),
                                                                                                                             typeof(float),
                                                                                                                             typeof(global::Celeste.FakeWall.Modes)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -49,21 +49,21 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator ctor_EntityID_EntityData_Vector2_Modes {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Celeste.EntityID),
                                                                                                                             typeof(global::Celeste.EntityData),
                                                                                                                             typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                             typeof(global::Celeste.FakeWall.Modes)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Celeste.EntityID),
                                                                                                                             typeof(global::Celeste.EntityData),
                                                                                                                             typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                             typeof(global::Celeste.FakeWall.Modes)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -72,15 +72,15 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Added {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Added>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Added>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Monocle.Scene)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Added>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Added>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Monocle.Scene)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -88,15 +88,15 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Awake {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Awake>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Awake>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Monocle.Scene)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Awake>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Awake>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(global::Monocle.Scene)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -105,13 +105,13 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator OnTransitionOutBegin {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionOutBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionOutBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionOutBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionOutBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -119,26 +119,26 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator OnTransitionOut {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionOut>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionOut>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(float)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionOut>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionOut>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(float)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         public static event ILContext.Manipulator OnTransitionInBegin {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionInBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionInBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionInBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionInBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -147,15 +147,15 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator OnTransitionIn {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionIn>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_OnTransitionIn>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(float)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionIn>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_OnTransitionIn>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                             typeof(float)
-                                                                                                                        }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                                        }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -164,13 +164,13 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Update>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Update>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Update>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Update>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -179,13 +179,13 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Render>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FakeWall.hook_Render>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Render>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                            }, (ParameterModifier[]) null), (Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FakeWall.hook_Render>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                            }, (ParameterModifier[]) null), value);
             }
         }
     }

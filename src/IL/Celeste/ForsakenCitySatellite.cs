@@ -25,11 +25,11 @@ namespace IL.Celeste
             {
                 // GetConstructor returns null when no constructor has exactly this signature, and
                 // that result is passed straight to Modify.
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(string) }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(string) }, null), value);
                 }
                 // Resolves the same constructor as add. Pass the manipulator instance that was
                 // subscribed, because a new delegate with the same body is a different instance.
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(string) }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(string) }, null), value);
                 }
             }
 
@@ -39,17 +39,17 @@ namespace IL.Celeste
             /// </summary>
             public static event ILContext.Manipulator Update
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 
             public static event ILContext.Manipulator Dash
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Dash", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Dash", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Dash", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Dash", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 
@@ -59,9 +59,9 @@ namespace IL.Celeste
             /// </summary>
             public static event ILContext.Manipulator Transform
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Transform", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Transform", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Transform", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("Transform", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
             }
 
@@ -71,25 +71,25 @@ namespace IL.Celeste
             /// </summary>
             public static event ILContext.Manipulator AimlessFlightRoutine
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("AimlessFlightRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("AimlessFlightRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("AimlessFlightRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("AimlessFlightRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 
             public static event ILContext.Manipulator DashRoutine
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("DashRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("DashRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("DashRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("DashRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 
             public static event ILContext.Manipulator TransformRoutine
             {
-                add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("TransformRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+                add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("TransformRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
-                remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("TransformRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+                remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite.CodeBird).GetMethod("TransformRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
             }
         }
@@ -100,9 +100,9 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -111,33 +111,33 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator Added
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Added", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Added", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Added", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Added", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator PulseRoutine
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator UnlockGem
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("UnlockGem", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("UnlockGem", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("UnlockGem", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("UnlockGem", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -147,9 +147,9 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator CtorLambda
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<.ctor>b__25_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<.ctor>b__25_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<.ctor>b__25_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<.ctor>b__25_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -159,9 +159,9 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator PulseRoutineLambda
         {
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<PulseRoutine>b__28_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            add { HookEndpointManager.Modify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<PulseRoutine>b__28_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<PulseRoutine>b__28_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            remove { HookEndpointManager.Unmodify(typeof(global::Celeste.ForsakenCitySatellite).GetMethod("<PulseRoutine>b__28_0", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -16,20 +16,20 @@ namespace IL.Celeste {
         // Modify takes the On hook delegate type only as a type argument. The target comes from
         // the reflected constructor, and this search repeats the On version's, so both kinds of
         // hook address the same method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_ctor_Vector2_Nullable1>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_ctor_Vector2_Nullable1>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
       }
       // Unmodify needs the manipulator instance that was passed to Modify. A newly created
       // delegate with the same body may not compare equal to it.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_ctor_Vector2_Nullable1>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_ctor_Vector2_Nullable1>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
       }
     }
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
     }
     /// <summary>
@@ -38,10 +38,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Added{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_Added>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_Added>(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_Added>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_Added>(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
       }
     }
     /// <summary>
@@ -50,10 +50,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnChangeMode{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_OnChangeMode>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_OnChangeMode>(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_OnChangeMode>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_OnChangeMode>(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null), value);
       }
     }
     /// <summary>
@@ -62,10 +62,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdatePosition{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_UpdatePosition>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_UpdatePosition>(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_UpdatePosition>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_UpdatePosition>(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -73,10 +73,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Update{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_Update>(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_Update>(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -84,10 +84,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_OnPlayer>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_OnPlayer>(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_OnPlayer>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_OnPlayer>(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
       }
     }
     /// <summary>
@@ -96,10 +96,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CtorTweenCallback{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_CtorTweenCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_CtorTweenCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_CtorTweenCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_CtorTweenCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null), value);
       }
     }
     /// <summary>
@@ -108,10 +108,10 @@ namespace IL.Celeste {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CtorFloatCallback{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_CtorFloatCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Bumper.hook_CtorFloatCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_CtorFloatCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Bumper.hook_CtorFloatCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
       }
     }
   }

@@ -21,13 +21,13 @@ namespace IL.Celeste {
             add {
                 // The target is resolved again on every add rather than cached, so each
                 // subscription reflects the constructor as it exists at that moment.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_ctor>(typeof(global::Celeste.CS03_Memo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             // Remove repeats the add lookup exactly. If the two ever differ, Unmodify is pointed
             // at a different method from the one Modify was given, and removal no longer reaches
             // the manipulator that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_ctor>(typeof(global::Celeste.CS03_Memo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
@@ -38,10 +38,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_OnBegin>(typeof(global::Celeste.CS03_Memo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_OnBegin>(typeof(global::Celeste.CS03_Memo).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -52,10 +52,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Routine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_Routine>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_Routine>(typeof(global::Celeste.CS03_Memo).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_Routine>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_Routine>(typeof(global::Celeste.CS03_Memo).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -65,10 +65,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.hook_OnEnd>(typeof(global::Celeste.CS03_Memo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.hook_OnEnd>(typeof(global::Celeste.CS03_Memo).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -84,10 +84,10 @@ namespace IL.Celeste {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_ctor>(typeof(global::Celeste.CS03_Memo.MemoPage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_ctor>(typeof(global::Celeste.CS03_Memo.MemoPage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -97,37 +97,37 @@ namespace IL.Celeste {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator EaseIn {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseIn>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseIn>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseIn>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseIn>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Wait {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Wait>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Wait>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Wait>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Wait>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator EaseOut {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseOut>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseOut>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseOut>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_EaseOut>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("EaseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator BeforeRender {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_BeforeRender>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_BeforeRender>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_BeforeRender>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_BeforeRender>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -137,10 +137,10 @@ namespace IL.Celeste {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Removed {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Removed>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Removed>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
                 }
             }
 
@@ -150,10 +150,10 @@ namespace IL.Celeste {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator SceneEnd {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_SceneEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("SceneEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_SceneEnd>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("SceneEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_SceneEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("SceneEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_SceneEnd>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("SceneEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
                 }
             }
 
@@ -163,19 +163,19 @@ namespace IL.Celeste {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Update {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Update>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Update>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS03_Memo.MemoPage.hook_Render>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS03_Memo.MemoPage.hook_Render>(typeof(global::Celeste.CS03_Memo.MemoPage).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 

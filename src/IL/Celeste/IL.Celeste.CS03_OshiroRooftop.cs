@@ -24,14 +24,14 @@ namespace IL.Celeste
         // The generic hook type only keys the registration; value is an IL manipulator, so Modify
         // rewrites the constructor's bytecode instead of wrapping the call. The lookup demands
         // exactly one NPC parameter, so a constructor with any other signature is never chosen.
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_ctor>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.NPC) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_ctor>(typeof (global::Celeste.CS03_OshiroRooftop).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.NPC) }, (ParameterModifier[]) null), value);
       }
       remove
       {
         // Detaching works only when this resolves to the same constructor and value is the same
         // delegate instance that was added. A new lambda with the same body will not match, so
         // keep the reference that was used in add.
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_ctor>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.NPC) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_ctor>(typeof (global::Celeste.CS03_OshiroRooftop).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.NPC) }, (ParameterModifier[]) null), value);
       }
     }
 
@@ -42,11 +42,11 @@ namespace IL.Celeste
         // The flags include NonPublic, so private and protected methods are found too. Instance
         // without Static excludes static methods with the same name. Only the overload that takes
         // a single Level is chosen.
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OnBegin>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OnBegin>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OnBegin>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OnBegin>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
     }
 
@@ -54,11 +54,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_Cutscene>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_Cutscene>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_Cutscene>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_Cutscene>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
     }
 
@@ -68,11 +68,11 @@ namespace IL.Celeste
       {
         // An empty type array matches only the parameterless overload. If a parameter is ever
         // added to this method, this lookup no longer finds it.
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_MaddyWalkAway>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyWalkAway", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_MaddyWalkAway>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyWalkAway", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_MaddyWalkAway>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyWalkAway", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_MaddyWalkAway>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyWalkAway", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -80,11 +80,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_MaddyTurnAround>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyTurnAround", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_MaddyTurnAround>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyTurnAround", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_MaddyTurnAround>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyTurnAround", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_MaddyTurnAround>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("MaddyTurnAround", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -92,11 +92,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_EnterOshiro>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("EnterOshiro", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_EnterOshiro>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("EnterOshiro", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_EnterOshiro>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("EnterOshiro", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_EnterOshiro>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("EnterOshiro", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -104,11 +104,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OshiroGetsAngry>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroGetsAngry", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OshiroGetsAngry>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroGetsAngry", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OshiroGetsAngry>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroGetsAngry", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OshiroGetsAngry>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroGetsAngry", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -116,11 +116,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OshiroTransform>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroTransform", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OshiroTransform>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroTransform", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OshiroTransform>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroTransform", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OshiroTransform>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OshiroTransform", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -128,11 +128,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_AnxietyAndCameraOut>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("AnxietyAndCameraOut", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_AnxietyAndCameraOut>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("AnxietyAndCameraOut", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_AnxietyAndCameraOut>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("AnxietyAndCameraOut", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_AnxietyAndCameraOut>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("AnxietyAndCameraOut", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -140,11 +140,11 @@ namespace IL.Celeste
     {
       add
       {
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_SetChaseMusic>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("SetChaseMusic", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_SetChaseMusic>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("SetChaseMusic", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_SetChaseMusic>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("SetChaseMusic", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_SetChaseMusic>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("SetChaseMusic", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
 
@@ -154,11 +154,11 @@ namespace IL.Celeste
       {
         // This uses the same Level-only signature as OnBegin and Cutscene. A change to one of
         // these three lookups does not carry over to the others.
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OnEnd>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_OnEnd>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OnEnd>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_OnEnd>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]{ typeof (global::Celeste.Level) }, (ParameterModifier[]) null), value);
       }
     }
 
@@ -170,11 +170,11 @@ namespace IL.Celeste
         // its own parameterless Update, the lookup can resolve a public or protected Update
         // inherited from a base class, and the edit then applies to every type that uses that
         // method.
-        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_Update>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.Celeste.CS03_OshiroRooftop.hook_Update>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_Update>((MethodBase) typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.Celeste.CS03_OshiroRooftop.hook_Update>(typeof (global::Celeste.CS03_OshiroRooftop).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), value);
       }
     }
   }

@@ -28,14 +28,14 @@ namespace IL.Celeste
                 // GetConstructor with an empty type array and only the Instance flag matches just
                 // the parameterless instance constructor. A static constructor, or an overload
                 // that takes arguments, is never selected.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_ctor>((MethodBase)typeof(global::Celeste.CS07_Credits).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_ctor>(typeof(global::Celeste.CS07_Credits).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
                 // Unsubscribe with the same manipulator that was added. The lookup here has to
                 // resolve the same constructor as in add, or the removal points at a different
                 // target than the registration.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_ctor>((MethodBase)typeof(global::Celeste.CS07_Credits).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_ctor>(typeof(global::Celeste.CS07_Credits).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -47,19 +47,19 @@ namespace IL.Celeste
                 // access. The Type array must list the parameter types exactly, here a single
                 // Level, so a changed signature makes GetMethod return null rather than choosing
                 // another overload.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_OnBegin>(typeof(global::Celeste.CS07_Credits).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
                 // The lookup is repeated on every removal rather than cached. Its flags and Type
                 // array must match those in add so both resolve the same MethodBase.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_OnBegin>(typeof(global::Celeste.CS07_Credits).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -68,17 +68,17 @@ namespace IL.Celeste
             add
             {
                 // Matches only an Added that takes one Monocle.Scene.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Added>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Added>(typeof(global::Celeste.CS07_Credits).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Monocle.Scene)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Added>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Added>(typeof(global::Celeste.CS07_Credits).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Monocle.Scene)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -88,11 +88,11 @@ namespace IL.Celeste
             {
                 // An empty Type array limits the match to a parameterless Routine. It does not
                 // mean any parameter list will match.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Routine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Routine>(typeof(global::Celeste.CS07_Credits).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Routine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Routine>(typeof(global::Celeste.CS07_Credits).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -100,11 +100,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_SetupLevel>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("SetupLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_SetupLevel>(typeof(global::Celeste.CS07_Credits).GetMethod("SetupLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_SetupLevel>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("SetupLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_SetupLevel>(typeof(global::Celeste.CS07_Credits).GetMethod("SetupLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -112,11 +112,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_WaitForPlayer>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("WaitForPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_WaitForPlayer>(typeof(global::Celeste.CS07_Credits).GetMethod("WaitForPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_WaitForPlayer>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("WaitForPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_WaitForPlayer>(typeof(global::Celeste.CS07_Credits).GetMethod("WaitForPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -125,17 +125,17 @@ namespace IL.Celeste
             add
             {
                 // Matches only a NextLevel that takes a single string.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_NextLevel>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_NextLevel>(typeof(global::Celeste.CS07_Credits).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_NextLevel>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_NextLevel>(typeof(global::Celeste.CS07_Credits).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -145,17 +145,17 @@ namespace IL.Celeste
             {
                 // Matches on float exactly, so an overload taking another numeric type would not
                 // be found.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_FadeTo>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("FadeTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_FadeTo>(typeof(global::Celeste.CS07_Credits).GetMethod("FadeTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_FadeTo>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("FadeTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_FadeTo>(typeof(global::Celeste.CS07_Credits).GetMethod("FadeTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineApproachWalking>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineApproachWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineApproachWalking>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineApproachWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineApproachWalking>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineApproachWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineApproachWalking>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineApproachWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -175,17 +175,17 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_DustyRoutine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("DustyRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_DustyRoutine>(typeof(global::Celeste.CS07_Credits).GetMethod("DustyRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Monocle.Entity)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_DustyRoutine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("DustyRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_DustyRoutine>(typeof(global::Celeste.CS07_Credits).GetMethod("DustyRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Monocle.Entity)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -196,21 +196,21 @@ namespace IL.Celeste
                 // Parameter order is part of the match: two Vector2 values and then a
                 // BadelineDummy. A method that lists the BadelineDummy first would not be
                 // selected.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineAround>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineAround", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineAround>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineAround", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
                     typeof (Vector2),
                     typeof (Vector2),
                     typeof (global::Celeste.BadelineDummy)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineAround>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineAround", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineAround>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineAround", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
                 {
                     typeof (Vector2),
                     typeof (Vector2),
                     typeof (global::Celeste.BadelineDummy)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -219,17 +219,17 @@ namespace IL.Celeste
             add
             {
                 // Matches only a DoEvent that takes a single string.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_DoEvent>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("DoEvent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_DoEvent>(typeof(global::Celeste.CS07_Credits).GetMethod("DoEvent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_DoEvent>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("DoEvent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_DoEvent>(typeof(global::Celeste.CS07_Credits).GetMethod("DoEvent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -237,11 +237,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWaitJumpDash>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWaitJumpDash>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWaitJumpDash>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWaitJumpDash>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -249,11 +249,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWaitJumpDoubleDash>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDoubleDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWaitJumpDoubleDash>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDoubleDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWaitJumpDoubleDash>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDoubleDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWaitJumpDoubleDash>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWaitJumpDoubleDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -261,11 +261,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventClimbDown>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventClimbDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventClimbDown>(typeof(global::Celeste.CS07_Credits).GetMethod("EventClimbDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventClimbDown>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventClimbDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventClimbDown>(typeof(global::Celeste.CS07_Credits).GetMethod("EventClimbDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -273,11 +273,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWait>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWait", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_EventWait>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWait", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWait>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("EventWait", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_EventWait>(typeof(global::Celeste.CS07_Credits).GetMethod("EventWait", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -285,11 +285,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineCombine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineCombine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_BadelineCombine>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineCombine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineCombine>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("BadelineCombine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_BadelineCombine>(typeof(global::Celeste.CS07_Credits).GetMethod("BadelineCombine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -299,17 +299,17 @@ namespace IL.Celeste
             {
                 // Matches on int exactly, so an overload taking another numeric type would not be
                 // found.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_PlayerJump>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("PlayerJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_PlayerJump>(typeof(global::Celeste.CS07_Credits).GetMethod("PlayerJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (int)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_PlayerJump>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("PlayerJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_PlayerJump>(typeof(global::Celeste.CS07_Credits).GetMethod("PlayerJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (int)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -318,17 +318,17 @@ namespace IL.Celeste
             add
             {
                 // Matches only a SetBgFade that takes one float.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_SetBgFade>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("SetBgFade", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_SetBgFade>(typeof(global::Celeste.CS07_Credits).GetMethod("SetBgFade", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_SetBgFade>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("SetBgFade", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_SetBgFade>(typeof(global::Celeste.CS07_Credits).GetMethod("SetBgFade", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (float)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -338,11 +338,11 @@ namespace IL.Celeste
             {
                 // Instance without Static means only an instance Update can match, and the empty
                 // Type array selects the parameterless one.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Update>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Update>(typeof(global::Celeste.CS07_Credits).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Update>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Update>(typeof(global::Celeste.CS07_Credits).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -350,11 +350,11 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_PostUpdate>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("PostUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_PostUpdate>(typeof(global::Celeste.CS07_Credits).GetMethod("PostUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_PostUpdate>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("PostUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_PostUpdate>(typeof(global::Celeste.CS07_Credits).GetMethod("PostUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -364,11 +364,11 @@ namespace IL.Celeste
             {
                 // This Render is looked up with no parameters on the outer cutscene type. It is a
                 // separate target from Fill.Render below, which takes a Scene.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Render>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_Render>(typeof(global::Celeste.CS07_Credits).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Render>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_Render>(typeof(global::Celeste.CS07_Credits).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -378,17 +378,17 @@ namespace IL.Celeste
             {
                 // Matches only an OnEnd that takes a single Level, the same parameter shape that
                 // OnBegin uses.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_OnEnd>(typeof(global::Celeste.CS07_Credits).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_OnEnd>(typeof(global::Celeste.CS07_Credits).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
                     typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -403,13 +403,13 @@ namespace IL.Celeste
                 // The target is found by this exact string with no parameters. The string must
                 // match the member's metadata name character for character, or Type.GetMethod
                 // returns null.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjr>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjr>(typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
                 // This string must stay identical to the one in add, or the removal targets a
                 // different method than the registration.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjr>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjr>(typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -422,12 +422,12 @@ namespace IL.Celeste
             {
                 // This lookup differs from bjr's only in its final character, so copying either
                 // string by hand risks hooking the other method.
-                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjs>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.CS07_Credits.hook_bjs>(typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
                 // Keep this string identical to the one in add.
-                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjs>((MethodBase)typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.hook_bjs>(typeof(global::Celeste.CS07_Credits).GetMethod("<Routine>b__23_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -444,19 +444,19 @@ namespace IL.Celeste
                 {
                     // The one-element Type array matters: the lookup matches only a Render on Fill
                     // whose single parameter is a Monocle.Scene.
-                    HookEndpointManager.Modify<On.Celeste.CS07_Credits.Fill.hook_Render>((MethodBase)typeof(global::Celeste.CS07_Credits.Fill).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                    HookEndpointManager.Modify<On.Celeste.CS07_Credits.Fill.hook_Render>(typeof(global::Celeste.CS07_Credits.Fill).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                     {
                         typeof (global::Monocle.Scene)
-                    }, (ParameterModifier[])null), (Delegate)value);
+                    }, (ParameterModifier[])null), value);
                 }
                 remove
                 {
                     // This Type array must match the one in add so the removal resolves the same
                     // Fill.Render.
-                    HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.Fill.hook_Render>((MethodBase)typeof(global::Celeste.CS07_Credits.Fill).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                    HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.Fill.hook_Render>(typeof(global::Celeste.CS07_Credits.Fill).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                     {
                         typeof (global::Monocle.Scene)
-                    }, (ParameterModifier[])null), (Delegate)value);
+                    }, (ParameterModifier[])null), value);
                 }
             }
 
@@ -467,11 +467,11 @@ namespace IL.Celeste
                     // Matches only Fill's parameterless instance constructor. The outer class's
                     // ctor event above targets a different constructor even though the event names
                     // are the same.
-                    HookEndpointManager.Modify<On.Celeste.CS07_Credits.Fill.hook_ctor>((MethodBase)typeof(global::Celeste.CS07_Credits.Fill).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                    HookEndpointManager.Modify<On.Celeste.CS07_Credits.Fill.hook_ctor>(typeof(global::Celeste.CS07_Credits.Fill).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.Fill.hook_ctor>((MethodBase)typeof(global::Celeste.CS07_Credits.Fill).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                    HookEndpointManager.Unmodify<On.Celeste.CS07_Credits.Fill.hook_ctor>(typeof(global::Celeste.CS07_Credits.Fill).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace IL.Celeste {
                 // This constructor lookup must match the one in the On class, one Player
                 // parameter, or the manipulator and the detours would target different members.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
+                    typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player))},
@@ -23,7 +23,7 @@ namespace IL.Celeste {
             // lambda with the same body does not count.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
+                    typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player))},
@@ -41,7 +41,7 @@ namespace IL.Celeste {
                 // Public, NonPublic and Instance together let the lookup find OnBegin whatever its
                 // access, while excluding static methods.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -52,7 +52,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -68,7 +68,7 @@ namespace IL.Celeste {
             // argument must change together with the On class.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -81,7 +81,7 @@ namespace IL.Celeste {
                 // The name, flags and Type array here repeat those in add exactly, so Unmodify
                 // resolves the same method that Modify did.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -96,7 +96,7 @@ namespace IL.Celeste {
             // The empty Type array selects only the parameterless BadelineTurns.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_BadelineTurns>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -107,7 +107,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_BadelineTurns>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -122,7 +122,7 @@ namespace IL.Celeste {
             // As with BadelineTurns, only the overload with no parameters is matched.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_BadelineAppears>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -133,7 +133,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_BadelineAppears>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -149,7 +149,7 @@ namespace IL.Celeste {
             // method.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_BadelineVanishes>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -160,7 +160,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_BadelineVanishes>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -176,7 +176,7 @@ namespace IL.Celeste {
             // is not the one rewritten.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_FadeIn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(float))},
@@ -187,7 +187,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_FadeIn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(float))},
@@ -203,7 +203,7 @@ namespace IL.Celeste {
             // added here edits only OnEnd.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -214,7 +214,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -229,7 +229,7 @@ namespace IL.Celeste {
             // Render has no parameters, hence the empty Type array.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_MoonIntro.hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -242,7 +242,7 @@ namespace IL.Celeste {
                 // The lookup is repeated rather than stored, so it must be kept identical to the
                 // one in add.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_MoonIntro.hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},

@@ -15,8 +15,8 @@ namespace IL.Celeste {
         /// constructor that the On event detours. Keep both type arrays in step.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add { HookEndpointManager.Modify<On.Celeste.DreamHeartGem.hook_ctor>((MethodBase)typeof(global::Celeste.DreamHeartGem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.DreamHeartGem.hook_ctor>((MethodBase)typeof(global::Celeste.DreamHeartGem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.DreamHeartGem.hook_ctor>(typeof(global::Celeste.DreamHeartGem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.DreamHeartGem.hook_ctor>(typeof(global::Celeste.DreamHeartGem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>
@@ -25,8 +25,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Render
         {
-            add { HookEndpointManager.Modify<On.Celeste.DreamHeartGem.hook_Render>((MethodBase)typeof(global::Celeste.DreamHeartGem).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.DreamHeartGem.hook_Render>((MethodBase)typeof(global::Celeste.DreamHeartGem).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.DreamHeartGem.hook_Render>(typeof(global::Celeste.DreamHeartGem).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.DreamHeartGem.hook_Render>(typeof(global::Celeste.DreamHeartGem).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }

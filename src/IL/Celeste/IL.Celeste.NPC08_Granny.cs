@@ -14,10 +14,10 @@ namespace IL.Celeste {
       add {
         // Instance together with both visibilities finds the constructor whether or not it is
         // public. The parameter types must match exactly and in order.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.NPC08_Granny.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Celeste.NPC08_Granny).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.NPC08_Granny.hook_ctor>(typeof(global::Celeste.NPC08_Granny).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.NPC08_Granny.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::Celeste.NPC08_Granny).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.NPC08_Granny.hook_ctor>(typeof(global::Celeste.NPC08_Granny).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
     }
   }

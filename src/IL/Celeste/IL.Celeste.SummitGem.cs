@@ -14,23 +14,23 @@ namespace IL.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_ctor>(typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Celeste.EntityData),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Celeste.EntityID)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       // Unmodify withdraws only the manipulator instance that was passed to add. A separately
       // created manipulator with the same logic is not matched.
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_ctor>(typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Celeste.EntityData),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Celeste.EntityID)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -42,17 +42,17 @@ namespace IL.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_OnPlayer>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_OnPlayer>(typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Celeste.Player)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_OnPlayer>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_OnPlayer>(typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Celeste.Player)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -64,19 +64,19 @@ namespace IL.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_SmashRoutine>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_SmashRoutine>(typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.Level)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_SmashRoutine>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_SmashRoutine>(typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.Level)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -88,11 +88,11 @@ namespace IL.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_Update>(typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_Update>(typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -104,17 +104,17 @@ namespace IL.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_CtorLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.hook_CtorLambda>(typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_CtorLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.hook_CtorLambda>(typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -130,11 +130,11 @@ namespace IL.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_ctor>(typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_ctor>(typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
 
@@ -146,11 +146,11 @@ namespace IL.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_Update>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_Update>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
 
@@ -162,11 +162,11 @@ namespace IL.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_Render>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.SummitGem.BgFlash.hook_Render>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_Render>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.SummitGem.BgFlash.hook_Render>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
     }

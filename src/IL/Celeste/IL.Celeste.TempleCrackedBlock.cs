@@ -20,8 +20,8 @@ namespace IL.Celeste {
         {
             // Add and remove repeat the same lookup, so an unsubscribe reaches the same
             // constructor that the subscribe modified. Change both together.
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_Vector2_float_float_bool>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single), typeof(System.Boolean) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_Vector2_float_float_bool>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single), typeof(System.Boolean) }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_Vector2_float_float_bool>(typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single), typeof(System.Boolean) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_Vector2_float_float_bool>(typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.Single), typeof(System.Single), typeof(System.Boolean) }, null), value); }
         }
 
         /// <summary>
@@ -30,8 +30,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator ctor_EntityID_EntityData_Vector2
         {
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_EntityData_Vector2>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_EntityData_Vector2>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_EntityData_Vector2>(typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_ctor_EntityID_EntityData_Vector2>(typeof(global::Celeste.TempleCrackedBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityID), typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Added
         {
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Added>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Added>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Added>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Added>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
         }
 
         /// <summary>
@@ -50,14 +50,14 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Update>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Update>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Update>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Update>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
 
         public static event ILContext.Manipulator Render
         {
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Render>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Render>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Render>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Render>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event ILContext.Manipulator Break
         {
-            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Break>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Break", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Break>((MethodBase)typeof(global::Celeste.TempleCrackedBlock).GetMethod("Break", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Modify<On.Celeste.TempleCrackedBlock.hook_Break>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Break", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Celeste.TempleCrackedBlock.hook_Break>(typeof(global::Celeste.TempleCrackedBlock).GetMethod("Break", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
     }

@@ -17,23 +17,23 @@ public static class FlingBirdIntro
 		{
 			// NonPublic and Public together with Instance find the constructor whatever its
 			// access, but never a static member.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_ctor_Vector2_Vector2Array_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_ctor_Vector2_Vector2Array_bool>(typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 			{
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(global::Microsoft.Xna.Framework.Vector2[]),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
 			// This lookup must stay identical to the one in add. If the two drift apart, removal
 			// names a different member from the one that was modified.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_ctor_Vector2_Vector2Array_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_ctor_Vector2_Vector2Array_bool>(typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 			{
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(global::Microsoft.Xna.Framework.Vector2[]),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -45,19 +45,19 @@ public static class FlingBirdIntro
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 			{
 				typeof(global::Celeste.EntityData),
 				typeof(global::Microsoft.Xna.Framework.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.FlingBirdIntro).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 			{
 				typeof(global::Celeste.EntityData),
 				typeof(global::Microsoft.Xna.Framework.Vector2)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -67,11 +67,11 @@ public static class FlingBirdIntro
 		{
 			// Awake is chosen by its name and its single Scene parameter, so an overload with any
 			// other parameter list is not selected.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Awake>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Awake>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Awake>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Awake>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 	}
 
@@ -81,11 +81,11 @@ public static class FlingBirdIntro
 		{
 			// FlyTo resolves only while it takes exactly one Vector2. If that signature changes,
 			// GetMethod returns null instead of another overload.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_FlyTo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("FlyTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_FlyTo>(typeof(global::Celeste.FlingBirdIntro).GetMethod("FlyTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_FlyTo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("FlyTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_FlyTo>(typeof(global::Celeste.FlingBirdIntro).GetMethod("FlyTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 	}
 
@@ -95,11 +95,11 @@ public static class FlingBirdIntro
 		{
 			// Removed shares Awake's Scene-only parameter list, so the name string alone tells the
 			// two lookups apart.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Removed>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Removed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Removed>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Removed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Removed>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Removed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Removed>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Removed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 	}
 
@@ -107,11 +107,11 @@ public static class FlingBirdIntro
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_OnPlayer>(typeof(global::Celeste.FlingBirdIntro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_OnPlayer>(typeof(global::Celeste.FlingBirdIntro).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 	}
 
@@ -121,11 +121,11 @@ public static class FlingBirdIntro
 		{
 			// The empty type array asks for the parameterless Update specifically. It is not a
 			// wildcard, so an Update with parameters would not match.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_Update>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_Update>(typeof(global::Celeste.FlingBirdIntro).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -135,11 +135,11 @@ public static class FlingBirdIntro
 		{
 			// DoGrabbingRoutine is looked up with a single Player parameter, the same list
 			// OnPlayer uses, so only the name distinguishes them.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_DoGrabbingRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("DoGrabbingRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_DoGrabbingRoutine>(typeof(global::Celeste.FlingBirdIntro).GetMethod("DoGrabbingRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_DoGrabbingRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("DoGrabbingRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_DoGrabbingRoutine>(typeof(global::Celeste.FlingBirdIntro).GetMethod("DoGrabbingRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 	}
 
@@ -152,12 +152,12 @@ public static class FlingBirdIntro
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>(typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 		remove
 		{
 			// Removal repeats the exact name and parameter list used in add.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.FlingBirdIntro.hook_CtorLambda>(typeof(global::Celeste.FlingBirdIntro).GetMethod("<.ctor>b__11_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 	}
 }

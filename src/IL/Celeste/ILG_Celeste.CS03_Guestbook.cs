@@ -24,38 +24,38 @@ namespace IL.Celeste{
                 // This uses Modify rather than Add, so the value is an ILContext.Manipulator
                 // applied to the constructor's instructions. The lookup needs exactly one Player
                 // parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null),value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that was passed to Modify, found
                 // through the identical lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null),value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin {
             add {
                 // OnBegin and OnEnd resolve only the overload taking one Level.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Routine {
             add {
                 // An empty type array restricts the match to the parameterless Routine.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{}, null),value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{}, null),value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null , new Type[]{typeof(global::Celeste.Level)}, null),value);
             }
         }
     }

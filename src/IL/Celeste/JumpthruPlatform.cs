@@ -28,25 +28,25 @@ namespace IL.Celeste
 			// of wrapping it. The On-side delegate type appears only as the type argument.
 			add
 			{
-				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_ctor_Vector2_int_string_int>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_ctor_Vector2_int_string_int>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(int),
 					typeof(string),
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			// Keep the lookup and the type argument identical to the add accessor so that the same
 			// constructor is unmodified.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_ctor_Vector2_int_string_int>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_ctor_Vector2_int_string_int>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(int),
 					typeof(string),
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -60,19 +60,19 @@ namespace IL.Celeste
 			{
 				// Targets the same two-parameter constructor as the On-side
 				// ctor_EntityData_Vector2 event, looked up the same way.
-				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -86,17 +86,17 @@ namespace IL.Celeste
 			{
 				// Targets the same Awake as the On-side hook. IL edits and On hooks on this method
 				// are registered and removed through separate events.
-				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_Awake>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.JumpthruPlatform.hook_Awake>(typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_Awake>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.JumpthruPlatform.hook_Awake>(typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 	}

@@ -20,22 +20,22 @@ namespace IL.Celeste {
                 // The type argument to Modify is the On hook delegate for the same constructor,
                 // not the Manipulator type. Changing this constructor's parameters therefore means
                 // updating both the Type array and that delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_Vector2_EntityID_Vector2Array>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(global::Microsoft.Xna.Framework.Vector2[])}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_Vector2_EntityID_Vector2Array>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(global::Microsoft.Xna.Framework.Vector2[])}, null), value);
             }
             remove {
                 // Unmodify only detaches a manipulator when given the same delegate instance that
                 // was added. Keep the object passed to += and pass that object to -=; a new lambda
                 // with the same body does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_Vector2_EntityID_Vector2Array>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(global::Microsoft.Xna.Framework.Vector2[])}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_Vector2_EntityID_Vector2Array>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(global::Microsoft.Xna.Framework.Vector2[])}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2_EntityID {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_EntityData_Vector2_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_EntityData_Vector2_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Player_EntityID {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_Player_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_ctor_Player_EntityID>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.EntityID)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_Player_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_ctor_Player_EntityID>(typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.EntityID)}, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Monocle.Scene)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_Added>(typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Monocle.Scene)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_Added>(typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Monocle.Scene)}, null), value);
             }
         }
 
@@ -72,19 +72,19 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_Update>(typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_Update>(typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_OnPlayer>(typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_OnPlayer>(typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
         }
 
@@ -94,28 +94,28 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator NodeRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_NodeRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_NodeRoutine>(typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_NodeRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_NodeRoutine>(typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator RegisterUsed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_RegisterUsed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_RegisterUsed>(typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_RegisterUsed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_RegisterUsed>(typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator UseRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_UseRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_UseRoutine>(typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_UseRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_UseRoutine>(typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         /// <summary>
@@ -126,16 +126,16 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda0 {
             // Add and remove still perform the same lookup as the multi-line events above, so both
             // reach one member.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda0>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda0>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda0>(typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda0>(typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
         }
         /// <summary>
         /// This differs from CtorLambda0 only in the looked-up name and the type argument to
         /// Modify; both members take a single float.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda1 {
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda1>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda1>((System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Key.hook_CtorLambda1>(typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Key.hook_CtorLambda1>(typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) } ,null), value); }
         }
     }
 }

@@ -18,21 +18,21 @@ namespace IL.Celeste {
                 // The type argument names the On hook delegate for this constructor. If the
                 // constructor's parameters change, both the Type array and that delegate must
                 // change together.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_ctor_Vector2_EntityID_bool_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(bool), typeof(string), typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_ctor_Vector2_EntityID_bool_string_string>(typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(bool), typeof(string), typeof(string)}, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that was added; a new lambda with
                 // an identical body does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_ctor_Vector2_EntityID_bool_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(bool), typeof(string), typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_ctor_Vector2_EntityID_bool_string_string>(typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID), typeof(bool), typeof(string), typeof(string)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2_EntityID {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_ctor_EntityData_Vector2_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_ctor_EntityData_Vector2_EntityID>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_ctor_EntityData_Vector2_EntityID>(typeof(global::Celeste.LockBlock).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID)}, null), value);
             }
         }
 
@@ -42,19 +42,19 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Appear {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_Appear>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("Appear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_Appear>(typeof(global::Celeste.LockBlock).GetMethod("Appear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_Appear>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("Appear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_Appear>(typeof(global::Celeste.LockBlock).GetMethod("Appear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_OnPlayer>(typeof(global::Celeste.LockBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_OnPlayer>(typeof(global::Celeste.LockBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player)}, null), value);
             }
         }
 
@@ -64,19 +64,19 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TryOpen {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_TryOpen>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("TryOpen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.Follower)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_TryOpen>(typeof(global::Celeste.LockBlock).GetMethod("TryOpen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.Follower)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_TryOpen>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("TryOpen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.Follower)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_TryOpen>(typeof(global::Celeste.LockBlock).GetMethod("TryOpen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Player), typeof(global::Celeste.Follower)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator UnlockRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_UnlockRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Follower)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_UnlockRoutine>(typeof(global::Celeste.LockBlock).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Follower)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_UnlockRoutine>((global::System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Follower)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_UnlockRoutine>(typeof(global::Celeste.LockBlock).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Follower)}, null), value);
             }
         }
         /// <summary>
@@ -84,8 +84,8 @@ namespace IL.Celeste {
         /// in the On class. A renamed or missing member yields null.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator AppearLambda {
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_AppearLambda>((System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("<Appear>b__9_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {} ,null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_AppearLambda>((System.Reflection.MethodBase)typeof(global::Celeste.LockBlock).GetMethod("<Appear>b__9_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {} ,null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LockBlock.hook_AppearLambda>(typeof(global::Celeste.LockBlock).GetMethod("<Appear>b__9_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {} ,null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LockBlock.hook_AppearLambda>(typeof(global::Celeste.LockBlock).GetMethod("<Appear>b__9_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {} ,null), value); }
         }
     }
 }

@@ -26,31 +26,31 @@ namespace IL.Celeste {
 				// Modify takes the On hook delegate type as its type argument, which ties this IL
 				// edit to the same signature as the matching On hook. The constructor is chosen by
 				// its single Vector2 parameter.
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
 				// Removal looks the constructor up again and must be given the same manipulator
 				// delegate instance that was added. A new lambda with an identical body removes
 				// nothing.
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator Added {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator OnTalk {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 		}
 
@@ -58,10 +58,10 @@ namespace IL.Celeste {
 			add {
 				// The empty type array selects the Update overload with no parameters. Because the
 				// flags include Instance and not Static, static methods are never matched.
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_Update>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Lobby.hook_Update>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_Update>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Lobby.hook_Update>(typeof(global::Celeste.NPC03_Oshiro_Lobby).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}
@@ -77,19 +77,19 @@ namespace On.Celeste {
 			add {
 				// NonPublic is included so the constructor is still found if it is not public. If
 				// no instance constructor takes exactly one Vector2, the lookup yields null.
-				HookEndpointManager.Add<hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 
 		public static event hook_Added Added {
 			add {
-				HookEndpointManager.Add<hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 		}
 
@@ -97,19 +97,19 @@ namespace On.Celeste {
 			add {
 				// OnTalk and Talk both take a Player and are told apart only by name. Renaming
 				// either one breaks this lookup.
-				HookEndpointManager.Add<hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Add<hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Remove<hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 		}
 
 		public static event hook_Talk Talk {
 			add {
-				HookEndpointManager.Add<hook_Talk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Add<hook_Talk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Talk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Remove<hook_Talk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 		}
 
@@ -158,28 +158,28 @@ namespace IL.Celeste {
 	public static class NPC03_Oshiro_Suite {
 		public static event ILContext.Manipulator ctor {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator Added {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator OnTalk {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_OnTalk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_OnTalk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("OnTalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 		}
 
@@ -189,10 +189,10 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event ILContext.Manipulator Talk {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_Talk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Suite.hook_Talk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_Talk>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Suite.hook_Talk>(typeof(global::Celeste.NPC03_Oshiro_Suite).GetMethod("Talk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 			}
 		}
 	}
@@ -206,19 +206,19 @@ namespace On.Celeste {
 	public static class NPC03_Oshiro_Rooftop {
 		public static event hook_ctor ctor {
 			add {
-				HookEndpointManager.Add<hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 
 		public static event hook_Added Added {
 			add {
-				HookEndpointManager.Add<hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 		}
 
@@ -242,19 +242,19 @@ namespace IL.Celeste {
 	public static class NPC03_Oshiro_Rooftop {
 		public static event ILContext.Manipulator ctor {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Rooftop.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Rooftop.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Rooftop.hook_ctor>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Rooftop.hook_ctor>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator Added {
 			add {
-				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Rooftop.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.NPC03_Oshiro_Rooftop.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Rooftop.hook_Added>((MethodBase) (MethodBase) typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.NPC03_Oshiro_Rooftop.hook_Added>(typeof(global::Celeste.NPC03_Oshiro_Rooftop).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Scene) }, null), value);
 			}
 		}
 	}

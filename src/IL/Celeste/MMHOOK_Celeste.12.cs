@@ -25,10 +25,10 @@ namespace IL.Celeste {
                 // The constructor is resolved again on every add and remove. Remove must pass the
                 // same flags and parameter types as add. Otherwise it resolves a different member,
                 // or none, and the manipulator added here stays attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_ctor_Vector2_int>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_ctor_Vector2_int>(typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_ctor_Vector2_int>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_ctor_Vector2_int>(typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
             }
         }
 
@@ -37,10 +37,10 @@ namespace IL.Celeste {
                 // The parameter list (EntityData, Vector2, int) separates this constructor from
                 // the (Vector2, int) one. Each constructor needs its own registration, and
                 // rewriting one leaves the other untouched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_ctor_EntityData_Vector2_int>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_ctor_EntityData_Vector2_int>(typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_ctor_EntityData_Vector2_int>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_ctor_EntityData_Vector2_int>(typeof(global::Celeste.BadelineOldsite).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
             }
         }
 
@@ -49,28 +49,28 @@ namespace IL.Celeste {
                 // Without DeclaredOnly, this lookup also accepts a public or protected
                 // Added(Scene) inherited from a base type. If BadelineOldsite itself declares
                 // none, the base method is the one that gets rewritten.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Scene)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Added>(typeof(global::Celeste.BadelineOldsite).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Scene)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Added>(typeof(global::Celeste.BadelineOldsite).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator StartChasingRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_StartChasingRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("StartChasingRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_StartChasingRoutine>(typeof(global::Celeste.BadelineOldsite).GetMethod("StartChasingRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_StartChasingRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("StartChasingRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_StartChasingRoutine>(typeof(global::Celeste.BadelineOldsite).GetMethod("StartChasingRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator TweenToPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_TweenToPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("TweenToPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_TweenToPlayer>(typeof(global::Celeste.BadelineOldsite).GetMethod("TweenToPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_TweenToPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("TweenToPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_TweenToPlayer>(typeof(global::Celeste.BadelineOldsite).GetMethod("TweenToPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
 
@@ -78,10 +78,10 @@ namespace IL.Celeste {
             add {
                 // The empty Type array selects the parameterless overload. Passing null as the
                 // types argument would make GetMethod throw ArgumentNullException.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_StopChasing>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_StopChasing>(typeof(global::Celeste.BadelineOldsite).GetMethod("StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_StopChasing>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_StopChasing>(typeof(global::Celeste.BadelineOldsite).GetMethod("StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
 
@@ -89,37 +89,37 @@ namespace IL.Celeste {
             add {
                 // Update is matched with no parameters. The same inheritance rule as for Added
                 // applies when BadelineOldsite itself does not declare one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Update>(typeof(global::Celeste.BadelineOldsite).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Update>(typeof(global::Celeste.BadelineOldsite).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Trail {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Trail>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Trail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Trail>(typeof(global::Celeste.BadelineOldsite).GetMethod("Trail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Trail>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Trail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Trail>(typeof(global::Celeste.BadelineOldsite).GetMethod("Trail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Player)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_OnPlayer>(typeof(global::Celeste.BadelineOldsite).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Player)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_OnPlayer>(typeof(global::Celeste.BadelineOldsite).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Player)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Die {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Die>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Die", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_Die>(typeof(global::Celeste.BadelineOldsite).GetMethod("Die", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Die>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("Die", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_Die>(typeof(global::Celeste.BadelineOldsite).GetMethod("Die", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
 
@@ -127,10 +127,10 @@ namespace IL.Celeste {
             add {
                 // The member name is spelled exactly as the target declares it. Any change to the
                 // spelling here stops the lookup from matching.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_PopIntoExistance>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("PopIntoExistance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(float)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_PopIntoExistance>(typeof(global::Celeste.BadelineOldsite).GetMethod("PopIntoExistance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_PopIntoExistance>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("PopIntoExistance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(float)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_PopIntoExistance>(typeof(global::Celeste.BadelineOldsite).GetMethod("PopIntoExistance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(float)}, null), value);
             }
         }
 
@@ -138,10 +138,10 @@ namespace IL.Celeste {
             add {
                 // The int parameter is part of the match. An OnGround overload with other
                 // parameters would not be selected.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_OnGround>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_OnGround>(typeof(global::Celeste.BadelineOldsite).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_OnGround>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(int)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_OnGround>(typeof(global::Celeste.BadelineOldsite).GetMethod("OnGround", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(int)}, null), value);
             }
         }
 
@@ -150,10 +150,10 @@ namespace IL.Celeste {
                 // The target is matched by this exact literal name, including the angle brackets
                 // and the numeric suffix. If that member gets a different name, GetMethod returns
                 // null and the manipulator is not bound to the code it was written for.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>(typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_PopIntoExistanceTweenComplete>(typeof(global::Celeste.BadelineOldsite).GetMethod("<PopIntoExistance>b__25_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Monocle.Tween)}, null), value);
             }
         }
 
@@ -161,10 +161,10 @@ namespace IL.Celeste {
             add {
                 // custom_StopChasing is resolved as its own parameterless member. It is separate
                 // from StopChasing, so each has to be hooked on its own.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_custom_StopChasing>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("custom_StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_custom_StopChasing>(typeof(global::Celeste.BadelineOldsite).GetMethod("custom_StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_custom_StopChasing>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("custom_StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_custom_StopChasing>(typeof(global::Celeste.BadelineOldsite).GetMethod("custom_StopChasing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
 
@@ -173,10 +173,10 @@ namespace IL.Celeste {
                 // The Static flag is required. `_IsChaseEnd` takes the instance as an explicit
                 // second parameter, so a lookup with only Instance would not find it. Remove must
                 // use the same flags and types as add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook__IsChaseEnd>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("_IsChaseEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook__IsChaseEnd>(typeof(global::Celeste.BadelineOldsite).GetMethod("_IsChaseEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook__IsChaseEnd>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("_IsChaseEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook__IsChaseEnd>(typeof(global::Celeste.BadelineOldsite).GetMethod("_IsChaseEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), value);
             }
         }
 
@@ -185,10 +185,10 @@ namespace IL.Celeste {
                 // This is the instance IsChaseEnd with a single bool parameter. It is a separate
                 // method from the static `_IsChaseEnd` above, so a manipulator added here rewrites
                 // only this body.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_IsChaseEnd>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("IsChaseEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_IsChaseEnd>(typeof(global::Celeste.BadelineOldsite).GetMethod("IsChaseEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_IsChaseEnd>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("IsChaseEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_IsChaseEnd>(typeof(global::Celeste.BadelineOldsite).GetMethod("IsChaseEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), value);
             }
         }
 
@@ -196,10 +196,10 @@ namespace IL.Celeste {
             add {
                 // The Static flag and the (bool, BadelineOldsite) signature pick the static
                 // `_CanChangeMusic`. It is distinct from the instance CanChangeMusic(bool) below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook__CanChangeMusic>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("_CanChangeMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook__CanChangeMusic>(typeof(global::Celeste.BadelineOldsite).GetMethod("_CanChangeMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook__CanChangeMusic>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("_CanChangeMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook__CanChangeMusic>(typeof(global::Celeste.BadelineOldsite).GetMethod("_CanChangeMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool), typeof(global::Celeste.BadelineOldsite)}, null), value);
             }
         }
 
@@ -207,10 +207,10 @@ namespace IL.Celeste {
             add {
                 // CanChangeMusic is matched as the instance method taking one bool. The Instance
                 // flag keeps the static `_CanChangeMusic` out of this lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_CanChangeMusic>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("CanChangeMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.BadelineOldsite.hook_CanChangeMusic>(typeof(global::Celeste.BadelineOldsite).GetMethod("CanChangeMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_CanChangeMusic>((System.Reflection.MethodBase)typeof(global::Celeste.BadelineOldsite).GetMethod("CanChangeMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.BadelineOldsite.hook_CanChangeMusic>(typeof(global::Celeste.BadelineOldsite).GetMethod("CanChangeMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(bool)}, null), value);
             }
         }
     }
@@ -228,12 +228,12 @@ namespace On.Celeste {
                 // This uses Add rather than Modify, so the value is a replacement handler with the
                 // hook_ctor signature, not an IL manipulator. Remove must be given the same
                 // delegate instance to detach it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_ctor>(typeof(global::Celeste.Pathfinder).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), value);
             }
             remove {
                 // The lookup here must stay identical to the one in add, otherwise removal
                 // addresses a different constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_ctor>(typeof(global::Celeste.Pathfinder).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Level)}, null), value);
             }
         }
 
@@ -242,10 +242,10 @@ namespace On.Celeste {
                 // MakeByRefType is needed because path is a ref parameter. Plain
                 // typeof(List<Vector2>) would not match that slot, and GetMethod would return
                 // null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_Find>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetMethod("Find", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_Find>(typeof(global::Celeste.Pathfinder).GetMethod("Find", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_Find>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetMethod("Find", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool)}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_Find>(typeof(global::Celeste.Pathfinder).GetMethod("Find", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool)}, null), value);
             }
         }
 
@@ -253,10 +253,10 @@ namespace On.Celeste {
             add {
                 // Render is matched with no parameters. Using an empty array rather than null
                 // avoids ArgumentNullException from GetMethod.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.hook_Render>(typeof(global::Celeste.Pathfinder).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.hook_Render>(typeof(global::Celeste.Pathfinder).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -269,10 +269,10 @@ namespace On.Celeste {
                 add {
                     // The parameter is a two-dimensional Tile array. Tile[,] is a different type
                     // from a jagged Tile[][], and only the exact rectangular form matches here.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.PointMapComparer.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder.PointMapComparer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Pathfinder.Tile[,])}, null), (Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.PointMapComparer.hook_ctor>(typeof(global::Celeste.Pathfinder.PointMapComparer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Pathfinder.Tile[,])}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.PointMapComparer.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder.PointMapComparer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Pathfinder.Tile[,])}, null), (Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.PointMapComparer.hook_ctor>(typeof(global::Celeste.Pathfinder.PointMapComparer).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Celeste.Pathfinder.Tile[,])}, null), value);
                 }
             }
 
@@ -281,10 +281,10 @@ namespace On.Celeste {
                     // Compare is selected by its two Point parameters. The int it returns goes
                     // back to whatever calls Compare, so a handler that skips orig must supply
                     // that value.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.PointMapComparer.hook_Compare>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder.PointMapComparer).GetMethod("Compare", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point)}, null), (Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Pathfinder.PointMapComparer.hook_Compare>(typeof(global::Celeste.Pathfinder.PointMapComparer).GetMethod("Compare", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point)}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.PointMapComparer.hook_Compare>((System.Reflection.MethodBase)typeof(global::Celeste.Pathfinder.PointMapComparer).GetMethod("Compare", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point)}, null), (Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Pathfinder.PointMapComparer.hook_Compare>(typeof(global::Celeste.Pathfinder.PointMapComparer).GetMethod("Compare", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point)}, null), value);
                 }
             }
             /// <summary>

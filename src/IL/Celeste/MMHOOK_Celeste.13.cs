@@ -14,14 +14,14 @@ namespace IL.Celeste {
             // argument names the On-side hook type for the same method. The flags admit public and
             // non-public instance members but never static ones.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_Added>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Scene)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Scene)}, null)
               , value
             );
             // Unmodify repeats the add lookup with the same name, flags and parameter list so that
             // it reaches the same MethodBase. Editing one accessor without the other would detach
             // from a different method or none.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_Added>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Scene)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Monocle.Scene)}, null)
               , value
             );
         }
@@ -31,21 +31,21 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Enter {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_Enter>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Enter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Enter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_Enter>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Enter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Enter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
               , value
             );
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Leave {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_Leave>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Leave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Leave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_Leave>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Leave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Leave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null)
               , value
             );
         }
@@ -55,21 +55,21 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_Update>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_Update>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_Render>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_Render>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -79,11 +79,11 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.OuiCredits.hook_ctor>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.OuiCredits.hook_ctor>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.OuiCredits).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.OuiCredits).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -110,13 +110,13 @@ namespace On.Celeste {
             // Both the Session and the HiresSnow parameter must match in this order, or
             // GetConstructor finds nothing.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Session), typeof(global::Celeste.HiresSnow)}, null)
+                typeof(global::Celeste.IntroVignette).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Session), typeof(global::Celeste.HiresSnow)}, null)
               , value
             );
             // Remove repeats the constructor lookup of the add accessor so that it addresses the
             // same MethodBase the wrapper was attached to.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Session), typeof(global::Celeste.HiresSnow)}, null)
+                typeof(global::Celeste.IntroVignette).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Session), typeof(global::Celeste.HiresSnow)}, null)
               , value
             );
         }
@@ -130,11 +130,11 @@ namespace On.Celeste {
             // Add registers the wrapper under the method found here. The lookup and its empty
             // parameter list must stay identical to the one in remove.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TextSequence>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("TextSequence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("TextSequence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TextSequence>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("TextSequence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("TextSequence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -142,11 +142,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::Celeste.IntroVignette self);
         public static event hook_Update Update {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -154,11 +154,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_OpenMenu(orig_OpenMenu orig, global::Celeste.IntroVignette self);
         public static event hook_OpenMenu OpenMenu {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenMenu>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("OpenMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("OpenMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenMenu>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("OpenMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("OpenMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -166,11 +166,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_CloseMenu(orig_CloseMenu orig, global::Celeste.IntroVignette self);
         public static event hook_CloseMenu CloseMenu {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CloseMenu>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("CloseMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("CloseMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CloseMenu>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("CloseMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("CloseMenu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -182,11 +182,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_StartGame(orig_StartGame orig, global::Celeste.IntroVignette self);
         public static event hook_StartGame StartGame {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartGame>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("StartGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("StartGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartGame>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("StartGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("StartGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -194,11 +194,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ReturnToMap(orig_ReturnToMap orig, global::Celeste.IntroVignette self);
         public static event hook_ReturnToMap ReturnToMap {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReturnToMap>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("ReturnToMap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("ReturnToMap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReturnToMap>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("ReturnToMap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("ReturnToMap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -206,11 +206,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_StopSfx(orig_StopSfx orig, global::Celeste.IntroVignette self);
         public static event hook_StopSfx StopSfx {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopSfx>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("StopSfx", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("StopSfx", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopSfx>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("StopSfx", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("StopSfx", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -218,11 +218,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_End(orig_End orig, global::Celeste.IntroVignette self);
         public static event hook_End End {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_End>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("End", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("End", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_End>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("End", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("End", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -230,11 +230,11 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Render(orig_Render orig, global::Celeste.IntroVignette self);
         public static event hook_Render Render {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -253,11 +253,11 @@ namespace On.Celeste {
             // method under any other name is not matched, GetMethod then yields null, and no hook
             // can attach. The add and remove accessors must keep the same string.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartGame_Lambda0>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartGame_Lambda0>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null)
               , value
             );
         }
@@ -271,11 +271,11 @@ namespace On.Celeste {
             // The lookup is by the same name-based rule, but the single float parameter must also
             // match exactly. A method of this name with other parameters is not found.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartGame_Lambda1>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float)}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float)}, null)
               , value
             );
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartGame_Lambda1>(
-                (global::System.Reflection.MethodBase) typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float)}, null)
+                typeof(global::Celeste.IntroVignette).GetMethod("<StartGame>b__23_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float)}, null)
               , value
             );
         }

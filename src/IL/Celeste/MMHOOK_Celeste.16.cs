@@ -21,7 +21,7 @@ namespace IL.Celeste
                 // matched, and NonPublic is included so it is found whatever its access level.
                 // GetConstructor returns null when no constructor has this parameter list.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.InvisibleBarrier.hook_ctor_Vector2_float_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -37,7 +37,7 @@ namespace IL.Celeste
                 // same delegate instance that was passed to add, because a new lambda with the
                 // same body is a different delegate and does not match.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.InvisibleBarrier.hook_ctor_Vector2_float_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -58,7 +58,7 @@ namespace IL.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.InvisibleBarrier.hook_ctor_EntityData_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Celeste.EntityData),
@@ -70,7 +70,7 @@ namespace IL.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.InvisibleBarrier.hook_ctor_EntityData_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Celeste.EntityData),
@@ -90,7 +90,7 @@ namespace IL.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.InvisibleBarrier.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                         }, null),
@@ -100,7 +100,7 @@ namespace IL.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.InvisibleBarrier.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.InvisibleBarrier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.InvisibleBarrier).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                     }, null),
@@ -139,7 +139,7 @@ namespace On.Celeste
                 // array type is distinct from its element type, so a constructor taking a single
                 // Vector2 in that position would not match.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_ctor_Vector2_EntityID_Vector2Array>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -155,7 +155,7 @@ namespace On.Celeste
                 // subscriber has to keep that reference to unsubscribe. This Type array must stay
                 // in step with the one in add.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_ctor_Vector2_EntityID_Vector2Array>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -178,7 +178,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_ctor_EntityData_Vector2_EntityID>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Celeste.EntityData),
@@ -191,7 +191,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_ctor_EntityData_Vector2_EntityID>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Celeste.EntityData),
@@ -214,7 +214,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_ctor_Player_EntityID>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Celeste.Player),
@@ -226,7 +226,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_ctor_Player_EntityID>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Celeste.Player),
@@ -248,7 +248,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_Added>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Monocle.Scene),
@@ -259,7 +259,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_Added>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Monocle.Scene),
@@ -280,7 +280,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                         }, null),
@@ -290,7 +290,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                     }, null),
@@ -310,7 +310,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_OnPlayer>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Celeste.Player),
@@ -321,7 +321,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_OnPlayer>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Celeste.Player),
@@ -344,7 +344,7 @@ namespace On.Celeste
             {
                 // The lookup matches only the NodeRoutine overload that takes a single Player.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_NodeRoutine>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Celeste.Player),
@@ -355,7 +355,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_NodeRoutine>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("NodeRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Celeste.Player),
@@ -376,7 +376,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_RegisterUsed>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                         }, null),
@@ -386,7 +386,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_RegisterUsed>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("RegisterUsed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                     }, null),
@@ -410,7 +410,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_UseRoutine>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -421,7 +421,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_UseRoutine>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("UseRoutine", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -450,7 +450,7 @@ namespace On.Celeste
                 // Add and remove each repeat this name string, so both copies have to be changed
                 // together.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_CtorLambda0>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(float),
@@ -461,7 +461,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_CtorLambda0>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(float),
@@ -487,7 +487,7 @@ namespace On.Celeste
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Key.hook_CtorLambda1>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                         new global::System.Type[]
                         {
                             typeof(float),
@@ -498,7 +498,7 @@ namespace On.Celeste
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Key.hook_CtorLambda1>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                    typeof(global::Celeste.Key).GetMethod("<.ctor>b__20_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
                     new global::System.Type[]
                     {
                         typeof(float),

@@ -15,11 +15,11 @@ namespace IL.Celeste {
         {
             // The ConstructorInfo is passed on as a MethodBase, so constructors and ordinary
             // methods go through the same Modify entry point.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_ctor>(typeof(global::Celeste.CS06_StarJumpEnd).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             // Unmodify repeats the lookup from add, so both accessors must keep the same flags and
             // parameter list or detaching aims at a different target. Pass the same delegate that
             // was attached; a freshly written lambda is a different delegate.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_ctor>(typeof(global::Celeste.CS06_StarJumpEnd).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace IL.Celeste {
         {
             // Public | NonPublic | Instance finds the method whatever its access level. A static
             // method with this name is never matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Added>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Added>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Added>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Added>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace IL.Celeste {
         {
             // The lookup runs on every add and remove. Nothing is cached here, so each attach or
             // detach pays for one reflection call.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Update>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Update>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Update>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Update>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_OnBegin>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_OnBegin>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_Cutscene>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_Cutscene>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace IL.Celeste {
         {
             // The int in the Type array is what picks this overload. Changing it to long or float
             // would target a different method or none.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SetMusicLayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetMusicLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SetMusicLayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetMusicLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SetMusicLayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetMusicLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SetMusicLayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetMusicLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -81,32 +81,32 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TentaclesAppear
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesAppear>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesAppear>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesAppear>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesAppear>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator TentaclesGrab
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesGrab>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesGrab", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesGrab>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesGrab", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesGrab>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesGrab", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_TentaclesGrab>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("TentaclesGrab", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator StartCirclingPlayer
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_StartCirclingPlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("StartCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_StartCirclingPlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("StartCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_StartCirclingPlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("StartCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_StartCirclingPlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("StartCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator EndCirclingPlayer
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_EndCirclingPlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_EndCirclingPlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_EndCirclingPlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_EndCirclingPlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndCirclingPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator BadelineCirclePlayer
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineCirclePlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineCirclePlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineCirclePlayer>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineCirclePlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineCirclePlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineCirclePlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineCirclePlayer>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineCirclePlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -115,20 +115,20 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FeatherMinigame
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_FeatherMinigame>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("FeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_FeatherMinigame>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("FeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_FeatherMinigame>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("FeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_FeatherMinigame>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("FeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator EndFeatherMinigame
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_EndFeatherMinigame>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndFeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_EndFeatherMinigame>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndFeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_EndFeatherMinigame>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndFeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_EndFeatherMinigame>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("EndFeatherMinigame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator BadelineFlyDown
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineFlyDown>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineFlyDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineFlyDown>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineFlyDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineFlyDown>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineFlyDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_BadelineFlyDown>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("BadelineFlyDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -139,14 +139,14 @@ namespace IL.Celeste {
         {
             // If no method with this exact name and an empty parameter list exists, GetMethod
             // returns null before Modify is reached.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_NothernLightsDown>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("NothernLightsDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_NothernLightsDown>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("NothernLightsDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_NothernLightsDown>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("NothernLightsDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_NothernLightsDown>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("NothernLightsDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator SpinCharacters
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SpinCharacters>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SpinCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SpinCharacters>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SpinCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SpinCharacters>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SpinCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SpinCharacters>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SpinCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -155,8 +155,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_OnEnd>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_OnEnd>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -166,8 +166,8 @@ namespace IL.Celeste {
         {
             // The float entry in the Type array decides the overload, just as int does for
             // SetMusicLayer.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SetBloom>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetBloom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(float)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SetBloom>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetBloom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_StarJumpEnd.hook_SetBloom>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetBloom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_StarJumpEnd.hook_SetBloom>(typeof(global::Celeste.CS06_StarJumpEnd).GetMethod("SetBloom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(float)}, null), value);
         }
     }
 }
@@ -241,10 +241,10 @@ namespace On.Celeste {
         public static event hook_ctor ctor {
             // HookEndpointManager.Add installs the hook on the constructor taking exactly (Player,
             // float). Like the methods, it is passed as a MethodBase.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
             // Remove must reach the same constructor and receive the same delegate instance that
             // was added, or the hook stays attached.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace On.Celeste {
         public static event hook_OnBegin OnBegin {
             // The generic argument hook_OnBegin must agree with the target's signature, meaning an
             // instance method taking one Level and returning void.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -264,8 +264,8 @@ namespace On.Celeste {
         public static event hook_Cutscene Cutscene {
             // The Type array holds only Level because the instance is not part of a method's
             // reflected parameter list. It appears as self only in the delegate.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -273,8 +273,8 @@ namespace On.Celeste {
         /// identical.
         /// </summary>
         public static event hook_OnEnd OnEnd {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
     }
 }
@@ -293,9 +293,9 @@ namespace IL.Celeste {
         {
             // The generic argument names the On hook delegate for the same constructor, while the
             // manipulator passed as value receives the constructor body to edit.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_ctor>(typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
             // Unmodify must be given the same manipulator delegate that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_ctor>(typeof(global::Celeste.CS06_Reflection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -303,8 +303,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_OnBegin>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_OnBegin>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_OnBegin>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -312,8 +312,8 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_Cutscene>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_Cutscene>(typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_Cutscene>(typeof(global::Celeste.CS06_Reflection).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
 
         /// <summary>
@@ -324,8 +324,8 @@ namespace IL.Celeste {
         {
             // Each add performs a fresh reflection lookup before Modify. If the name or parameter
             // list stops matching, the lookup yields null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_OnEnd>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS06_Reflection.hook_OnEnd>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS06_Reflection.hook_OnEnd>(typeof(global::Celeste.CS06_Reflection).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance , null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
         }
     }
 }

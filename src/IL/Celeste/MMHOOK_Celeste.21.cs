@@ -15,7 +15,7 @@ namespace IL.Celeste {
                 // The generic argument names the On-side hook delegate for the same constructor,
                 // so both hook styles resolve the target by one signature.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_ctor_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -27,7 +27,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Unmodify mirrors the Modify call in add. It needs the same constructor lookup and
@@ -37,7 +37,7 @@ namespace IL.Celeste {
                 // passed to Modify. Any change to the lookup here has to be made in add as well,
                 // or a detach resolves a different method from the one that was attached.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_ctor_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -49,7 +49,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -61,7 +61,7 @@ namespace IL.Celeste {
                 // Public and NonPublic together let the lookup reach private and protected
                 // members. The Instance flag excludes statics.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Check>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Check",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -73,14 +73,14 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Detaching repeats the reflection lookup from scratch. Nothing is cached between add
             // and remove, so each subscription pays for the lookup again.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Check>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Check",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -92,7 +92,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -103,7 +103,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Added>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Added",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -115,13 +115,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Monocle.Entity parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Added>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Added",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -133,7 +133,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -143,7 +143,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator EntityRemoved {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_EntityRemoved>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("EntityRemoved",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -155,13 +155,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Monocle.Scene parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_EntityRemoved>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("EntityRemoved",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -173,7 +173,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -183,7 +183,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Pickup {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Pickup>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Pickup",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -195,13 +195,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Player parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Pickup>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Pickup",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -213,7 +213,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -224,7 +224,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Carry {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Carry>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Carry",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -236,13 +236,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep FNA's Vector2 parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Carry>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Carry",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -254,7 +254,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -265,7 +265,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Release {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Release",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -277,13 +277,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Vector2 parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Release",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -295,7 +295,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -306,7 +306,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Update",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -317,13 +317,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the empty type array used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Update>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Update",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -334,7 +334,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -344,7 +344,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckAgainstColliders {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_CheckAgainstColliders>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("CheckAgainstColliders",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -355,13 +355,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the empty type array used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_CheckAgainstColliders>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("CheckAgainstColliders",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -372,7 +372,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -382,7 +382,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator DebugRender {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_DebugRender>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("DebugRender",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -394,13 +394,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Monocle.Camera parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_DebugRender>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("DebugRender",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -412,7 +412,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -423,7 +423,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Dangerous {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Dangerous>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Dangerous",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -435,13 +435,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the HoldableCollider parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Dangerous>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Dangerous",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -453,7 +453,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -463,7 +463,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator HitSeeker {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_HitSeeker>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSeeker",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -475,13 +475,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Seeker parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_HitSeeker>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSeeker",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -493,7 +493,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -504,7 +504,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Swat {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_Swat>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Swat",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -517,13 +517,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep both parameter types, in the same order as in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_Swat>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("Swat",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -536,7 +536,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -546,7 +546,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator HitSpring {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_HitSpring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSpring",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -558,13 +558,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Spring parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_HitSpring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSpring",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -576,7 +576,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -587,7 +587,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator HitSpinner {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_HitSpinner>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSpinner",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -599,13 +599,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the Monocle.Entity parameter type used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_HitSpinner>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("HitSpinner",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -617,7 +617,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -627,7 +627,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator GetSpeed {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_GetSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("GetSpeed",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -638,13 +638,13 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the empty type array used in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_GetSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetMethod("GetSpeed",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -655,7 +655,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -667,7 +667,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Holdable.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -678,14 +678,14 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // The lookup here must keep the empty type array used in add, so it resolves the
             // parameterless constructor and not the float one.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Holdable.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.Holdable)
+                    typeof(global::Celeste.Holdable)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -696,7 +696,7 @@ namespace IL.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -719,7 +719,7 @@ namespace On.Celeste {
                 // type list must stay in step with orig_ctor's parameters after self: Vector2,
                 // int, bool.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -733,14 +733,14 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             remove {
                 // Remove receives the same constructor lookup and delegate value as Add. Keep the
                 // two type lists identical.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetConstructor(
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -754,7 +754,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -765,7 +765,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_Awake Awake {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_Awake>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("Awake",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -777,13 +777,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the Awake detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_Awake>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("Awake",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -795,7 +795,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -805,7 +805,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_HasRider HasRider {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_HasRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("HasRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -816,13 +816,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the HasRider detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_HasRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("HasRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -833,7 +833,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -844,7 +844,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_HasPlayerRider HasPlayerRider {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_HasPlayerRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("HasPlayerRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -855,13 +855,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the HasPlayerRider detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_HasPlayerRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("HasPlayerRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -872,7 +872,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -882,7 +882,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_GetPlayerRider GetPlayerRider {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_GetPlayerRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("GetPlayerRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -893,13 +893,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the GetPlayerRider detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_GetPlayerRider>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("GetPlayerRider",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -910,7 +910,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -920,7 +920,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_MoveHExact MoveHExact {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_MoveHExact>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("MoveHExact",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -932,13 +932,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the MoveHExact detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_MoveHExact>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("MoveHExact",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -950,7 +950,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }
@@ -961,7 +961,7 @@ namespace On.Celeste {
         public static event On.Celeste.JumpThru.hook_MoveVExact MoveVExact {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Celeste.JumpThru.hook_MoveVExact>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("MoveVExact",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -973,13 +973,13 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
             // Remove detaches the MoveVExact detour. It uses the same lookup as Add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Celeste.JumpThru.hook_MoveVExact>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.JumpThru)
+                    typeof(global::Celeste.JumpThru)
                         .GetMethod("MoveVExact",
                             global::System.Reflection.BindingFlags.Public |
                             global::System.Reflection.BindingFlags.NonPublic |
@@ -991,7 +991,7 @@ namespace On.Celeste {
                             null
                         )
 ,
-                    (global::System.Delegate)value
+                    value
                 );
             }
         }

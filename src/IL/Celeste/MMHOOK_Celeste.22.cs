@@ -14,21 +14,21 @@ namespace IL.Celeste {
 		/// Targets the instance constructor taking (Vector2, VirtualMap&lt;char&gt;). Other
 		/// constructor overloads are not affected.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor { add { HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_ctor>((MethodBase)typeof(global::Celeste.SolidTiles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.VirtualMap<char>)}, null), value); } remove { HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_ctor>((MethodBase)typeof(global::Celeste.SolidTiles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.VirtualMap<char>)}, null), value); } }
+		public static event MonoMod.Cil.ILContext.Manipulator ctor { add { HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_ctor>(typeof(global::Celeste.SolidTiles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.VirtualMap<char>)}, null), value); } remove { HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_ctor>(typeof(global::Celeste.SolidTiles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.VirtualMap<char>)}, null), value); } }
 		/// <summary>
 		/// Modify is keyed by the On hook delegate type, so this IL manipulator rewrites the same
 		/// method body that the matching On hook detours. It does not run as a separate patch.
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator Added {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_Added>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_Added>(typeof(global::Celeste.SolidTiles).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			// Removal resolves the same overload again and must receive the same delegate instance
 			// that was added. A new lambda with equal code will not unregister the first one.
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_Added>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_Added>(typeof(global::Celeste.SolidTiles).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
@@ -38,20 +38,20 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator CoreTileSurfaceIndex {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_CoreTileSurfaceIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("CoreTileSurfaceIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_CoreTileSurfaceIndex>(typeof(global::Celeste.SolidTiles).GetMethod("CoreTileSurfaceIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_CoreTileSurfaceIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("CoreTileSurfaceIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_CoreTileSurfaceIndex>(typeof(global::Celeste.SolidTiles).GetMethod("CoreTileSurfaceIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator SurfaceSoundIndexAt {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_SurfaceSoundIndexAt>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("SurfaceSoundIndexAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_SurfaceSoundIndexAt>(typeof(global::Celeste.SolidTiles).GetMethod("SurfaceSoundIndexAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_SurfaceSoundIndexAt>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("SurfaceSoundIndexAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_SurfaceSoundIndexAt>(typeof(global::Celeste.SolidTiles).GetMethod("SurfaceSoundIndexAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Microsoft.Xna.Framework.Vector2)
 				}, null), value);
 			}
@@ -62,13 +62,13 @@ namespace IL.Celeste {
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator GetWallSoundIndex {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetWallSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetWallSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetWallSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetWallSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Celeste.Player),
 					typeof(int)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetWallSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetWallSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetWallSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetWallSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Celeste.Player),
 					typeof(int)
 				}, null), value);
@@ -76,24 +76,24 @@ namespace IL.Celeste {
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetStepSoundIndex {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetStepSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetStepSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetStepSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetStepSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Entity)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetStepSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetStepSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetStepSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetStepSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Entity)
 				}, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetLandSoundIndex {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetLandSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetLandSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SolidTiles.hook_GetLandSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetLandSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Entity)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetLandSoundIndex>((MethodBase)typeof(global::Celeste.SolidTiles).GetMethod("GetLandSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SolidTiles.hook_GetLandSoundIndex>(typeof(global::Celeste.SolidTiles).GetMethod("GetLandSoundIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 					typeof(global::Monocle.Entity)
 				}, null), value);
 			}
@@ -118,9 +118,9 @@ namespace On.Celeste {
 		/// The explicit Type[] picks exactly the Encode(string) overload. If the game's signature
 		/// changes, GetMethod finds nothing and a null MethodBase is passed on.
 		/// </summary>
-		public static event hook_Encode Encode { add { HookEndpointManager.Add<hook_Encode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_Encode Encode { add { HookEndpointManager.Add<hook_Encode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_Encode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_Encode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value); } }
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -131,9 +131,9 @@ namespace On.Celeste {
 		/// Decode is hooked separately from Encode. A mod that changes the byte layout in one hook
 		/// needs the matching change in the other, or data round-trips break.
 		/// </summary>
-		public static event hook_Decode Decode { add { HookEndpointManager.Add<hook_Decode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_Decode Decode { add { HookEndpointManager.Add<hook_Decode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(byte[])
-				}, null), value); } remove { HookEndpointManager.Remove<hook_Decode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_Decode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(byte[])
 				}, null), value); } }
 	}
@@ -145,24 +145,24 @@ namespace IL.Celeste {
 	public static class RunLengthEncoding {
 		public static event MonoMod.Cil.ILContext.Manipulator Encode {
 			add {
-				HookEndpointManager.Modify<On.Celeste.RunLengthEncoding.hook_Encode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.RunLengthEncoding.hook_Encode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.RunLengthEncoding.hook_Encode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.RunLengthEncoding.hook_Encode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Encode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Decode {
 			add {
-				HookEndpointManager.Modify<On.Celeste.RunLengthEncoding.hook_Decode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.RunLengthEncoding.hook_Decode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(byte[])
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.RunLengthEncoding.hook_Decode>((MethodBase)typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.RunLengthEncoding.hook_Decode>(typeof(global::Celeste.RunLengthEncoding).GetMethod("Decode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(byte[])
 				}, null), value);
 			}
@@ -184,11 +184,11 @@ namespace On.Celeste {
 		/// thread at all. Forward method, name and highPriority unchanged unless the change is
 		/// deliberate.
 		/// </summary>
-		public static event hook_Start Start { add { HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_Start Start { add { HookEndpointManager.Add<hook_Start>(typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action),
 					typeof(string),
 					typeof(bool)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_Start>(typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action),
 					typeof(string),
 					typeof(bool)
@@ -201,9 +201,9 @@ namespace On.Celeste {
 		/// Detours RunThreadWithLogging itself. Whether it runs on the started thread depends on
 		/// unshown game code, so hooks here should not assume the calling thread.
 		/// </summary>
-		public static event hook_RunThreadWithLogging RunThreadWithLogging { add { HookEndpointManager.Add<hook_RunThreadWithLogging>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_RunThreadWithLogging RunThreadWithLogging { add { HookEndpointManager.Add<hook_RunThreadWithLogging>(typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_RunThreadWithLogging>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_RunThreadWithLogging>(typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action)
 				}, null), value); } }
 	}
@@ -215,14 +215,14 @@ namespace IL.Celeste {
 	public static class RunThread {
 		public static event MonoMod.Cil.ILContext.Manipulator Start {
 			add {
-				HookEndpointManager.Modify<On.Celeste.RunThread.hook_Start>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.RunThread.hook_Start>(typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action),
 					typeof(string),
 					typeof(bool)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.RunThread.hook_Start>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.RunThread.hook_Start>(typeof(global::Celeste.RunThread).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action),
 					typeof(string),
 					typeof(bool)
@@ -231,12 +231,12 @@ namespace IL.Celeste {
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator RunThreadWithLogging {
 			add {
-				HookEndpointManager.Modify<On.Celeste.RunThread.hook_RunThreadWithLogging>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.RunThread.hook_RunThreadWithLogging>(typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.RunThread.hook_RunThreadWithLogging>((MethodBase)typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.RunThread.hook_RunThreadWithLogging>(typeof(global::Celeste.RunThread).GetMethod("RunThreadWithLogging", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Action)
 				}, null), value);
 			}
@@ -261,7 +261,7 @@ namespace On.Celeste {
 		/// Initialize takes no arguments. A hook can run code before or after orig, and that order
 		/// decides whether its work sees the state orig sets up.
 		/// </summary>
-		public static event hook_Initialize Initialize { add { HookEndpointManager.Add<hook_Initialize>((MethodBase)typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value); } remove { HookEndpointManager.Remove<hook_Initialize>((MethodBase)typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value); } }
+		public static event hook_Initialize Initialize { add { HookEndpointManager.Add<hook_Initialize>(typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value); } remove { HookEndpointManager.Remove<hook_Initialize>(typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value); } }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate string orig_EventnameByHandle(string handle);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -270,9 +270,9 @@ namespace On.Celeste {
 		/// A hook may return a different event name for a handle, or call orig and post-process the
 		/// result. Whatever string it returns is what callers receive.
 		/// </summary>
-		public static event hook_EventnameByHandle EventnameByHandle { add { HookEndpointManager.Add<hook_EventnameByHandle>((MethodBase)typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_EventnameByHandle EventnameByHandle { add { HookEndpointManager.Add<hook_EventnameByHandle>(typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_EventnameByHandle>((MethodBase)typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_EventnameByHandle>(typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value); } }
 	}
@@ -284,20 +284,20 @@ namespace IL.Celeste {
 	public static class SFX {
 		public static event MonoMod.Cil.ILContext.Manipulator Initialize {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SFX.hook_Initialize>((MethodBase)typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.SFX.hook_Initialize>(typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SFX.hook_Initialize>((MethodBase)typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.SFX.hook_Initialize>(typeof(global::Celeste.SFX).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator EventnameByHandle {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SFX.hook_EventnameByHandle>((MethodBase)typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SFX.hook_EventnameByHandle>(typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SFX.hook_EventnameByHandle>((MethodBase)typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SFX.hook_EventnameByHandle>(typeof(global::Celeste.SFX).GetMethod("EventnameByHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(string)
 				}, null), value);
 			}
@@ -326,7 +326,7 @@ namespace On.Celeste {
 		/// The empty Type[] matches only the parameterless constructor, and the Instance flag
 		/// excludes the static constructor.
 		/// </summary>
-		public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value); } remove { HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value); } }
+		public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value); } }
 		/// <summary>
 		/// Static method, so no self parameter. The list is passed by reference: entries a hook
 		/// removes or reorders are what orig and the caller see.
@@ -335,9 +335,9 @@ namespace On.Celeste {
 		public delegate global::Celeste.Platform orig_GetPlatformByPriority(global::System.Collections.Generic.List<global::Monocle.Entity> platforms);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Celeste.Platform hook_GetPlatformByPriority(orig_GetPlatformByPriority orig, global::System.Collections.Generic.List<global::Monocle.Entity> platforms);
-		public static event hook_GetPlatformByPriority GetPlatformByPriority { add { HookEndpointManager.Add<hook_GetPlatformByPriority>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_GetPlatformByPriority GetPlatformByPriority { add { HookEndpointManager.Add<hook_GetPlatformByPriority>(typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Collections.Generic.List<global::Monocle.Entity>)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_GetPlatformByPriority>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_GetPlatformByPriority>(typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Collections.Generic.List<global::Monocle.Entity>)
 				}, null), value); } }
 	}
@@ -349,22 +349,22 @@ namespace IL.Celeste {
 	public static class SurfaceIndex {
 		public static event MonoMod.Cil.ILContext.Manipulator GetPlatformByPriority {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SurfaceIndex.hook_GetPlatformByPriority>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Modify<On.Celeste.SurfaceIndex.hook_GetPlatformByPriority>(typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Collections.Generic.List<global::Monocle.Entity>)
 				}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SurfaceIndex.hook_GetPlatformByPriority>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				HookEndpointManager.Unmodify<On.Celeste.SurfaceIndex.hook_GetPlatformByPriority>(typeof(global::Celeste.SurfaceIndex).GetMethod("GetPlatformByPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::System.Collections.Generic.List<global::Monocle.Entity>)
 				}, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
-				HookEndpointManager.Modify<On.Celeste.SurfaceIndex.hook_ctor>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.SurfaceIndex.hook_ctor>(typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.SurfaceIndex.hook_ctor>((MethodBase)typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.SurfaceIndex.hook_ctor>(typeof(global::Celeste.SurfaceIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -383,12 +383,12 @@ namespace On.Celeste {
 		/// Matrix is a struct and arrives by value, so changing it inside the hook only affects
 		/// what is passed on to orig.
 		/// </summary>
-		public static event hook_Render Render { add { HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.MagicGlow).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+		public static event hook_Render Render { add { HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.MagicGlow).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
 					typeof(float),
 					typeof(float),
 					typeof(global::Microsoft.Xna.Framework.Matrix)
-				}, null), value); } remove { HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.MagicGlow).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
+				}, null), value); } remove { HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.MagicGlow).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
 					typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
 					typeof(float),
 					typeof(float),

@@ -21,7 +21,7 @@ namespace IL.Celeste
                 // renaming or changing that delegate breaks this class too. With an explicit Type
                 // array, GetMethod picks only the overload with exactly these parameters, and
                 // returns null rather than a near match if the signature changes.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetLabelName>((global::System.Reflection.MethodBase)typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetLabelName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetLabelName>(typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetLabelName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.MainMenuSmallButton)
                 }, null), value);
             }
@@ -31,7 +31,7 @@ namespace IL.Celeste
                 // Keep this lookup identical to the one in add. Unmodify has to resolve the same
                 // MethodBase and be given the same manipulator, or the earlier edit stays in
                 // place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetLabelName>((global::System.Reflection.MethodBase)typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetLabelName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetLabelName>(typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetLabelName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.MainMenuSmallButton)
                 }, null), value);
             }
@@ -45,14 +45,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetIconName>((global::System.Reflection.MethodBase)typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetIconName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetIconName>(typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetIconName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.MainMenuSmallButton)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetIconName>((global::System.Reflection.MethodBase)typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetIconName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MainMenuSmallButtonExt.hook_GetIconName>(typeof(global::Celeste.MainMenuSmallButtonExt).GetMethod("GetIconName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.MainMenuSmallButton)
                 }, null), value);
             }
@@ -86,7 +86,7 @@ namespace On.Celeste
             {
                 // Add registers the handler against the method found by reflection. The flags
                 // include NonPublic, so the lookup still succeeds if the target is not public.
-                HookEndpointManager.Add<hook_GetSubHudRenderer>((MethodBase)typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Level)
                 }, null), value);
             }
@@ -94,7 +94,7 @@ namespace On.Celeste
             {
                 // Remove must find the same method as add and be given the same delegate instance.
                 // Otherwise the handler stays attached.
-                HookEndpointManager.Remove<hook_GetSubHudRenderer>((MethodBase)typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Level)
                 }, null), value);
             }
@@ -110,14 +110,14 @@ namespace On.Celeste
             {
                 // Swapping the two Type entries would look for a different signature and fail to
                 // find this method.
-                HookEndpointManager.Add<hook_SetSubHudRenderer>((MethodBase)typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_SetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Level),
                     typeof(global::Celeste.Mod.UI.SubHudRenderer)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetSubHudRenderer>((MethodBase)typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_SetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Level),
                     typeof(global::Celeste.Mod.UI.SubHudRenderer)
                 }, null), value);
@@ -169,14 +169,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.LevelExt.hook_GetSubHudRenderer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.LevelExt.hook_GetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Level)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.LevelExt.hook_GetSubHudRenderer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.LevelExt.hook_GetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("GetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Level)
                 }, null), value);
             }
@@ -188,7 +188,7 @@ namespace IL.Celeste
             {
                 // The Type array carries both parameters, so it must change together with the
                 // matching array in On.Celeste.LevelExt.SetSubHudRenderer.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.LevelExt.hook_SetSubHudRenderer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.LevelExt.hook_SetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Level),
                     typeof(global::Celeste.Mod.UI.SubHudRenderer)
                 }, null), value);
@@ -196,7 +196,7 @@ namespace IL.Celeste
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.LevelExt.hook_SetSubHudRenderer>((global::System.Reflection.MethodBase)typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.LevelExt.hook_SetSubHudRenderer>(typeof(global::Celeste.LevelExt).GetMethod("SetSubHudRenderer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Level),
                     typeof(global::Celeste.Mod.UI.SubHudRenderer)
                 }, null), value);
@@ -229,13 +229,13 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_GetCurrentTrailColor>((MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetCurrentTrailColor>(typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetCurrentTrailColor>((MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetCurrentTrailColor>(typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
@@ -249,13 +249,13 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_IsIntroState>((MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_IsIntroState>(typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsIntroState>((MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_IsIntroState>(typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
@@ -296,14 +296,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerExt.hook_GetCurrentTrailColor>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerExt.hook_GetCurrentTrailColor>(typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerExt.hook_GetCurrentTrailColor>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerExt.hook_GetCurrentTrailColor>(typeof(global::Celeste.PlayerExt).GetMethod("GetCurrentTrailColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
@@ -313,14 +313,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerExt.hook_IsIntroState>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerExt.hook_IsIntroState>(typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerExt.hook_IsIntroState>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerExt.hook_IsIntroState>(typeof(global::Celeste.PlayerExt).GetMethod("IsIntroState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.Player)
                 }, null), value);
             }
@@ -354,14 +354,14 @@ namespace On.Celeste
             {
                 // The lookups for GetHairTexture, GetHairScale and GetHairColor differ only in the
                 // method name string. A typo in that string makes GetMethod return null.
-                HookEndpointManager.Add<hook_GetHairTexture>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetHairTexture>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetHairTexture>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetHairTexture>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -372,14 +372,14 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_GetHairScale>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetHairScale>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetHairScale>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetHairScale>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -390,14 +390,14 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_GetHairColor>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetHairColor>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetHairColor>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetHairColor>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -412,13 +412,13 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_GetSprite>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetSprite>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetSprite>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetSprite>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
@@ -432,13 +432,13 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_GetWave>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetWave>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetWave>((MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetWave>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
@@ -516,7 +516,7 @@ namespace IL.Celeste
             {
                 // Modify is typed with On hook_GetHairTexture, so this event depends on that
                 // delegate existing with the matching signature.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairTexture>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairTexture>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -526,7 +526,7 @@ namespace IL.Celeste
             {
                 // Unmodify needs the same MethodBase and manipulator instance as the Modify call
                 // above.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairTexture>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairTexture>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairTexture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -537,7 +537,7 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairScale>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairScale>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -545,7 +545,7 @@ namespace IL.Celeste
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairScale>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairScale>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairScale", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -556,7 +556,7 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairColor>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetHairColor>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -564,7 +564,7 @@ namespace IL.Celeste
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairColor>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetHairColor>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetHairColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair),
                     typeof(int)
                 }, null), value);
@@ -578,14 +578,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetSprite>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetSprite>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetSprite>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetSprite>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetSprite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
@@ -595,14 +595,14 @@ namespace IL.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetWave>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.PlayerHairExt.hook_GetWave>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetWave>((global::System.Reflection.MethodBase)typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.PlayerHairExt.hook_GetWave>(typeof(global::Celeste.PlayerHairExt).GetMethod("GetWave", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Celeste.PlayerHair)
                 }, null), value);
             }

@@ -24,7 +24,7 @@ namespace IL.Celeste {
                 // Celeste.FireBall would bind to this hook class instead of the game type.
                 // Reflection would then search a static class with no instance constructor.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_ctor_Vector2Array_int_int_float_float_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetConstructor(
+                    typeof(global::Celeste.FireBall).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2[]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(bool) },
@@ -41,7 +41,7 @@ namespace IL.Celeste {
                 // body is generally not equal to the earlier one, so keep a reference to the
                 // original.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_ctor_Vector2Array_int_int_float_float_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetConstructor(
+                    typeof(global::Celeste.FireBall).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2[]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(bool) },
@@ -62,7 +62,7 @@ namespace IL.Celeste {
                 // The generic argument ties this manipulator to the On hook type for the same
                 // constructor.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetConstructor(
+                    typeof(global::Celeste.FireBall).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -75,7 +75,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetConstructor(
+                    typeof(global::Celeste.FireBall).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -94,7 +94,7 @@ namespace IL.Celeste {
             add {
                 // The name string is checked only when this runs, not at compile time.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -108,7 +108,7 @@ namespace IL.Celeste {
             remove {
                 // Unmodify needs the same manipulator reference that was given to +=.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -130,7 +130,7 @@ namespace IL.Celeste {
                 // Without DeclaredOnly, an inherited public or protected Update is matched when
                 // FireBall declares none of its own.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -144,7 +144,7 @@ namespace IL.Celeste {
             remove {
                 // Keep a reference to the manipulator so this call receives the same instance.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -164,7 +164,7 @@ namespace IL.Celeste {
             add {
                 // Public and NonPublic together let a private PositionTrackSfx be found.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_PositionTrackSfx>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "PositionTrackSfx",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -178,7 +178,7 @@ namespace IL.Celeste {
             remove {
                 // The manipulator passed here must be the one that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_PositionTrackSfx>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "PositionTrackSfx",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -199,7 +199,7 @@ namespace IL.Celeste {
                 // An inherited Render is matched if FireBall declares none. The rewrite then
                 // applies to the base method.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -213,7 +213,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -234,7 +234,7 @@ namespace IL.Celeste {
             add {
                 // A wrong name here yields null rather than a compile error.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -248,7 +248,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator reference that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -268,7 +268,7 @@ namespace IL.Celeste {
             add {
                 // Instance-only flags mean a static KillPlayer would never be matched.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_KillPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "KillPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -282,7 +282,7 @@ namespace IL.Celeste {
             remove {
                 // Use the same manipulator instance that was given to +=.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_KillPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "KillPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -303,7 +303,7 @@ namespace IL.Celeste {
                 // The generic argument must be the OnBounce hook type, not that of another Player
                 // method.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_OnBounce>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnBounce",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -317,7 +317,7 @@ namespace IL.Celeste {
             remove {
                 // The same manipulator reference must be passed here.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_OnBounce>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnBounce",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -338,7 +338,7 @@ namespace IL.Celeste {
                 // A CoreModes parameter is needed for a match; an int overload would not be
                 // selected.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -352,7 +352,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the manipulator that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -374,7 +374,7 @@ namespace IL.Celeste {
                 // The value returned by GetPercentPosition is left as the game defines it unless
                 // the manipulator rewrites it.
                 HookEndpointManager.Modify<On.Celeste.FireBall.hook_GetPercentPosition>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "GetPercentPosition",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -388,7 +388,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBall.hook_GetPercentPosition>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBall).GetMethod(
+                    typeof(global::Celeste.FireBall).GetMethod(
                         "GetPercentPosition",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -437,7 +437,7 @@ namespace On.Celeste {
                 // width, height). Skipping orig leaves every field that body assigns at its
                 // default value.
                 HookEndpointManager.Add<hook_ctor_Vector2_float_float>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float) },
@@ -452,7 +452,7 @@ namespace On.Celeste {
                 // The hook argument must be the very delegate that was added. Otherwise there is
                 // no matching entry to take off.
                 HookEndpointManager.Remove<hook_ctor_Vector2_float_float>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float) },
@@ -478,9 +478,9 @@ namespace On.Celeste {
             // two floats is a different constructor and needs its own hook.
             add {
                 // GetConstructor returns null when no constructor has exactly these parameter
-                // types. The cast to MethodBase passes that null through unchanged.
+                // types.
                 HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -492,7 +492,7 @@ namespace On.Celeste {
             // Keep the type list in step with add so that both accessors name one constructor.
             remove {
                 HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -520,7 +520,7 @@ namespace On.Celeste {
                 // Instance without Static means a static method named Added is never matched.
                 // Public plus NonPublic lets private and protected members be found.
                 HookEndpointManager.Add<hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -534,7 +534,7 @@ namespace On.Celeste {
             // lookup runs.
             remove {
                 HookEndpointManager.Remove<hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -563,7 +563,7 @@ namespace On.Celeste {
                 // This lookup reuses the same flags as the other members: instance members only,
                 // of any accessibility.
                 HookEndpointManager.Add<hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -576,7 +576,7 @@ namespace On.Celeste {
             // The mode-change lookup here has to name the same member as the one in add.
             remove {
                 HookEndpointManager.Remove<hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -605,7 +605,7 @@ namespace On.Celeste {
                 // Inside this class a bare FireBarrier would bind to this static hook class. That
                 // is why the game type is written as global::Celeste.FireBarrier.
                 HookEndpointManager.Add<hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -618,7 +618,7 @@ namespace On.Celeste {
             // Unsubscribe with the same delegate reference that was added.
             remove {
                 HookEndpointManager.Remove<hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -649,7 +649,7 @@ namespace On.Celeste {
                 // declaring its own Update, the hook lands on the base method. It then runs for
                 // every entity type that inherits it, not just FireBarrier.
                 HookEndpointManager.Add<hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -665,7 +665,7 @@ namespace On.Celeste {
                 // Type.EmptyTypes selects the parameterless overload. Passing null here instead
                 // makes GetMethod throw ArgumentNullException rather than mean "no parameters".
                 HookEndpointManager.Remove<hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -694,7 +694,7 @@ namespace On.Celeste {
                 // If FireBarrier declares no Render, an inherited public or protected Render
                 // matches instead, and the hook then affects every type sharing it.
                 HookEndpointManager.Add<hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -708,7 +708,7 @@ namespace On.Celeste {
             remove {
                 // The delegate must equal the one passed to += or nothing is taken off.
                 HookEndpointManager.Remove<hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -809,7 +809,7 @@ namespace IL.Celeste {
                 // ILContext.Manipulator. When the constructor's signature changes, the On delegate
                 // and this argument must change together.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_ctor_Vector2_float_float>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float) },
@@ -822,7 +822,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_ctor_Vector2_float_float>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float) },
@@ -842,7 +842,7 @@ namespace IL.Celeste {
             add {
                 // The On delegate named here must describe the same constructor.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -855,7 +855,7 @@ namespace IL.Celeste {
             remove {
                 // Unmodify needs the manipulator reference given to +=.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_ctor_EntityData_Vector2>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetConstructor(
+                    typeof(global::Celeste.FireBarrier).GetConstructor(
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
                         new Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) },
@@ -875,7 +875,7 @@ namespace IL.Celeste {
             add {
                 // The type argument pairs this event with On.Celeste.FireBarrier.hook_Added.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -889,7 +889,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Added",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -910,7 +910,7 @@ namespace IL.Celeste {
             add {
                 // The type argument pairs this event with the OnChangeMode hook type.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -924,7 +924,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator reference that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_OnChangeMode>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnChangeMode",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -947,7 +947,7 @@ namespace IL.Celeste {
                 // The type argument must be the OnPlayer hook type for FireBarrier, not
                 // FireBall's.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -961,7 +961,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_OnPlayer>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "OnPlayer",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -983,7 +983,7 @@ namespace IL.Celeste {
             add {
                 // Type.EmptyTypes selects the parameterless overload.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -997,7 +997,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator reference that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Update",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -1019,7 +1019,7 @@ namespace IL.Celeste {
                 // If FireBarrier declares no Render, an inherited Render is rewritten instead,
                 // affecting every type that uses it.
                 HookEndpointManager.Modify<On.Celeste.FireBarrier.hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,
@@ -1033,7 +1033,7 @@ namespace IL.Celeste {
             remove {
                 // Pass the same manipulator instance that was added.
                 HookEndpointManager.Unmodify<On.Celeste.FireBarrier.hook_Render>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.FireBarrier).GetMethod(
+                    typeof(global::Celeste.FireBarrier).GetMethod(
                         "Render",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null,

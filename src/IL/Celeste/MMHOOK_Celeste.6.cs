@@ -21,49 +21,49 @@ namespace IL.Celeste {
 		public static event ILContext.Manipulator ctor_Vector2 {
 			// The On hook delegate is passed as the type argument. This IL event therefore
 			// compiles only while that hook type exists in On.Celeste.MoonCreature.
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_ctor_Vector2>((MethodBase)typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_ctor_Vector2>(typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Vector2) }, null), value);
 			// Remove repeats the lookup from add instead of reusing a stored result. The flags and
 			// parameter types here must match add exactly, or the manipulator is taken off a
 			// different method, or off none.
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_ctor_Vector2>((MethodBase)typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_ctor_Vector2>(typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor_EntityData_Vector2 {
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.MoonCreature).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Added {
 			// Instance | Public | NonPublic finds Added at any access level, but never a static
 			// method of that name.
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Added>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Scene) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Added>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Scene) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Added>(typeof(global::Celeste.MoonCreature).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Scene) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Added>(typeof(global::Celeste.MoonCreature).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Scene) }, null), value);
 		}
 
 		public static event ILContext.Manipulator OnPlayer {
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_OnPlayer>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_OnPlayer>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_OnPlayer>(typeof(global::Celeste.MoonCreature).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_OnPlayer>(typeof(global::Celeste.MoonCreature).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
 		}
 
 		public static event ILContext.Manipulator GetFollowOffset {
 			// An empty type array matches only the overload with no parameters.
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_GetFollowOffset>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("GetFollowOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_GetFollowOffset>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("GetFollowOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_GetFollowOffset>(typeof(global::Celeste.MoonCreature).GetMethod("GetFollowOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_GetFollowOffset>(typeof(global::Celeste.MoonCreature).GetMethod("GetFollowOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator GetRandomTarget {
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_GetRandomTarget>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("GetRandomTarget", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_GetRandomTarget>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("GetRandomTarget", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_GetRandomTarget>(typeof(global::Celeste.MoonCreature).GetMethod("GetRandomTarget", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_GetRandomTarget>(typeof(global::Celeste.MoonCreature).GetMethod("GetRandomTarget", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator Update {
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Update>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Update>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Update>(typeof(global::Celeste.MoonCreature).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Update>(typeof(global::Celeste.MoonCreature).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator Render {
-			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Render>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Render>((MethodBase)typeof(global::Celeste.MoonCreature).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.MoonCreature.hook_Render>(typeof(global::Celeste.MoonCreature).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.MoonCreature.hook_Render>(typeof(global::Celeste.MoonCreature).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 	}
 }
@@ -92,8 +92,8 @@ namespace On.Celeste {
 			// Remove takes a handler off only when given a delegate equal to the one added. A new
 			// lambda with the same body does not count as equal, so keep the instance that was
 			// subscribed.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -105,8 +105,8 @@ namespace On.Celeste {
 		/// must stay Monocle.Scene for the method to be found.
 		/// </summary>
 		public static event hook_Awake Awake {
-			add => HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
-			remove => HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+			add => HookEndpointManager.Add<hook_Awake>(typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
 		}
 		
 	}
@@ -119,13 +119,13 @@ namespace IL.Celeste {
 		/// with an identical lookup.
 		/// </summary>
 		public static event ILContext.Manipulator ctor {
-			add => HookEndpointManager.Modify<On.Celeste.SoundSourceEntity.hook_ctor>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.SoundSourceEntity.hook_ctor>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.SoundSourceEntity.hook_ctor>(typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.SoundSourceEntity.hook_ctor>(typeof(global::Celeste.SoundSourceEntity).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Awake {
-			add => HookEndpointManager.Modify<On.Celeste.SoundSourceEntity.hook_Awake>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.SoundSourceEntity.hook_Awake>((MethodBase)typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.SoundSourceEntity.hook_Awake>(typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.SoundSourceEntity.hook_Awake>(typeof(global::Celeste.SoundSourceEntity).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
 		}
 	}
 }
@@ -138,8 +138,8 @@ namespace On.Celeste {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Celeste.SummitCloud self, global::Celeste.EntityData data, global::Microsoft.Xna.Framework.Vector2 offset);
 		public static event hook_ctor ctor {
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -150,8 +150,8 @@ namespace On.Celeste {
 		/// Render takes no parameters, so a handler gets only orig and the instance.
 		/// </summary>
 		public static event hook_Render Render {
-			add => HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -167,8 +167,8 @@ namespace On.Celeste {
 			// The name is matched literally, angle brackets included, along with a single float
 			// parameter. If SummitCloud has no instance method of exactly this name and signature,
 			// GetMethod returns null and there is nothing to hook.
-			add => HookEndpointManager.Add<hook_ctor_b__2_0>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor_b__2_0>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Add<hook_ctor_b__2_0>(typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor_b__2_0>(typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 		}
 		
 	}
@@ -180,20 +180,20 @@ namespace IL.Celeste {
 		/// Targets the EntityData, Vector2 constructor, which is the one the On ctor event wraps.
 		/// </summary>
 		public static event ILContext.Manipulator ctor {
-			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_ctor>((MethodBase)typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_ctor>((MethodBase)typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_ctor>(typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_ctor>(typeof(global::Celeste.SummitCloud).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Render {
-			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_Render>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_Render>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_Render>(typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_Render>(typeof(global::Celeste.SummitCloud).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 		}
 		
 		public static event ILContext.Manipulator ctor_b__2_0 {
 			// Uses the same literal lookup as the On event of this name. The two must stay
 			// identical so that a rewrite and a wrapper land on the same method.
-			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_ctor_b__2_0>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_ctor_b__2_0>((MethodBase)typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+			add => HookEndpointManager.Modify<On.Celeste.SummitCloud.hook_ctor_b__2_0>(typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Celeste.SummitCloud.hook_ctor_b__2_0>(typeof(global::Celeste.SummitCloud).GetMethod("<.ctor>b__2_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 		}
 	}
 }

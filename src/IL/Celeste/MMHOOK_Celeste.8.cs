@@ -24,13 +24,13 @@ namespace IL.Celeste
 					// The type argument is the On.Celeste hook delegate for the same method. If
 					// the target's signature changes, this delegate and the Type array must change
 					// together.
-					HookEndpointManager.Modify<On.Celeste.BreathingMinigame.Particle.hook_Reset>((MethodBase)typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Modify<On.Celeste.BreathingMinigame.Particle.hook_Reset>(typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove{
 					// Removal repeats the lookup rather than sharing it, so flags and parameter
 					// types must stay identical to the add side. The caller must pass the same
 					// manipulator instance it added.
-					HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.Particle.hook_Reset>((MethodBase)typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.Particle.hook_Reset>(typeof(global::Celeste.BreathingMinigame.Particle).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -44,14 +44,14 @@ namespace IL.Celeste
 				// NonPublic is included so a private or protected target is still found.
 				// GetConstructor returns null when no constructor matches the given parameter
 				// types.
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_ctor>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_ctor>(typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(bool),
 					typeof(global::Celeste.BreathingRumbler)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_ctor>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_ctor>(typeof(global::Celeste.BreathingMinigame).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(bool),
 					typeof(global::Celeste.BreathingRumbler)
@@ -64,10 +64,10 @@ namespace IL.Celeste
 		/// </summary>
 		public static event ILContext.Manipulator Routine{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Routine>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Routine>(typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Routine>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Routine>(typeof(global::Celeste.BreathingMinigame).GetMethod("Routine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -75,13 +75,13 @@ namespace IL.Celeste
 		/// </summary>
 		public static event ILContext.Manipulator ShowText{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_ShowText>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_ShowText>(typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_ShowText>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_ShowText>(typeof(global::Celeste.BreathingMinigame).GetMethod("ShowText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(int)
 				}, null), value);
@@ -89,18 +89,18 @@ namespace IL.Celeste
 		}
 		public static event ILContext.Manipulator FadeGameIn{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeGameIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeGameIn>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeGameIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeGameIn>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeGameIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator FadeBoxIn{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeBoxIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeBoxIn>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeBoxIn>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeBoxIn>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeBoxIn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -109,13 +109,13 @@ namespace IL.Celeste
 		/// </summary>
 		public static event ILContext.Manipulator FadeTextTo{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeTextTo>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_FadeTextTo>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeTextTo>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_FadeTextTo>(typeof(global::Celeste.BreathingMinigame).GetMethod("FadeTextTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(float)
 				}, null), value);
@@ -123,34 +123,34 @@ namespace IL.Celeste
 		}
 		public static event ILContext.Manipulator PopFeather{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_PopFeather>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_PopFeather>(typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_PopFeather>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_PopFeather>(typeof(global::Celeste.BreathingMinigame).GetMethod("PopFeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator Update{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Update>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Update>(typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Update>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Update>(typeof(global::Celeste.BreathingMinigame).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator BeforeRender{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_BeforeRender>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_BeforeRender>(typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_BeforeRender>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_BeforeRender>(typeof(global::Celeste.BreathingMinigame).GetMethod("BeforeRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator Render{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Render>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Render>(typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Render>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Render>(typeof(global::Celeste.BreathingMinigame).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -159,13 +159,13 @@ namespace IL.Celeste
 		/// </summary>
 		public static event ILContext.Manipulator Removed{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Removed>(typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Removed>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Removed>(typeof(global::Celeste.BreathingMinigame).GetMethod("Removed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
@@ -173,13 +173,13 @@ namespace IL.Celeste
 		}
 		public static event ILContext.Manipulator SceneEnd{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_SceneEnd>(typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_SceneEnd>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_SceneEnd>(typeof(global::Celeste.BreathingMinigame).GetMethod("SceneEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
@@ -191,10 +191,10 @@ namespace IL.Celeste
 		/// </summary>
 		public static event ILContext.Manipulator Dispose{
 			add{
-				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Dispose>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.Celeste.BreathingMinigame.hook_Dispose>(typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Dispose>((MethodBase)typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.Celeste.BreathingMinigame.hook_Dispose>(typeof(global::Celeste.BreathingMinigame).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -220,11 +220,11 @@ namespace On.Celeste
 			add {
 				// The constructor is matched on (EntityData, Vector2). Vector2 here is the
 				// Microsoft.Xna.Framework type that FNA provides.
-				HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
 				// Removal rebuilds the same lookup, so both Type arrays must be edited together.
-				HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 	}
@@ -241,10 +241,10 @@ namespace IL.Celeste
 			add {
 				// The type argument refers to the On.Celeste.Plateau.hook_ctor declared above.
 				// Changing that delegate's signature changes what this event is paired with.
-				HookEndpointManager.Modify<On.Celeste.Plateau.hook_ctor>((MethodBase) typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+				HookEndpointManager.Modify<On.Celeste.Plateau.hook_ctor>(typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Celeste.Plateau.hook_ctor>((MethodBase) typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+				HookEndpointManager.Unmodify<On.Celeste.Plateau.hook_ctor>(typeof(global::Celeste.Plateau).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 	}
@@ -265,10 +265,10 @@ namespace On.Celeste
 
 			public static event hook_Render Render{
 				add{
-					HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.TempleBigEyeball.Fader).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.TempleBigEyeball.Fader).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove{
-					HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.TempleBigEyeball.Fader).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.TempleBigEyeball.Fader).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -279,10 +279,10 @@ namespace On.Celeste
 			public static event hook_ctor ctor{
 				add{
 					// The empty Type array selects Fader's parameterless constructor only.
-					HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.TempleBigEyeball.Fader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.TempleBigEyeball.Fader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove{
-					HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.TempleBigEyeball.Fader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.TempleBigEyeball.Fader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -298,10 +298,10 @@ namespace On.Celeste
 		/// </summary>
 		public static event hook_Render Render{
 			add{
-				HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -315,10 +315,10 @@ namespace On.Celeste
 		/// </summary>
 		public static event hook_Update Update{
 			add{
-				HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -332,13 +332,13 @@ namespace On.Celeste
 		/// </summary>
 		public static event hook_OnSkip OnSkip{
 			add{
-				HookEndpointManager.Add<hook_OnSkip>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnSkip", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Add<hook_OnSkip>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnSkip", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Level)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_OnSkip>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnSkip", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Remove<hook_OnSkip>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnSkip", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Level)
 				}, null), value);
@@ -357,10 +357,10 @@ namespace On.Celeste
 			add{
 				// Burst is looked up with no parameters. An overload taking arguments would be a
 				// separate target.
-				HookEndpointManager.Add<hook_Burst>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Burst", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<hook_Burst>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Burst", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_Burst>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("Burst", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<hook_Burst>(typeof(global::Celeste.TempleBigEyeball).GetMethod("Burst", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -371,13 +371,13 @@ namespace On.Celeste
 		public static event hook_OnHoldable OnHoldable{
 			add{
 				// OnHoldable is matched by exactly one Celeste.Holdable parameter.
-				HookEndpointManager.Add<hook_OnHoldable>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnHoldable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Add<hook_OnHoldable>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnHoldable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Holdable)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_OnHoldable>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnHoldable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Remove<hook_OnHoldable>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnHoldable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Holdable)
 				}, null), value);
@@ -391,13 +391,13 @@ namespace On.Celeste
 		public static event hook_OnPlayer OnPlayer{
 			add{
 				// OnPlayer is matched by exactly one Celeste.Player parameter.
-				HookEndpointManager.Add<hook_OnPlayer>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Add<hook_OnPlayer>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
 			}
 			remove{
-				HookEndpointManager.Remove<hook_OnPlayer>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+				HookEndpointManager.Remove<hook_OnPlayer>(typeof(global::Celeste.TempleBigEyeball).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
@@ -413,7 +413,7 @@ namespace On.Celeste
 				// TempleBigEyeball's constructor is found by (EntityData, Vector2) in that order.
 				// If orig is skipped, the entity stays unconstructed apart from what the handler
 				// sets.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.TempleBigEyeball).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Microsoft.Xna.Framework.Vector2)
@@ -422,7 +422,7 @@ namespace On.Celeste
 			remove{
 				// The remove side must repeat this exact Type array and receive the same handler
 				// instance that was added.
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.TempleBigEyeball).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.TempleBigEyeball).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Microsoft.Xna.Framework.Vector2)

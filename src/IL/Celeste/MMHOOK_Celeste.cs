@@ -9,13 +9,13 @@ namespace IL.Celeste{
 				// The matching On hook delegate type is the type argument, not the manipulator
 				// type. This keys the IL edit to the endpoint of On.Celeste.CS10_FinalLaunch.ctor,
 				// so both kinds of hook on this constructor are named by the same delegate type.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(global::Celeste.BadelineBoost),typeof(bool)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_ctor>(typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(global::Celeste.BadelineBoost),typeof(bool)},null),value);
 			}
 			remove{
 				// Unmodify repeats the constructor lookup from add, so both accessors must keep
 				// the same parameter list. It must be given the manipulator that was added to take
 				// that edit back off.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(global::Celeste.BadelineBoost),typeof(bool)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_ctor>(typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(global::Celeste.BadelineBoost),typeof(bool)},null),value);
 			}
 		}
 		/// <summary>
@@ -24,10 +24,10 @@ namespace IL.Celeste{
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_OnBegin>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_OnBegin>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 		}
 		/// <summary>
@@ -37,54 +37,54 @@ namespace IL.Celeste{
 		public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene{
 			add{
 				// The empty Type array selects only the parameterless overload of Cutscene.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Cutscene>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Cutscene>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_OnEnd>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_OnEnd>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator WaveCamera{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_WaveCamera>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_WaveCamera>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_WaveCamera>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_WaveCamera>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator BirdRoutine{
 			add{
 				// BirdRoutine is matched by its single float parameter. An overload without that
 				// exact parameter is not the one edited.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_BirdRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_BirdRoutine>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_BirdRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_BirdRoutine>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Update{
 			add{
 				// Only the parameterless instance Update is found. Static members are excluded by
 				// leaving out BindingFlags.Static.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Update>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Update>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Render{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalLaunch.hook_Render>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalLaunch.hook_Render>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 	}
@@ -99,52 +99,52 @@ namespace IL.Celeste{
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(bool)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_ctor>(typeof(global::Celeste.CS10_FinalRoom).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(bool)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(bool)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_ctor>(typeof(global::Celeste.CS10_FinalRoom).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Player),typeof(bool)},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_OnBegin>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_OnBegin>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnBegin",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene{
 			add{
 				// The Type array must stay (Level) here. The parameterless shape used by
 				// CS10_FinalLaunch.Cutscene selects a different overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_Cutscene>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_Cutscene>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("Cutscene",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator BadelineAppears{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_BadelineAppears>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineAppears",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_BadelineAppears>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineAppears",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_BadelineAppears>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineAppears",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_BadelineAppears>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineAppears",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator BadelineVanishes{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_BadelineVanishes>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineVanishes",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_BadelineVanishes>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineVanishes",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_BadelineVanishes>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineVanishes",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_BadelineVanishes>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("BadelineVanishes",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS10_FinalRoom.hook_OnEnd>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS10_FinalRoom.hook_OnEnd>(typeof(global::Celeste.CS10_FinalRoom).GetMethod("OnEnd",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.Level)},null),value);
 			}
 		}
 	}

@@ -13,12 +13,12 @@ namespace IL.Celeste {
             add {
                 // Both Public and NonPublic are passed so the lookup matches whatever the member's
                 // visibility is. This pattern is repeated for every target below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.AreaKey) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ctor>(typeof(global::Celeste.MapData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.AreaKey) }, null), value);
             } remove {
                 // Removal must resolve the same member, with identical flags and parameter types,
                 // as the add accessor. Unmodify only undoes a handler when given the same target
                 // and the same delegate that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.AreaKey) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ctor>(typeof(global::Celeste.MapData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.AreaKey) }, null), value);
             }
         }
         /// <summary>
@@ -29,9 +29,9 @@ namespace IL.Celeste {
             add {
                 // The generic argument names the On.Celeste hook delegate paired with this member.
                 // Keep it in step with the method being looked up.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetTransitionTarget>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetTransitionTarget", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetTransitionTarget>(typeof(global::Celeste.MapData).GetMethod("GetTransitionTarget", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetTransitionTarget>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetTransitionTarget", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetTransitionTarget>(typeof(global::Celeste.MapData).GetMethod("GetTransitionTarget", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -40,9 +40,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CanTransitionTo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_CanTransitionTo>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("CanTransitionTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_CanTransitionTo>(typeof(global::Celeste.MapData).GetMethod("CanTransitionTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_CanTransitionTo>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("CanTransitionTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_CanTransitionTo>(typeof(global::Celeste.MapData).GetMethod("CanTransitionTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -51,9 +51,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Reload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Reload>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Reload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Reload>(typeof(global::Celeste.MapData).GetMethod("Reload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Reload>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Reload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Reload>(typeof(global::Celeste.MapData).GetMethod("Reload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -61,9 +61,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Load {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Load>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Load>(typeof(global::Celeste.MapData).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Load>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Load>(typeof(global::Celeste.MapData).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -72,9 +72,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetStrawberries {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetStrawberries>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetStrawberries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetStrawberries>(typeof(global::Celeste.MapData).GetMethod("GetStrawberries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetStrawberries>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetStrawberries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetStrawberries>(typeof(global::Celeste.MapData).GetMethod("GetStrawberries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -82,9 +82,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator StartLevel {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_StartLevel>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("StartLevel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_StartLevel>(typeof(global::Celeste.MapData).GetMethod("StartLevel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_StartLevel>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("StartLevel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_StartLevel>(typeof(global::Celeste.MapData).GetMethod("StartLevel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -92,9 +92,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetAt {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetAt>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_GetAt>(typeof(global::Celeste.MapData).GetMethod("GetAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetAt>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("GetAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_GetAt>(typeof(global::Celeste.MapData).GetMethod("GetAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -103,9 +103,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Get {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Get>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Get", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Get>(typeof(global::Celeste.MapData).GetMethod("Get", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Get>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Get", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Get>(typeof(global::Celeste.MapData).GetMethod("Get", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -114,9 +114,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CreateBackdrops {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_CreateBackdrops>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("CreateBackdrops", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_CreateBackdrops>(typeof(global::Celeste.MapData).GetMethod("CreateBackdrops", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_CreateBackdrops>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("CreateBackdrops", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_CreateBackdrops>(typeof(global::Celeste.MapData).GetMethod("CreateBackdrops", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             }
         }
         /// <summary>
@@ -124,9 +124,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ParseBackdrop {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ParseBackdrop>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ParseBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ParseBackdrop>(typeof(global::Celeste.MapData).GetMethod("ParseBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ParseBackdrop>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ParseBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ParseBackdrop>(typeof(global::Celeste.MapData).GetMethod("ParseBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             }
         }
         /// <summary>
@@ -134,9 +134,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ParseLevelsList {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ParseLevelsList>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ParseLevelsList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ParseLevelsList>(typeof(global::Celeste.MapData).GetMethod("ParseLevelsList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ParseLevelsList>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ParseLevelsList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ParseLevelsList>(typeof(global::Celeste.MapData).GetMethod("ParseLevelsList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -148,9 +148,9 @@ namespace IL.Celeste {
             add {
                 // The static signature takes the MapData explicitly as its second parameter, after
                 // the Element.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook__Process>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("_Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook__Process>(typeof(global::Celeste.MapData).GetMethod("_Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook__Process>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("_Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook__Process>(typeof(global::Celeste.MapData).GetMethod("_Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
             }
         }
         /// <summary>
@@ -159,9 +159,9 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Process {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Process>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_Process>(typeof(global::Celeste.MapData).GetMethod("Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Process>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_Process>(typeof(global::Celeste.MapData).GetMethod("Process", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             }
         }
         /// <summary>
@@ -170,16 +170,16 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ProcessLevels {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ProcessLevels>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ProcessLevels", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ProcessLevels>(typeof(global::Celeste.MapData).GetMethod("ProcessLevels", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ProcessLevels>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ProcessLevels", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ProcessLevels>(typeof(global::Celeste.MapData).GetMethod("ProcessLevels", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ProcessMeta {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ProcessMeta>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ProcessMeta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_ProcessMeta>(typeof(global::Celeste.MapData).GetMethod("ProcessMeta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ProcessMeta>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("ProcessMeta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_ProcessMeta>(typeof(global::Celeste.MapData).GetMethod("ProcessMeta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element) }, null), value);
             }
         }
         /// <summary>
@@ -190,9 +190,9 @@ namespace IL.Celeste {
             add {
                 // The rank-2 array type must match exactly. EntityData[] or EntityData[][] would
                 // not resolve.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook__GrowAndGet>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("_GrowAndGet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.EntityData[,]).MakeByRefType(), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook__GrowAndGet>(typeof(global::Celeste.MapData).GetMethod("_GrowAndGet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.EntityData[,]).MakeByRefType(), typeof(int), typeof(int) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook__GrowAndGet>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("_GrowAndGet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.EntityData[,]).MakeByRefType(), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook__GrowAndGet>(typeof(global::Celeste.MapData).GetMethod("_GrowAndGet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.EntityData[,]).MakeByRefType(), typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -203,9 +203,9 @@ namespace IL.Celeste {
             add {
                 // The reflection lookup runs again on every add and remove, since nothing here
                 // caches the resolved MethodBase.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_LoadCustomBackdrop>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("LoadCustomBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.MapData.hook_LoadCustomBackdrop>(typeof(global::Celeste.MapData).GetMethod("LoadCustomBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
             } remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_LoadCustomBackdrop>((System.Reflection.MethodBase)typeof(global::Celeste.MapData).GetMethod("LoadCustomBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.MapData.hook_LoadCustomBackdrop>(typeof(global::Celeste.MapData).GetMethod("LoadCustomBackdrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.BinaryPacker.Element), typeof(global::Celeste.MapData) }, null), value);
             }
         }
     }

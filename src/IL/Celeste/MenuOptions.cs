@@ -14,13 +14,13 @@ namespace IL.Celeste {
             add {
                 // The type argument ties this manipulator to On.Celeste.MenuOptions.hook_Create.
                 // Keep it pointing at the hook delegate for this same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_Create>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_Create>(typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
             }
             // Detaching must resolve exactly the method that add resolved and pass the same
             // manipulator delegate. Keep this lookup identical to the one in add, or the edit
             // stays attached.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_Create>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_Create>(typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
             }
         }
 
@@ -33,10 +33,10 @@ namespace IL.Celeste {
                 // GetMethod returns null when no method matches the name, flags and types. That
                 // null is what gets passed on here, so a changed signature in the game shows up at
                 // this call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_CreateRumble>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_CreateRumble>(typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_CreateRumble>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_CreateRumble>(typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetFullscreen {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetFullscreen>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetFullscreen>(typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetFullscreen>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetFullscreen>(typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -58,10 +58,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetVSync {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetVSync>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetVSync>(typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetVSync>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetVSync>(typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -71,10 +71,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetWindow {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetWindow>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetWindow>(typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetWindow>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetWindow>(typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -83,10 +83,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetMusic {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetMusic>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetMusic>(typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetMusic>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetMusic>(typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -96,10 +96,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetSfx {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetSfx>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetSfx>(typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetSfx>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetSfx>(typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -108,10 +108,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetSpeedrunClock {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetSpeedrunClock>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SetSpeedrunClock>(typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetSpeedrunClock>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SetSpeedrunClock>(typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -121,10 +121,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OpenViewportAdjustment {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenViewportAdjustment>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenViewportAdjustment>(typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenViewportAdjustment>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenViewportAdjustment>(typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -133,10 +133,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SelectLanguage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SelectLanguage>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_SelectLanguage>(typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SelectLanguage>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_SelectLanguage>(typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -145,10 +145,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OpenKeyboardConfig {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenKeyboardConfig>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenKeyboardConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenKeyboardConfig>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenKeyboardConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -157,10 +157,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OpenButtonConfig {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenButtonConfig>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_OpenButtonConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenButtonConfig>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_OpenButtonConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -169,10 +169,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator EnterSound {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_EnterSound>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_EnterSound>(typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_EnterSound>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_EnterSound>(typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -182,10 +182,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator LeaveSound {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_LeaveSound>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MenuOptions.hook_LeaveSound>(typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_LeaveSound>((global::System.Reflection.MethodBase)(object)typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MenuOptions.hook_LeaveSound>(typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
     }

@@ -9,13 +9,12 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // The target is found by exact parameter list, here a single OuiJournal, across public
             // and non-public instance members. If the game changes this constructor's signature,
-            // the lookup no longer finds it. The cast gives constructors and methods the one
-            // MethodBase type that Modify accepts.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournal)},null), value);
+            // the lookup no longer finds it.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_ctor>(typeof(global::Celeste.OuiJournalPage).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournal)},null), value);
             // Removal looks up the target again instead of reusing a stored result. To undo a
             // patch, pass the same delegate instance that was added; a newly built lambda with the
             // same body may not compare equal.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournal)},null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_ctor>(typeof(global::Celeste.OuiJournalPage).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournal)},null), value);
         }
 
         /// <summary>
@@ -23,8 +22,8 @@ namespace IL.Celeste {
         /// with any other parameter list is not reached by this event.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Redraw {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_Redraw>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetMethod("Redraw",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Monocle.VirtualRenderTarget)},null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_Redraw>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetMethod("Redraw",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Monocle.VirtualRenderTarget)},null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_Redraw>(typeof(global::Celeste.OuiJournalPage).GetMethod("Redraw",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Monocle.VirtualRenderTarget)},null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_Redraw>(typeof(global::Celeste.OuiJournalPage).GetMethod("Redraw",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Monocle.VirtualRenderTarget)},null), value);
         }
 
         /// <summary>
@@ -34,8 +33,8 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             // Every add resolves the target again through reflection, so attaching many
             // manipulators repeats the lookup each time.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_Update>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_Update>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.hook_Update>(typeof(global::Celeste.OuiJournalPage).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.hook_Update>(typeof(global::Celeste.OuiJournalPage).GetMethod("Update",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
         }
 
 
@@ -49,16 +48,16 @@ namespace IL.Celeste {
             /// call passing any subclass instance still runs this one body.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator AddColumn {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_AddColumn>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddColumn",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_AddColumn>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddColumn",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_AddColumn>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddColumn",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_AddColumn>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddColumn",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
             }
 
             /// <summary>
             /// Only the parameterless AddRow is targeted.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator AddRow {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_AddRow>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddRow",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_AddRow>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddRow",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_AddRow>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddRow",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_AddRow>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("AddRow",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
@@ -66,8 +65,8 @@ namespace IL.Celeste {
             /// that changes its result affects sizing, not just drawing.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Height {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_Height>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Height",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_Height>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Height",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_Height>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Height",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_Height>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Height",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
@@ -75,8 +74,8 @@ namespace IL.Celeste {
             /// a float, so patching this one does not touch the cell bodies.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_Render>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_Render>(typeof(global::Celeste.OuiJournalPage.Table).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)},null), value);
             }
 
             /// <summary>
@@ -84,8 +83,8 @@ namespace IL.Celeste {
             /// because the flags ask for Instance only.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Table).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Table.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Table).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Table.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Table).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
         }
 
@@ -100,16 +99,16 @@ namespace IL.Celeste {
             /// Cell.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Add {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Row.hook_Add>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Row).GetMethod("Add",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Row.hook_Add>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Row).GetMethod("Add",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Row.hook_Add>(typeof(global::Celeste.OuiJournalPage.Row).GetMethod("Add",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Row.hook_Add>(typeof(global::Celeste.OuiJournalPage.Row).GetMethod("Add",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Celeste.OuiJournalPage.Cell)},null), value);
             }
 
             /// <summary>
             /// Parameterless Row constructor only.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Row.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Row).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Row.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Row).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Row.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Row).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Row.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Row).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
         }
 
@@ -126,8 +125,8 @@ namespace IL.Celeste {
             /// this one.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Width {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_Width>(typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_Width>(typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
@@ -135,8 +134,8 @@ namespace IL.Celeste {
             /// type array would match nothing.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_Render>(typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_Render>(typeof(global::Celeste.OuiJournalPage.Cell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
             }
 
             /// <summary>
@@ -144,8 +143,8 @@ namespace IL.Celeste {
             /// have their own constructor event below, all taking parameters.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.Cell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.Cell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Cell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.Cell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.Cell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
         }
 
@@ -160,8 +159,8 @@ namespace IL.Celeste {
             /// constructor, if one exists, is not reached.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.EmptyCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.EmptyCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.EmptyCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.EmptyCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float)},null), value);
             }
 
             /// <summary>
@@ -169,8 +168,8 @@ namespace IL.Celeste {
             /// patches the Width found through its base instead.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Width {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.EmptyCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.EmptyCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.EmptyCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.EmptyCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.EmptyCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
         }
 
@@ -186,8 +185,8 @@ namespace IL.Celeste {
             /// selects a different signature or none.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.TextCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.TextCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool)},null), value);
             }
 
             /// <summary>
@@ -195,8 +194,8 @@ namespace IL.Celeste {
             /// applies.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Width {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
@@ -204,8 +203,8 @@ namespace IL.Celeste {
             /// finds TextCell's own Render if TextCell declares one.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.TextCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.TextCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.TextCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
             }
         }
 
@@ -220,24 +219,24 @@ namespace IL.Celeste {
             /// two types in the other order would not match.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_ctor>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.IconCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_ctor>(typeof(global::Celeste.OuiJournalPage.IconCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string), typeof(float)},null), value);
             }
 
             /// <summary>
             /// Parameterless Width on IconCell.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Width {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
             /// Render with a Vector2 then a float, looked up from IconCell.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.IconCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
             }
         }
 
@@ -253,8 +252,8 @@ namespace IL.Celeste {
             /// given as the array type; plain string would not match.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor_float_StringArray {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_float_StringArray>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float), typeof(string[])},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_float_StringArray>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float), typeof(string[])},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_float_StringArray>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float), typeof(string[])},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_float_StringArray>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(float), typeof(string[])},null), value);
             }
 
             /// <summary>
@@ -262,8 +261,8 @@ namespace IL.Celeste {
             /// the other unpatched, even if one calls into the other.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor_StringArray {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_StringArray>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string[])},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_StringArray>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string[])},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_StringArray>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string[])},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_ctor_StringArray>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(string[])},null), value);
             }
 
             /// <summary>
@@ -271,8 +270,8 @@ namespace IL.Celeste {
             /// the other cell types.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Width {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Width>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Width>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Width",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
             }
 
             /// <summary>
@@ -280,8 +279,8 @@ namespace IL.Celeste {
             /// the Render events on Cell, TextCell and IconCell.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Render>((System.Reflection.MethodBase) typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.OuiJournalPage.IconsCell.hook_Render>(typeof(global::Celeste.OuiJournalPage.IconsCell).GetMethod("Render",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)},null), value);
             }
         }
     }

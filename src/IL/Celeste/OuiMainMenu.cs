@@ -25,8 +25,8 @@ namespace IL.Celeste
             // To unsubscribe, pass the same manipulator instance that was added. The remove
             // accessor repeats this exact lookup, so both accessors resolve to the same
             // constructor.
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_ctor>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_ctor>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_ctor>(typeof(global::Celeste.OuiMainMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_ctor>(typeof(global::Celeste.OuiMainMenu).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator Added
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Added>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Added>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Added>(typeof(global::Celeste.OuiMainMenu).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Added>(typeof(global::Celeste.OuiMainMenu).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -45,14 +45,14 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator CreateButtons
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_CreateButtons>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("CreateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_CreateButtons>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("CreateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_CreateButtons>(typeof(global::Celeste.OuiMainMenu).GetMethod("CreateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_CreateButtons>(typeof(global::Celeste.OuiMainMenu).GetMethod("CreateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator Removed
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Removed>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Removed>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Removed>(typeof(global::Celeste.OuiMainMenu).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Removed>(typeof(global::Celeste.OuiMainMenu).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator IsStart
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_IsStart>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("IsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_IsStart>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("IsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_IsStart>(typeof(global::Celeste.OuiMainMenu).GetMethod("IsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_IsStart>(typeof(global::Celeste.OuiMainMenu).GetMethod("IsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[2] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -71,14 +71,14 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator Enter
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Enter>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Enter>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Enter>(typeof(global::Celeste.OuiMainMenu).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Enter>(typeof(global::Celeste.OuiMainMenu).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator Leave
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Leave>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Leave>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Leave>(typeof(global::Celeste.OuiMainMenu).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Leave>(typeof(global::Celeste.OuiMainMenu).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -87,20 +87,20 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator SlideClimbOutLate
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_SlideClimbOutLate>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("SlideClimbOutLate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_SlideClimbOutLate>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("SlideClimbOutLate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_SlideClimbOutLate>(typeof(global::Celeste.OuiMainMenu).GetMethod("SlideClimbOutLate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_SlideClimbOutLate>(typeof(global::Celeste.OuiMainMenu).GetMethod("SlideClimbOutLate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Update>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Update>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Update>(typeof(global::Celeste.OuiMainMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Update>(typeof(global::Celeste.OuiMainMenu).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator Render
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Render>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Render>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_Render>(typeof(global::Celeste.OuiMainMenu).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_Render>(typeof(global::Celeste.OuiMainMenu).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -110,38 +110,38 @@ namespace IL.Celeste
         /// </summary>
         public static event ILContext.Manipulator OnDebug
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnDebug>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnDebug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnDebug>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnDebug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnDebug>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnDebug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnDebug>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnDebug", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator OnBegin
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnBegin>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnBegin>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnBegin>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnBegin>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator OnPico8
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnPico8>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnPico8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnPico8>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnPico8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnPico8>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnPico8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnPico8>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnPico8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator OnOptions
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnOptions>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnOptions>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnOptions>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnOptions>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator OnCredits
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnCredits>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnCredits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnCredits>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnCredits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnCredits>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnCredits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnCredits>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnCredits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event ILContext.Manipulator OnExit
         {
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnExit>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnExit>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_OnExit>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_OnExit>(typeof(global::Celeste.OuiMainMenu).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -153,8 +153,8 @@ namespace IL.Celeste
         {
             // The add and remove accessors must use the same name string and Tween parameter, so
             // that both resolve to the same method.
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btu>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btu>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btu>(typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btu>(typeof(global::Celeste.OuiMainMenu).GetMethod("<Leave>b__18_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(Tween) }, (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -165,8 +165,8 @@ namespace IL.Celeste
         {
             // Keep this lookup identical to the one in the remove accessor below, so that removal
             // reaches the method that was modified.
-            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btv>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btv>((MethodBase)typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Modify<global::On.Celeste.OuiMainMenu.hook_btv>(typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Unmodify<global::On.Celeste.OuiMainMenu.hook_btv>(typeof(global::Celeste.OuiMainMenu).GetMethod("<OnPico8>b__26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
     }
 }

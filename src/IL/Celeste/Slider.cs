@@ -15,7 +15,7 @@ namespace IL.Celeste {
             add {
                 // This lookup must stay identical to the one in On.Celeste.Slider so that both
                 // kinds of change target the same constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_ctor_Vector2_bool_Surfaces>((MethodBase) typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_ctor_Vector2_bool_Surfaces>(typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(bool),
 typeof(global::Celeste.Slider.Surfaces)}, null), value);
@@ -23,7 +23,7 @@ typeof(global::Celeste.Slider.Surfaces)}, null), value);
             remove {
                 // Unmodify needs the same manipulator instance that was added. A new lambda with
                 // the same body is a different delegate under equality.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_ctor_Vector2_bool_Surfaces>((MethodBase) typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_ctor_Vector2_bool_Surfaces>(typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(bool),
 typeof(global::Celeste.Slider.Surfaces)}, null), value);
@@ -35,12 +35,12 @@ typeof(global::Celeste.Slider.Surfaces)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_ctor_EntityData_Vector2>((MethodBase) typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Celeste.EntityData),
 typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_ctor_EntityData_Vector2>((MethodBase) typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Slider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Celeste.EntityData),
 typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
@@ -51,21 +51,21 @@ typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Awake {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Awake>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Awake>(typeof(global::Celeste.Slider).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Awake>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Awake>(typeof(global::Celeste.Slider).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Monocle.Scene)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_OnPlayer>((MethodBase) typeof(global::Celeste.Slider).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_OnPlayer>(typeof(global::Celeste.Slider).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_OnPlayer>((MethodBase) typeof(global::Celeste.Slider).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_OnPlayer>(typeof(global::Celeste.Slider).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 typeof(global::Celeste.Player)}, null), value);
             }
         }
@@ -75,10 +75,10 @@ typeof(global::Celeste.Player)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Update>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Update>(typeof(global::Celeste.Slider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Update>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Update>(typeof(global::Celeste.Slider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -87,10 +87,10 @@ typeof(global::Celeste.Player)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnSurfaceCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_OnSurfaceCheck>((MethodBase) typeof(global::Celeste.Slider).GetMethod("OnSurfaceCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_OnSurfaceCheck>(typeof(global::Celeste.Slider).GetMethod("OnSurfaceCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_OnSurfaceCheck>((MethodBase) typeof(global::Celeste.Slider).GetMethod("OnSurfaceCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_OnSurfaceCheck>(typeof(global::Celeste.Slider).GetMethod("OnSurfaceCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -98,10 +98,10 @@ typeof(global::Celeste.Player)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator InWallCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_InWallCheck>((MethodBase) typeof(global::Celeste.Slider).GetMethod("InWallCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_InWallCheck>(typeof(global::Celeste.Slider).GetMethod("InWallCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_InWallCheck>((MethodBase) typeof(global::Celeste.Slider).GetMethod("InWallCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_InWallCheck>(typeof(global::Celeste.Slider).GetMethod("InWallCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -110,10 +110,10 @@ typeof(global::Celeste.Player)}, null), value);
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Render>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Slider.hook_Render>(typeof(global::Celeste.Slider).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Render>((MethodBase) typeof(global::Celeste.Slider).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Slider.hook_Render>(typeof(global::Celeste.Slider).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
     }

@@ -17,10 +17,9 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Vector2_int_Directions_string {
             add {
                 // NonPublic together with Public lets the lookup find the constructor whatever its
-                // access level. The result is cast to MethodBase so that constructors and methods
-                // go through the same Modify call.
+                // access level.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_ctor_Vector2_int_Directions_string>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetConstructor(
+                    (typeof(global::Celeste.Spikes).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Spikes.Directions), typeof(string) },
@@ -32,7 +31,7 @@ namespace IL.Celeste {
                 // accessor. The flags and type array here therefore have to stay identical to
                 // those used when adding.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_ctor_Vector2_int_Directions_string>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetConstructor(
+                    (typeof(global::Celeste.Spikes).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Spikes.Directions), typeof(string) },
@@ -47,7 +46,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_EntityData_Vector2_Directions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_ctor_EntityData_Vector2_Directions>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetConstructor(
+                    (typeof(global::Celeste.Spikes).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Spikes.Directions) },
@@ -56,7 +55,7 @@ namespace IL.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_ctor_EntityData_Vector2_Directions>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetConstructor(
+                    (typeof(global::Celeste.Spikes).GetConstructor(
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Spikes.Directions) },
@@ -70,31 +69,31 @@ namespace IL.Celeste {
                 // The add and remove accessors pass the same delegate type and the same lookup, so
                 // a removal lines up with the matching registration.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_SetSpikeColor>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("SetSpikeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("SetSpikeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_SetSpikeColor>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("SetSpikeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("SetSpikeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_Added>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_Added>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AddTentacle {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_AddTentacle>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("AddTentacle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("AddTentacle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_AddTentacle>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("AddTentacle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("AddTentacle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnable {
@@ -102,21 +101,21 @@ namespace IL.Celeste {
                 // The empty type array selects the overload that takes no arguments. Passing null
                 // instead of an empty array makes GetMethod throw ArgumentNullException.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_OnEnable>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnEnable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnEnable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_OnEnable>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnEnable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnEnable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnDisable {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_OnDisable>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_OnDisable>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnShake {
@@ -125,11 +124,11 @@ namespace IL.Celeste {
                 // own name together with that type array, so renaming the string breaks only that
                 // one event.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_OnShake>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnShake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnShake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_OnShake>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnShake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnShake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
@@ -137,21 +136,21 @@ namespace IL.Celeste {
                 // Render, like OnEnable and OnDisable, takes no parameters, which is why its type
                 // array is empty rather than omitted.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_Render>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_Render>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetOrigins {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_SetOrigins>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("SetOrigins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("SetOrigins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_SetOrigins>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("SetOrigins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("SetOrigins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnCollide {
@@ -159,11 +158,11 @@ namespace IL.Celeste {
                 // The Player parameter type is part of the lookup. If OnCollide's signature
                 // changes, GetMethod returns null for this event while the others keep resolving.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_OnCollide>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnCollide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnCollide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_OnCollide>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("OnCollide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("OnCollide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator GetSize {
@@ -172,14 +171,14 @@ namespace IL.Celeste {
                 // instead of Instance. With Instance, GetMethod finds no match and returns null,
                 // and no member reaches Modify.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_GetSize>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("GetSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Celeste.Spikes.Directions) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("GetSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Celeste.Spikes.Directions) }, null)), value);
             }
             remove {
                 // This lookup must keep the same Static flag and parameter types as the add
                 // accessor. Otherwise Unmodify is given a different member than the one the
                 // manipulator was registered on.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_GetSize>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("GetSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Celeste.Spikes.Directions) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("GetSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Celeste.Spikes.Directions) }, null)), value);
             }
         }
         /// <summary>
@@ -193,11 +192,11 @@ namespace IL.Celeste {
                 // call would throw AmbiguousMatchException, because both IsRiding overloads match
                 // the name and flags.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_IsRiding_Solid>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Solid) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Solid) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_IsRiding_Solid>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Solid) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Solid) }, null)), value);
             }
         }
         /// <summary>
@@ -207,11 +206,11 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator IsRiding_JumpThru {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Spikes.hook_IsRiding_JumpThru>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.JumpThru) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.JumpThru) }, null)), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Spikes.hook_IsRiding_JumpThru>(
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.JumpThru) }, null)), value);
+                    (typeof(global::Celeste.Spikes).GetMethod("IsRiding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.JumpThru) }, null)), value);
             }
         }
     }

@@ -31,12 +31,12 @@ namespace IL.Celeste
 			{
 				// Instance with both Public and NonPublic finds the target whatever its access
 				// level, but never a static member. Every event in this class uses the same flags.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_ctor>((MethodBase)typeof(global::Celeste.Strawberry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_ctor>(typeof(global::Celeste.Strawberry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2),
 					typeof(global::Celeste.EntityID)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			// Nothing is cached. Each add and each remove repeats the reflection lookup from
 			// scratch.
@@ -45,12 +45,12 @@ namespace IL.Celeste
 				// Removal repeats the add lookup exactly, with the same flags, parameter types and
 				// type argument, so both address one constructor. Changing one accessor without
 				// the other makes the removal resolve a different method, or none.
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_ctor>((MethodBase)typeof(global::Celeste.Strawberry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_ctor>(typeof(global::Celeste.Strawberry).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[3]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2),
 					typeof(global::Celeste.EntityID)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -65,19 +65,19 @@ namespace IL.Celeste
 				// The target is found by the name string "Added" plus a single Scene parameter. If
 				// the game method is renamed or its parameters change, GetMethod returns null, and
 				// that null is passed on unchanged.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_Added>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_Added>(typeof(global::Celeste.Strawberry).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
 				// Must stay identical to the add lookup so that the same Added method is
 				// unmodified.
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_Added>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_Added>(typeof(global::Celeste.Strawberry).GetMethod("Added", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace IL.Celeste
 			{
 				// An empty Type array matches only the overload of Update that takes no
 				// parameters.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_Update>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_Update>(typeof(global::Celeste.Strawberry).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_Update>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_Update>(typeof(global::Celeste.Strawberry).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -108,17 +108,17 @@ namespace IL.Celeste
 			add
 			{
 				// Only the OnDash overload with a single Vector2 parameter is matched.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnDash>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnDash>(typeof(global::Celeste.Strawberry).GetMethod("OnDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnDash>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnDash>(typeof(global::Celeste.Strawberry).GetMethod("OnDash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -132,17 +132,17 @@ namespace IL.Celeste
 			{
 				// The single string parameter selects the OnAnimate overload. An overload taking a
 				// different parameter type is not matched.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnAnimate>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnAnimate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnAnimate>(typeof(global::Celeste.Strawberry).GetMethod("OnAnimate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(string)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnAnimate>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnAnimate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnAnimate>(typeof(global::Celeste.Strawberry).GetMethod("OnAnimate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(string)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -156,17 +156,17 @@ namespace IL.Celeste
 			{
 				// Matches OnPlayer taking one Player. A method whose parameter is a base type of
 				// Player would not be matched, because the type array must match exactly.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnPlayer>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnPlayer>(typeof(global::Celeste.Strawberry).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Celeste.Player)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnPlayer>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnPlayer>(typeof(global::Celeste.Strawberry).GetMethod("OnPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Celeste.Player)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -179,11 +179,11 @@ namespace IL.Celeste
 			add
 			{
 				// The empty array restricts the match to the parameterless OnCollect.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnCollect>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnCollect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnCollect>(typeof(global::Celeste.Strawberry).GetMethod("OnCollect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnCollect>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnCollect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnCollect>(typeof(global::Celeste.Strawberry).GetMethod("OnCollect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -196,11 +196,11 @@ namespace IL.Celeste
 			add
 			{
 				// FlyAwayRoutine is matched only in its parameterless form.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_FlyAwayRoutine>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("FlyAwayRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_FlyAwayRoutine>(typeof(global::Celeste.Strawberry).GetMethod("FlyAwayRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_FlyAwayRoutine>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("FlyAwayRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_FlyAwayRoutine>(typeof(global::Celeste.Strawberry).GetMethod("FlyAwayRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -214,17 +214,17 @@ namespace IL.Celeste
 			{
 				// Only the CollectRoutine overload with one int parameter is matched. An overload
 				// taking another numeric type would not be.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_CollectRoutine>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("CollectRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_CollectRoutine>(typeof(global::Celeste.Strawberry).GetMethod("CollectRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_CollectRoutine>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("CollectRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_CollectRoutine>(typeof(global::Celeste.Strawberry).GetMethod("CollectRoutine", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -238,11 +238,11 @@ namespace IL.Celeste
 			{
 				// The parameterless OnLoseLeader is the target here. The bwt and bwu events
 				// further down target differently named methods, not this one.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnLoseLeader>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnLoseLeader", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_OnLoseLeader>(typeof(global::Celeste.Strawberry).GetMethod("OnLoseLeader", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnLoseLeader>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("OnLoseLeader", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_OnLoseLeader>(typeof(global::Celeste.Strawberry).GetMethod("OnLoseLeader", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -255,11 +255,11 @@ namespace IL.Celeste
 			add
 			{
 				// The empty array restricts the match to the parameterless CollectedSeeds.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_CollectedSeeds>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("CollectedSeeds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_CollectedSeeds>(typeof(global::Celeste.Strawberry).GetMethod("CollectedSeeds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_CollectedSeeds>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("CollectedSeeds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_CollectedSeeds>(typeof(global::Celeste.Strawberry).GetMethod("CollectedSeeds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -274,17 +274,17 @@ namespace IL.Celeste
 				// The name string is used exactly as written, angle brackets included. The lookup
 				// succeeds only while a method with that exact name and one float parameter exists
 				// on the type.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwp>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwp>(typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwp>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwp>(typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -298,17 +298,17 @@ namespace IL.Celeste
 			{
 				// Differs from bwp only in the name string and the type argument. Both targets
 				// take one float, so the name alone decides which method is modified.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwq>(typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwq>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwq>(typeof(global::Celeste.Strawberry).GetMethod("<Added>b__38_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(float)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -322,17 +322,17 @@ namespace IL.Celeste
 			{
 				// Matched by this exact name and a single Tween parameter. Keep the add and remove
 				// accessors in step if either changes.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwr>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwr>(typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwr>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwr>(typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -346,17 +346,17 @@ namespace IL.Celeste
 			{
 				// Shares its parameter list with bwr. Only the name string tells the two targets
 				// apart.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bws>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bws>(typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bws>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bws>(typeof(global::Celeste.Strawberry).GetMethod("<FlyAwayRoutine>b__46_1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -370,11 +370,11 @@ namespace IL.Celeste
 			{
 				// An empty array is given, so a method with this name that takes any parameter
 				// does not match.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwt>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwt>(typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwt>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwt>(typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
 			}
 		}
 
@@ -388,17 +388,17 @@ namespace IL.Celeste
 			{
 				// Matched by this exact name and one Tween parameter. It is distinct from the bwt
 				// target, which takes no parameters.
-				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwu>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Modify<On.Celeste.Strawberry.hook_bwu>(typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwu>((MethodBase)typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Unmodify<On.Celeste.Strawberry.hook_bwu>(typeof(global::Celeste.Strawberry).GetMethod("<OnLoseLeader>b__48_2", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Tween)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 	}

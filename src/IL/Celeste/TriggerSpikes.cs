@@ -31,7 +31,7 @@ namespace IL.Celeste
 				// Public | NonPublic finds the member whatever its access level. The method is
 				// looked up again by reflection on every add and every remove, so subscribing
 				// again costs another lookup.
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_ctor_Vector2_int_Directions>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_ctor_Vector2_int_Directions>(typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(int),
@@ -43,7 +43,7 @@ namespace IL.Celeste
 				// Remove has to rebuild exactly the same lookup as add. If the flags or parameter
 				// types differ, Unmodify is handed a different member, or null, and the
 				// manipulator stays attached.
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_ctor_Vector2_int_Directions>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_ctor_Vector2_int_Directions>(typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(int),
@@ -56,7 +56,7 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_ctor_EntityData_Vector2_Directions>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_ctor_EntityData_Vector2_Directions>(typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2),
@@ -65,7 +65,7 @@ namespace IL.Celeste
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_ctor_EntityData_Vector2_Directions>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_ctor_EntityData_Vector2_Directions>(typeof(global::Celeste.TriggerSpikes).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2),
@@ -78,14 +78,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Added>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Added>(typeof(global::Celeste.TriggerSpikes).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Added>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Added>(typeof(global::Celeste.TriggerSpikes).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Monocle.Scene)
 				}, null), value);
@@ -96,14 +96,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_OnShake>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("OnShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_OnShake>(typeof(global::Celeste.TriggerSpikes).GetMethod("OnShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_OnShake>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("OnShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_OnShake>(typeof(global::Celeste.TriggerSpikes).GetMethod("OnShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -114,14 +114,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_UpSafeBlockCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("UpSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_UpSafeBlockCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("UpSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_UpSafeBlockCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("UpSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_UpSafeBlockCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("UpSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
@@ -132,14 +132,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_SideSafeBlockCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("SideSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_SideSafeBlockCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("SideSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_SideSafeBlockCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("SideSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_SideSafeBlockCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("SideSafeBlockCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
@@ -150,14 +150,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_OnCollide>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("OnCollide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_OnCollide>(typeof(global::Celeste.TriggerSpikes).GetMethod("OnCollide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_OnCollide>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("OnCollide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_OnCollide>(typeof(global::Celeste.TriggerSpikes).GetMethod("OnCollide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player)
 				}, null), value);
@@ -171,7 +171,7 @@ namespace IL.Celeste
 				// The two int parameters are by-reference, so each must be
 				// typeof(int).MakeByRefType(). A plain typeof(int) would not match the signature,
 				// and GetMethod would return null instead of this method.
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_GetPlayerCollideIndex>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("GetPlayerCollideIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_GetPlayerCollideIndex>(typeof(global::Celeste.TriggerSpikes).GetMethod("GetPlayerCollideIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player),
 					typeof(int).MakeByRefType(),
@@ -180,7 +180,7 @@ namespace IL.Celeste
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_GetPlayerCollideIndex>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("GetPlayerCollideIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_GetPlayerCollideIndex>(typeof(global::Celeste.TriggerSpikes).GetMethod("GetPlayerCollideIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Player),
 					typeof(int).MakeByRefType(),
@@ -193,14 +193,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_PlayerCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_PlayerCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_PlayerCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_PlayerCheck>(typeof(global::Celeste.TriggerSpikes).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -213,7 +213,7 @@ namespace IL.Celeste
 			{
 				// GetSize is looked up with BindingFlags.Static, unlike the other members. With
 				// Instance it would not be found.
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_GetSize>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("GetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_GetSize>(typeof(global::Celeste.TriggerSpikes).GetMethod("GetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(global::Celeste.TriggerSpikes.Directions)
@@ -221,7 +221,7 @@ namespace IL.Celeste
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_GetSize>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("GetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_GetSize>(typeof(global::Celeste.TriggerSpikes).GetMethod("GetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(global::Celeste.TriggerSpikes.Directions)
@@ -235,13 +235,13 @@ namespace IL.Celeste
 			{
 				// The empty Type array asks for the parameterless overload. Passing null for the
 				// types instead makes GetMethod throw ArgumentNullException.
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Update>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Update>(typeof(global::Celeste.TriggerSpikes).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Update>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Update>(typeof(global::Celeste.TriggerSpikes).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -251,13 +251,13 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Render>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_Render>(typeof(global::Celeste.TriggerSpikes).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Render>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_Render>(typeof(global::Celeste.TriggerSpikes).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -267,13 +267,13 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_RenderSpikes>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("RenderSpikes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_RenderSpikes>(typeof(global::Celeste.TriggerSpikes).GetMethod("RenderSpikes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_RenderSpikes>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("RenderSpikes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_RenderSpikes>(typeof(global::Celeste.TriggerSpikes).GetMethod("RenderSpikes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -285,14 +285,14 @@ namespace IL.Celeste
 			{
 				// IsRiding is overloaded, so the name alone cannot pick one. The Solid parameter
 				// type selects this overload, and the JumpThru overload below gets its own event.
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_IsRiding_Solid>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_IsRiding_Solid>(typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_IsRiding_Solid>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_IsRiding_Solid>(typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.Solid)
 				}, null), value);
@@ -303,14 +303,14 @@ namespace IL.Celeste
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_IsRiding_JumpThru>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.hook_IsRiding_JumpThru>(typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_IsRiding_JumpThru>((MethodBase)typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.hook_IsRiding_JumpThru>(typeof(global::Celeste.TriggerSpikes).GetMethod("IsRiding", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Celeste.JumpThru)
 				}, null), value);
@@ -329,13 +329,13 @@ namespace IL.Celeste
 				{
 					// Update and PlayerCheck on SpikeInfo take no parameters, so they too need an
 					// empty Type array rather than null.
-					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_Update>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_Update>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_Update>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_Update>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -345,13 +345,13 @@ namespace IL.Celeste
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_PlayerCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_PlayerCheck>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_PlayerCheck>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_PlayerCheck>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("PlayerCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -364,7 +364,7 @@ namespace IL.Celeste
 					// OnPlayer is bound by its (Player, Vector2) signature. If that signature
 					// changes in the game, this lookup returns null rather than a different
 					// method.
-					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_OnPlayer>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_OnPlayer>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::Celeste.Player),
 						typeof(Vector2)
@@ -372,7 +372,7 @@ namespace IL.Celeste
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_OnPlayer>((MethodBase)typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify<global::On.Celeste.TriggerSpikes.SpikeInfo.hook_OnPlayer>(typeof(global::Celeste.TriggerSpikes.SpikeInfo).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::Celeste.Player),
 						typeof(Vector2)

@@ -21,7 +21,7 @@ namespace IL.Celeste {
                 // rewriter is registered under a signature that does not match the method it
                 // edits.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { }, null
                     )
@@ -35,7 +35,7 @@ namespace IL.Celeste {
             // equal.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { }, null
                     )
@@ -53,7 +53,7 @@ namespace IL.Celeste {
                 // Public, NonPublic and Instance together let a non-public constructor be found as
                 // well. Static members are never matched by these flags.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_ctor_Color_float_int_int>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(int), typeof(int) }, null
                     )
@@ -63,7 +63,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_ctor_Color_float_int_int>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(int), typeof(int) }, null
                     )
@@ -79,7 +79,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Vector2_Color_float_int_int {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_ctor_Vector2_Color_float_int_int>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(int), typeof(int) }, null
                     )
@@ -89,7 +89,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_ctor_Vector2_Color_float_int_int>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetConstructor(
+                    typeof(global::Celeste.VertexLight).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(int), typeof(int) }, null
                     )
@@ -107,7 +107,7 @@ namespace IL.Celeste {
                 // The hook delegate type here must describe Added(Entity), matching the reflected
                 // method above.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("Added"
+                    typeof(global::Celeste.VertexLight).GetMethod("Added"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(global::Monocle.Entity) }
@@ -121,7 +121,7 @@ namespace IL.Celeste {
             // method is unmodified.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_Added>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("Added"
+                    typeof(global::Celeste.VertexLight).GetMethod("Added"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(global::Monocle.Entity) }
@@ -138,7 +138,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("Update"
+                    typeof(global::Celeste.VertexLight).GetMethod("Update"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -150,7 +150,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_Update>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("Update"
+                    typeof(global::Celeste.VertexLight).GetMethod("Update"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -166,7 +166,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator HandleGraphicsReset {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_HandleGraphicsReset>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("HandleGraphicsReset"
+                    typeof(global::Celeste.VertexLight).GetMethod("HandleGraphicsReset"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -178,7 +178,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_HandleGraphicsReset>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("HandleGraphicsReset"
+                    typeof(global::Celeste.VertexLight).GetMethod("HandleGraphicsReset"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -195,7 +195,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CreatePulseTween {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_CreatePulseTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreatePulseTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreatePulseTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -207,7 +207,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_CreatePulseTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreatePulseTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreatePulseTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { }
@@ -225,7 +225,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CreateFadeInTween {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_CreateFadeInTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreateFadeInTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreateFadeInTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(float) }
@@ -237,7 +237,7 @@ namespace IL.Celeste {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_CreateFadeInTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreateFadeInTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreateFadeInTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(float) }
@@ -253,7 +253,7 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator CreateBurstTween {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.VertexLight.hook_CreateBurstTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreateBurstTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreateBurstTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(float) }
@@ -266,7 +266,7 @@ namespace IL.Celeste {
             // Same lookup as add, so removal reaches the method the rewriter was applied to.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.VertexLight.hook_CreateBurstTween>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.VertexLight).GetMethod("CreateBurstTween"
+                    typeof(global::Celeste.VertexLight).GetMethod("CreateBurstTween"
                         , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
                         , null
                         , new System.Type[] { typeof(float) }

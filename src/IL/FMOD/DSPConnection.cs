@@ -17,13 +17,13 @@ namespace IL.FMOD {
         // GetMethod matches the parameter list exactly, so out and ref parameters need
         // MakeByRefType. Without it, the lookup for getInput(out DSP) finds nothing and returns
         // null. Instance is needed because getInput is an instance method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getInput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getInput>(typeof(global::FMOD.DSPConnection).GetMethod("getInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
       }
       remove {
         // The remove accessor must build exactly the same lookup as the add accessor. If they
         // differ, Unmodify targets another MethodBase and the manipulator added earlier stays
         // attached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getInput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getInput>(typeof(global::FMOD.DSPConnection).GetMethod("getInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -31,10 +31,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getOutput {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getOutput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getOutput>(typeof(global::FMOD.DSPConnection).GetMethod("getOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getOutput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getOutput>(typeof(global::FMOD.DSPConnection).GetMethod("getOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -43,10 +43,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setMix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setMix>(typeof(global::FMOD.DSPConnection).GetMethod("setMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setMix>(typeof(global::FMOD.DSPConnection).GetMethod("setMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
       }
     }
     /// <summary>
@@ -55,10 +55,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getMix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getMix>(typeof(global::FMOD.DSPConnection).GetMethod("getMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getMix>(typeof(global::FMOD.DSPConnection).GetMethod("getMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -67,10 +67,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setMixMatrix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("setMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("setMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
       }
     }
     /// <summary>
@@ -79,10 +79,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getMixMatrix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("getMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("getMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
       }
     }
     /// <summary>
@@ -91,10 +91,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getType {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getType>(typeof(global::FMOD.DSPConnection).GetMethod("getType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getType>(typeof(global::FMOD.DSPConnection).GetMethod("getType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -103,10 +103,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setUserData {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_setUserData>(typeof(global::FMOD.DSPConnection).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_setUserData>(typeof(global::FMOD.DSPConnection).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
     }
     /// <summary>
@@ -115,10 +115,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getUserData {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_getUserData>(typeof(global::FMOD.DSPConnection).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_getUserData>(typeof(global::FMOD.DSPConnection).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -128,10 +128,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetInput {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetInput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetInput>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetInput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetInput>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -140,10 +140,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetOutput {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetOutput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetOutput>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetOutput>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetOutput>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -151,10 +151,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_SetMix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float) }, null), value);
       }
     }
     /// <summary>
@@ -162,10 +162,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetMix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -173,10 +173,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_SetMixMatrix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int), typeof(int), typeof(int) }, null), value);
       }
     }
     /// <summary>
@@ -185,10 +185,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetMixMatrix {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMixMatrix>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetMixMatrix>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetMixMatrix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float[]), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int) }, null), value);
       }
     }
     /// <summary>
@@ -196,10 +196,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetType {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetType>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetType>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.DSPCONNECTION_TYPE).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -207,10 +207,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_SetUserData {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetUserData>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_SetUserData>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
       }
     }
     /// <summary>
@@ -218,10 +218,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_DSPConnection_GetUserData {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetUserData>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetUserData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_FMOD_DSPConnection_GetUserData>(typeof(global::FMOD.DSPConnection).GetMethod("FMOD_DSPConnection_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
     }
     /// <summary>
@@ -231,14 +231,13 @@ namespace IL.FMOD {
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add {
         // Constructors are not returned by GetMethod, so GetConstructor is used with the same flag
-        // and signature pattern. It is cast to MethodBase so it feeds the same Modify overload as
-        // the methods.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
+        // and signature pattern.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSPConnection.hook_ctor>(typeof(global::FMOD.DSPConnection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
       remove {
         // This repeats the constructor lookup from add, so Unmodify resolves the same
         // ConstructorInfo the manipulator was attached to.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FMOD.DSPConnection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSPConnection.hook_ctor>(typeof(global::FMOD.DSPConnection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
     }
   }

@@ -16,25 +16,25 @@ namespace IL.FMOD
     {
       // The generic argument is the On hook type even though the value is a manipulator. The
       // member lookup has to match the On class's lookup for the same member.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       // Unmodify resolves the member again and needs the manipulator instance that was given to
       // Modify.
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator Invoke
     {
       // The same six-type signature as Invoke. Dropping MakeByRefType would leave GetMethod with
       // no match.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -42,8 +42,8 @@ namespace IL.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -51,13 +51,13 @@ namespace IL.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator BeginInvoke
     {
       // Eight types: Invoke's six, then the callback and the state object.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -67,8 +67,8 @@ namespace IL.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -78,22 +78,22 @@ namespace IL.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator EndInvoke
     {
       // The ref DSP_STATE stays ahead of the IAsyncResult, as in EndInvoke's own signature.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
   }
 }

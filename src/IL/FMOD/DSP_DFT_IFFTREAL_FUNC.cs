@@ -16,24 +16,24 @@ namespace IL.FMOD
     {
       // The generic argument is the On hook type, even though the value passed is an
       // ILContext.Manipulator.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       // Unmodify needs the same manipulator instance that Modify received.
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator Invoke
     {
       // The type list cannot show the dft-before-signal order, because all three pointers are
       // IntPtr. An IL edit that loads arguments by index must follow the declared order.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -41,8 +41,8 @@ namespace IL.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -50,13 +50,13 @@ namespace IL.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator BeginInvoke
     {
       // Eight types: Invoke's six, then the AsyncCallback and the state object.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -66,8 +66,8 @@ namespace IL.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -77,22 +77,22 @@ namespace IL.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event ILContext.Manipulator EndInvoke
     {
       // The ref DSP_STATE comes before the IAsyncResult, matching EndInvoke.
-      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Modify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Unmodify<On.FMOD.DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
   }
 }

@@ -16,14 +16,14 @@ namespace IL.FMOD {
       // the target has. GetMethod returns null when no method matches the name, flags and exact
       // parameter list together.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_release>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0] {}, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_release>(typeof(global::FMOD.ChannelGroup).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0] {}, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       // Removal looks the method up again instead of keeping the one found by add, so this name,
       // these flags and this parameter list must stay identical to the add accessor above. If they
       // drift apart, Unmodify is handed a different method (or none) than Modify was, and the
       // manipulator is never taken off the target it was attached to.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_release>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0] {}, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_release>(typeof(global::FMOD.ChannelGroup).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[0] {}, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -33,10 +33,10 @@ namespace IL.FMOD {
         // and DSPConnection& as different types. A plain typeof here would match no addGroup
         // overload and the lookup would come back null. The same rule applies to every ref or out
         // parameter in this class.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_addGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("addGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::FMOD.ChannelGroup), typeof (bool), typeof (global::FMOD.DSPConnection).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_addGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("addGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::FMOD.ChannelGroup), typeof (bool), typeof (global::FMOD.DSPConnection).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_addGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("addGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::FMOD.ChannelGroup), typeof (bool), typeof (global::FMOD.DSPConnection).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_addGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("addGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::FMOD.ChannelGroup), typeof (bool), typeof (global::FMOD.DSPConnection).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -46,10 +46,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getNumGroups {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getNumGroups>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getNumGroups>(typeof(global::FMOD.ChannelGroup).GetMethod("getNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getNumGroups>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getNumGroups>(typeof(global::FMOD.ChannelGroup).GetMethod("getNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -59,10 +59,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getGroup {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("getGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("getGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -71,10 +71,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getParentGroup {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getParentGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getParentGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("getParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getParentGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getParentGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("getParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::FMOD.ChannelGroup).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -84,19 +84,19 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getName {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getName>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.Text.StringBuilder), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getName>(typeof(global::FMOD.ChannelGroup).GetMethod("getName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.Text.StringBuilder), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getName>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.Text.StringBuilder), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getName>(typeof(global::FMOD.ChannelGroup).GetMethod("getName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.Text.StringBuilder), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
     public static event global::MonoMod.Cil.ILContext.Manipulator getNumChannels {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getNumChannels>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getNumChannels>(typeof(global::FMOD.ChannelGroup).GetMethod("getNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getNumChannels>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getNumChannels>(typeof(global::FMOD.ChannelGroup).GetMethod("getNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -106,10 +106,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getChannel {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getChannel>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.Channel).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_getChannel>(typeof(global::FMOD.ChannelGroup).GetMethod("getChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.Channel).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getChannel>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("getChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.Channel).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_getChannel>(typeof(global::FMOD.ChannelGroup).GetMethod("getChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (int), typeof (global::FMOD.Channel).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -121,10 +121,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_Release {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_Release>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_Release>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_Release>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_Release>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -135,10 +135,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_AddGroup {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_AddGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_AddGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (bool), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_AddGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_AddGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (bool), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_AddGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_AddGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (bool), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_AddGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_AddGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (bool), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -148,10 +148,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetNumGroups {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumGroups>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumGroups>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumGroups>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumGroups>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumGroups", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -161,10 +161,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetGroup {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -173,10 +173,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetParentGroup {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetParentGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetParentGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetParentGroup>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetParentGroup>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetParentGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -187,10 +187,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetName {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetName>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetName>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetName>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetName>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (global::System.IntPtr), typeof (int) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -200,10 +200,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetNumChannels {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumChannels>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumChannels>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumChannels>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetNumChannels>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetNumChannels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2] { typeof (global::System.IntPtr), typeof (int).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -213,10 +213,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_ChannelGroup_GetChannel {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetChannel>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetChannel>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetChannel>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_FMOD_ChannelGroup_GetChannel>(typeof(global::FMOD.ChannelGroup).GetMethod("FMOD_ChannelGroup_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3] { typeof (global::System.IntPtr), typeof (int), typeof (global::System.IntPtr).MakeByRefType() }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -227,12 +227,12 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_ctor>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.ChannelGroup.hook_ctor>(typeof(global::FMOD.ChannelGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       // This must use the same constructor lookup as add above so that Unmodify targets the
       // constructor that Modify changed.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_ctor>((global::System.Reflection.MethodBase) (global::System.Reflection.MethodBase) typeof(global::FMOD.ChannelGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.ChannelGroup.hook_ctor>(typeof(global::FMOD.ChannelGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1] { typeof (global::System.IntPtr) }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
   }

@@ -19,28 +19,28 @@ namespace IL.FMOD
         {
             // The On hook_ctor type appears only as the generic argument. The method itself comes
             // from this lookup.
-            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_ctor>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
             // Pass the same Manipulator instance given to add.
-            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_ctor>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
         }
         public static event ILContext.Manipulator Invoke
         {
             // The third type must be UInt32 to match datalen. The list must stay identical to the
             // On.FMOD Invoke event or the two target different methods.
-            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
+            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_Invoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_Invoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
         }
         public static event ILContext.Manipulator BeginInvoke
         {
             // The list is Invoke's three types plus AsyncCallback and object, in that order.
-            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
         }
         public static event ILContext.Manipulator EndInvoke
         {
             // EndInvoke is matched by its single IAsyncResult parameter.
-            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            add => HookEndpointManager.Modify<On.FMOD.SOUND_PCMREADCALLBACK.hook_EndInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.SOUND_PCMREADCALLBACK.hook_EndInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
     }
 }

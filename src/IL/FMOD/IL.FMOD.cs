@@ -47,7 +47,7 @@ namespace IL.FMOD
             // only the zero-parameter overload. The name must match "OFF" exactly, case included,
             // because IgnoreCase is not set. When nothing matches, GetMethod returns null, and
             // that null is what Modify receives.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_OFF>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_OFF>(typeof(global::FMOD.PRESET)
                                                                                                                           .GetMethod(
                                                                                                                               "OFF",
                                                                                                                               global::System.Reflection
@@ -63,7 +63,7 @@ namespace IL.FMOD
             // Must resolve the same method as the add accessor, with the same name, flags and
             // empty signature. If one side is edited and the other is not, -= addresses a
             // different method or none, and the manipulator attached by += stays in place.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_OFF>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_OFF>(typeof(global::FMOD.PRESET)
                                                                                                                             .GetMethod(
                                                                                                                                 "OFF",
                                                                                                                                 global::System.Reflection
@@ -88,7 +88,7 @@ namespace IL.FMOD
             // method. When an accessor is copied for another preset, the type argument and the
             // name string must change together. Otherwise the manipulator is registered under a
             // hook type that belongs to a different method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_GENERIC>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_GENERIC>(typeof(global::FMOD.PRESET)
                                                                                                                               .GetMethod(
                                                                                                                                   "GENERIC",
                                                                                                                                   global::System.Reflection
@@ -103,7 +103,7 @@ namespace IL.FMOD
                      value);
             // Unmodify receives the manipulator passed to -= and the method resolved here. This is
             // why every reflection argument repeats the add accessor exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_GENERIC>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_GENERIC>(typeof(global::FMOD.PRESET)
                                                                                                                                 .GetMethod(
                                                                                                                                     "GENERIC",
                                                                                                                                     global::System.Reflection
@@ -124,10 +124,8 @@ namespace IL.FMOD
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator PADDEDCELL
         {
-            // The cast through object only changes the static type of the GetMethod result to
-            // MethodBase. A null result passes through it unchanged.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PADDEDCELL>((global::System.Reflection
-                                                                                                                                  .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PADDEDCELL>(
+                                                                                                                                  typeof(global::FMOD
                                                                                                                                                        .PRESET)
                                                       .GetMethod(
                                                           "PADDEDCELL",
@@ -140,8 +138,8 @@ namespace IL.FMOD
                      value);
             // Keep "PADDEDCELL", the Static flag and the empty parameter list identical to the add
             // accessor, so detaching reaches the method that was modified.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PADDEDCELL>((global::System.Reflection
-                                                                                                                                    .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PADDEDCELL>(
+                                                                                                                                    typeof(global::FMOD
                                                                                                                                                          .PRESET)
                                                         .GetMethod(
                                                             "PADDEDCELL",
@@ -163,7 +161,7 @@ namespace IL.FMOD
             // BindingFlags.Instance is absent, so an instance method named ROOM would not be
             // matched. FlattenHierarchy is also absent, so a static ROOM declared on a base type
             // is not found either.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ROOM>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ROOM>(typeof(global::FMOD.PRESET)
                                                                                                                           .GetMethod(
                                                                                                                               "ROOM",
                                                                                                                               global::System.Reflection
@@ -178,7 +176,7 @@ namespace IL.FMOD
                  value);
             // Same lookup as the add accessor, because removal needs the exact method that was
             // modified.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ROOM>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ROOM>(typeof(global::FMOD.PRESET)
                                                                                                                             .GetMethod(
                                                                                                                                 "ROOM",
                                                                                                                                 global::System.Reflection
@@ -200,8 +198,8 @@ namespace IL.FMOD
         {
             // A null binder selects the default binder. The null modifiers array is enough because
             // the signature has no parameters, so nothing passed by reference needs describing.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_BATHROOM>((global::System.Reflection
-                                                                                                                              .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_BATHROOM>(
+                                                                                                                              typeof(global::FMOD
                                                                                                                                                    .PRESET)
                                                       .GetMethod(
                                                           "BATHROOM",
@@ -213,8 +211,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Mirrors the add lookup; changing one accessor without the other breaks removal.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_BATHROOM>((global::System.Reflection
-                                                                                                                                .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_BATHROOM>(
+                                                                                                                                typeof(global::FMOD
                                                                                                                                                      .PRESET)
                                                         .GetMethod(
                                                             "BATHROOM",
@@ -235,8 +233,8 @@ namespace IL.FMOD
         {
             // Because the Type array is empty, an overload of LIVINGROOM that takes arguments is
             // skipped rather than reported as ambiguous. Only the zero-argument form can match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_LIVINGROOM>((global::System.Reflection
-                                                                                                                                  .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_LIVINGROOM>(
+                                                                                                                                  typeof(global::FMOD
                                                                                                                                                        .PRESET)
                                                       .GetMethod(
                                                           "LIVINGROOM",
@@ -247,8 +245,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Must resolve the same zero-argument static LIVINGROOM as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_LIVINGROOM>((global::System.Reflection
-                                                                                                                                    .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_LIVINGROOM>(
+                                                                                                                                    typeof(global::FMOD
                                                                                                                                                          .PRESET)
                                                         .GetMethod(
                                                             "LIVINGROOM",
@@ -267,8 +265,8 @@ namespace IL.FMOD
         {
             // The string "STONEROOM" must equal the declared method name letter for letter. A
             // mismatch finds nothing, and GetMethod returns null instead of throwing.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_STONEROOM>((global::System.Reflection
-                                                                                                                               .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_STONEROOM>(
+                                                                                                                               typeof(global::FMOD
                                                                                                                                                     .PRESET)
                                                       .GetMethod(
                                                           "STONEROOM",
@@ -280,8 +278,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Identical arguments to the add lookup keep removal aimed at the modified method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_STONEROOM>((global::System.Reflection
-                                                                                                                                 .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_STONEROOM>(
+                                                                                                                                 typeof(global::FMOD
                                                                                                                                                       .PRESET)
                                                         .GetMethod(
                                                             "STONEROOM",
@@ -302,8 +300,8 @@ namespace IL.FMOD
         {
             // The lookup runs on every += rather than once per class. Each subscription therefore
             // pays for one reflection search.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_AUDITORIUM>((global::System.Reflection
-                                                                                                                                  .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_AUDITORIUM>(
+                                                                                                                                  typeof(global::FMOD
                                                                                                                                                        .PRESET)
                                                       .GetMethod(
                                                           "AUDITORIUM",
@@ -314,8 +312,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Same name, flags and empty signature as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_AUDITORIUM>((global::System.Reflection
-                                                                                                                                    .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_AUDITORIUM>(
+                                                                                                                                    typeof(global::FMOD
                                                                                                                                                          .PRESET)
                                                         .GetMethod(
                                                             "AUDITORIUM",
@@ -335,8 +333,8 @@ namespace IL.FMOD
             // The hook type argument, hook_CONCERTHALL, and the name string "CONCERTHALL" must
             // name the same method. Editing only one of them pairs the manipulator with the wrong
             // hook type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CONCERTHALL>((global::System.Reflection
-                                                                                                                                   .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CONCERTHALL>(
+                                                                                                                                   typeof(global::FMOD
                                                                                                                                                         .PRESET)
                                                       .GetMethod(
                                                           "CONCERTHALL",
@@ -348,8 +346,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Mirrors the add accessor so -= detaches from the method that += modified.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CONCERTHALL>((global::System.Reflection
-                                                                                                                                  .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CONCERTHALL>(
+                                                                                                                                  typeof(global::FMOD
                                                                                                                                                        .PRESET)
                                                         .GetMethod(
                                                             "CONCERTHALL",
@@ -369,7 +367,7 @@ namespace IL.FMOD
         {
             // Only a static, parameterless CAVE is accepted, whatever its visibility. An instance
             // member or a CAVE overload with parameters does not match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CAVE>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CAVE>(typeof(global::FMOD.PRESET)
                                                                                                                          .GetMethod(
                                                                                                                              "CAVE",
                                                                                                                              global::System.Reflection
@@ -383,7 +381,7 @@ namespace IL.FMOD
                                                                                                                              null),
                  value);
             // Keep this lookup identical to the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CAVE>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CAVE>(typeof(global::FMOD.PRESET)
                                                                                                                            .GetMethod(
                                                                                                                                "CAVE",
                                                                                                                                global::System.Reflection
@@ -405,7 +403,7 @@ namespace IL.FMOD
         {
             // value is the manipulator given with +=. Modify pairs it with the MethodBase resolved
             // by this lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ARENA>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ARENA>(typeof(global::FMOD.PRESET)
                                                                                                                           .GetMethod(
                                                                                                                               "ARENA",
                                                                                                                               global::System.Reflection
@@ -420,7 +418,7 @@ namespace IL.FMOD
                  value);
             // Unmodify needs the same MethodBase and the manipulator given with -=. The lookup
             // therefore repeats the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ARENA>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ARENA>(typeof(global::FMOD.PRESET)
                                                                                                                             .GetMethod(
                                                                                                                                 "ARENA",
                                                                                                                                 global::System.Reflection
@@ -443,8 +441,8 @@ namespace IL.FMOD
         {
             // Name matching is case-sensitive because IgnoreCase is not among the flags. "Hangar"
             // would not find HANGAR.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_HANGAR>((global::System.Reflection
-                                                                                                                           .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_HANGAR>(
+                                                                                                                           typeof(global::FMOD
                                                                                                                                                 .PRESET)
                                                       .GetMethod(
                                                           "HANGAR",
@@ -456,8 +454,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Same case-sensitive name and flags as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_HANGAR>((global::System.Reflection
-                                                                                                                             .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_HANGAR>(
+                                                                                                                             typeof(global::FMOD
                                                                                                                                                   .PRESET)
                                                         .GetMethod(
                                                             "HANGAR",
@@ -477,8 +475,8 @@ namespace IL.FMOD
         {
             // The string must match CARPETTEDHALLWAY letter for letter. HALLWAY has its own event
             // and is not affected by manipulators attached here.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CARPETTEDHALLWAY>((global::System.Reflection
-                                                                                                                                      .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CARPETTEDHALLWAY>(
+                                                                                                                                      typeof(global::FMOD
                                                                                                                                                            .PRESET)
                                                       .GetMethod(
                                                           "CARPETTEDHALLWAY",
@@ -490,8 +488,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Must repeat the add accessor's name, flags and signature exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CARPETTEDHALLWAY>((global::System.Reflection
-                                                                                                                                        .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CARPETTEDHALLWAY>(
+                                                                                                                                        typeof(global::FMOD
                                                                                                                                                              .PRESET)
                                                         .GetMethod(
                                                             "CARPETTEDHALLWAY",
@@ -511,8 +509,8 @@ namespace IL.FMOD
         {
             // Resolves only the static, zero-parameter HALLWAY. The longer CARPETTEDHALLWAY is a
             // different name and never matches this lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_HALLWAY>((global::System.Reflection
-                                                                                                                            .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_HALLWAY>(
+                                                                                                                            typeof(global::FMOD
                                                                                                                                                  .PRESET)
                                                       .GetMethod(
                                                           "HALLWAY",
@@ -524,8 +522,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Mirrors the add lookup so removal targets the same method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_HALLWAY>((global::System.Reflection
-                                                                                                                              .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_HALLWAY>(
+                                                                                                                              typeof(global::FMOD
                                                                                                                                                    .PRESET)
                                                         .GetMethod(
                                                             "HALLWAY",
@@ -545,8 +543,8 @@ namespace IL.FMOD
         {
             // Public and NonPublic are both set, so the lookup succeeds whether STONECORRIDOR is
             // declared public or not.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_STONECORRIDOR>((global::System.Reflection
-                                                                                                                                  .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_STONECORRIDOR>(
+                                                                                                                                  typeof(global::FMOD
                                                                                                                                                        .PRESET)
                                                       .GetMethod(
                                                           "STONECORRIDOR",
@@ -557,8 +555,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Same reflection arguments as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_STONECORRIDOR>((global::System.Reflection
-                                                                                                                                    .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_STONECORRIDOR>(
+                                                                                                                                    typeof(global::FMOD
                                                                                                                                                          .PRESET)
                                                         .GetMethod(
                                                             "STONECORRIDOR",
@@ -577,7 +575,7 @@ namespace IL.FMOD
         {
             // If no parameterless static ALLEY exists, GetMethod returns null, and that null
             // reaches Modify unchecked by this accessor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ALLEY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ALLEY>(typeof(global::FMOD.PRESET)
                                                                                                                          .GetMethod(
                                                                                                                              "ALLEY",
                                                                                                                              global::System.Reflection
@@ -591,7 +589,7 @@ namespace IL.FMOD
                                                                                                                              null),
                  value);
             // Identical to the add lookup, so -= reaches the method that += modified.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ALLEY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ALLEY>(typeof(global::FMOD.PRESET)
                                                                                                                            .GetMethod(
                                                                                                                                "ALLEY",
                                                                                                                                global::System.Reflection
@@ -613,7 +611,7 @@ namespace IL.FMOD
         {
             // Static without Instance, with an empty signature: only a zero-argument static FOREST
             // can be the target.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_FOREST>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_FOREST>(typeof(global::FMOD.PRESET)
                                                                                                                           .GetMethod(
                                                                                                                               "FOREST",
                                                                                                                               global::System.Reflection
@@ -627,7 +625,7 @@ namespace IL.FMOD
                                                                                                                               null),
                  value);
             // Keep in step with the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_FOREST>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_FOREST>(typeof(global::FMOD.PRESET)
                                                                                                                             .GetMethod(
                                                                                                                                 "FOREST",
                                                                                                                                 global::System.Reflection
@@ -650,7 +648,7 @@ namespace IL.FMOD
         {
             // The generic argument hook_CITY must be the hook type for this same method. Keep it
             // paired with the "CITY" string.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CITY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_CITY>(typeof(global::FMOD.PRESET)
                                                                                                                          .GetMethod(
                                                                                                                              "CITY",
                                                                                                                              global::System.Reflection
@@ -664,7 +662,7 @@ namespace IL.FMOD
                                                                                                                              null),
                  value);
             // Same lookup as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CITY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_CITY>(typeof(global::FMOD.PRESET)
                                                                                                                            .GetMethod(
                                                                                                                                "CITY",
                                                                                                                                global::System.Reflection
@@ -686,8 +684,8 @@ namespace IL.FMOD
         {
             // The lookup is repeated on each subscription, so a second += performs a second
             // reflection search for MOUNTAINS.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_MOUNTAINS>((global::System.Reflection
-                                                                                                                               .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_MOUNTAINS>(
+                                                                                                                               typeof(global::FMOD
                                                                                                                                                     .PRESET)
                                                       .GetMethod(
                                                           "MOUNTAINS",
@@ -699,8 +697,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Mirrors the add accessor's arguments exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_MOUNTAINS>((global::System.Reflection
-                                                                                                                                 .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_MOUNTAINS>(
+                                                                                                                                 typeof(global::FMOD
                                                                                                                                                       .PRESET)
                                                         .GetMethod(
                                                             "MOUNTAINS",
@@ -720,7 +718,7 @@ namespace IL.FMOD
         {
             // FlattenHierarchy is not set, so only a QUARRY declared on FMOD.PRESET itself is
             // considered, not one inherited from a base type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_QUARRY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_QUARRY>(typeof(global::FMOD.PRESET)
                                                                                                                          .GetMethod(
                                                                                                                              "QUARRY",
                                                                                                                              global::System.Reflection
@@ -734,7 +732,7 @@ namespace IL.FMOD
                                                                                                                              null),
                  value);
             // Same name, flags and signature as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_QUARRY>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_QUARRY>(typeof(global::FMOD.PRESET)
                                                                                                                            .GetMethod(
                                                                                                                                "QUARRY",
                                                                                                                                global::System.Reflection
@@ -756,7 +754,7 @@ namespace IL.FMOD
         {
             // The empty Type array means a PLAIN overload taking any argument is ignored. Only the
             // zero-argument form is rewritten.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PLAIN>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PLAIN>(typeof(global::FMOD.PRESET)
                                                                                                                         .GetMethod(
                                                                                                                             "PLAIN",
                                                                                                                             global::System.Reflection
@@ -770,7 +768,7 @@ namespace IL.FMOD
                                                                                                                             null),
                  value);
             // Must match the add lookup for removal to reach the modified method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PLAIN>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PLAIN>(typeof(global::FMOD.PRESET)
                                                                                                                           .GetMethod(
                                                                                                                               "PLAIN",
                                                                                                                               global::System.Reflection
@@ -790,10 +788,8 @@ namespace IL.FMOD
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator PARKINGLOT
         {
-            // The cast through object yields the MethodBase that Modify expects. A null lookup
-            // result stays null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PARKINGLOT>((global::System.Reflection
-                                                                                                                               .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_PARKINGLOT>(
+                                                                                                                               typeof(global::FMOD
                                                                                                                                                     .PRESET)
                                                       .GetMethod(
                                                           "PARKINGLOT",
@@ -805,8 +801,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Identical reflection arguments to the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PARKINGLOT>((global::System.Reflection
-                                                                                                                                 .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_PARKINGLOT>(
+                                                                                                                                 typeof(global::FMOD
                                                                                                                                                       .PRESET)
                                                         .GetMethod(
                                                             "PARKINGLOT",
@@ -826,8 +822,8 @@ namespace IL.FMOD
         {
             // The name string and the hook_SEWERPIPE type argument must refer to the same method.
             // Change them together.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_SEWERPIPE>((global::System.Reflection
-                                                                                                                              .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_SEWERPIPE>(
+                                                                                                                              typeof(global::FMOD
                                                                                                                                                    .PRESET)
                                                       .GetMethod(
                                                           "SEWERPIPE",
@@ -839,8 +835,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Keep in step with the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_SEWERPIPE>((global::System.Reflection
-                                                                                                                                .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_SEWERPIPE>(
+                                                                                                                                typeof(global::FMOD
                                                                                                                                                      .PRESET)
                                                         .GetMethod(
                                                             "SEWERPIPE",
@@ -861,8 +857,8 @@ namespace IL.FMOD
         {
             // Only the static, parameterless UNDERWATER matches, whatever its visibility. The name
             // is compared case-sensitively.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_UNDERWATER>((global::System.Reflection
-                                                                                                                               .MethodBase)(object)typeof(global::FMOD
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_UNDERWATER>(
+                                                                                                                               typeof(global::FMOD
                                                                                                                                                     .PRESET)
                                                       .GetMethod(
                                                           "UNDERWATER",
@@ -874,8 +870,8 @@ namespace IL.FMOD
                                                           new global::System.Type[] { }, null),
                      value);
             // Same lookup as the add accessor, so -= detaches from the modified method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_UNDERWATER>((global::System.Reflection
-                                                                                                                                 .MethodBase)(object)typeof(global::FMOD
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_UNDERWATER>(
+                                                                                                                                 typeof(global::FMOD
                                                                                                                                                       .PRESET)
                                                         .GetMethod(
                                                             "UNDERWATER",
@@ -900,7 +896,7 @@ namespace IL.FMOD
             // The empty Type array admits only a constructor with no parameters. If the type
             // declares no such constructor, GetConstructor yields null, and that null is what
             // Modify receives.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.PRESET.hook_ctor>(typeof(global::FMOD.PRESET)
                                                                                                                            .GetConstructor(
                                                                                                                                global::System.Reflection
                                                                                                                                          .BindingFlags
@@ -916,7 +912,7 @@ namespace IL.FMOD
             // Repeats the add lookup, Instance flag included. A lookup using Static instead would
             // not resolve the constructor that += modified, and the manipulator would stay
             // attached.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.PRESET)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.PRESET.hook_ctor>(typeof(global::FMOD.PRESET)
                                                                                                                              .GetConstructor(
                                                                                                                                  global::System.Reflection
                                                                                                                                            .BindingFlags

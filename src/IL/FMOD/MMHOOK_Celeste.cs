@@ -26,7 +26,7 @@ namespace IL.FMOD {
                 // The manipulator rewrites the method's body instead of wrapping calls to it.
                 HookEndpointManager.Modify<On.FMOD.Factory.hook_System_Create>(
                     typeof(global::FMOD.Factory).GetMethod("System_Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.System).MakeByRefType() }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // Removal repeats the add lookup instead of reusing a stored method, so both lookups
@@ -35,7 +35,7 @@ namespace IL.FMOD {
             remove {
                 HookEndpointManager.Unmodify<On.FMOD.Factory.hook_System_Create>(
                     typeof(global::FMOD.Factory).GetMethod("System_Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.System).MakeByRefType() }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -49,14 +49,14 @@ namespace IL.FMOD {
             add {
                 HookEndpointManager.Modify<On.FMOD.Factory.hook_FMOD_System_Create>(
                     typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr).MakeByRefType() }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // The IntPtr by-ref lookup must match the add accessor exactly.
             remove {
                 HookEndpointManager.Unmodify<On.FMOD.Factory.hook_FMOD_System_Create>(
                     typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr).MakeByRefType() }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -69,7 +69,7 @@ namespace IL.FMOD {
             add {
                 HookEndpointManager.Modify<On.FMOD.Factory.hook_ctor>(
                     typeof(global::FMOD.Factory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // The parameterless instance constructor is resolved again with the same flags as in
@@ -77,7 +77,7 @@ namespace IL.FMOD {
             remove {
                 HookEndpointManager.Unmodify<On.FMOD.Factory.hook_ctor>(
                     typeof(global::FMOD.Factory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -107,13 +107,13 @@ namespace On.FMOD {
             // matching shape, makes the lookup fail.
             add => HookEndpointManager.Add<hook_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
             // This remove repeats the add lookup exactly. Any edit to the name, flags or Type[]
             // has to be made in both accessors.
             remove => HookEndpointManager.Remove<hook_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -127,13 +127,13 @@ namespace On.FMOD {
             // null rather than throwing.
             add => HookEndpointManager.Add<hook_GetStats_refInt32_refInt32>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null),
-                (Delegate)value
+                value
             );
             // This must match the add accessor's two-Int32& list, or the remove targets the other
             // GetStats overload.
             remove => HookEndpointManager.Remove<hook_GetStats_refInt32_refInt32>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -156,13 +156,13 @@ namespace On.FMOD {
             // can be detoured independently.
             add => HookEndpointManager.Add<hook_GetStats_refInt32_refInt32_bool>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
             // Keep typeof(bool) here as in the add accessor, or the remove resolves the
             // two-argument overload.
             remove => HookEndpointManager.Remove<hook_GetStats_refInt32_refInt32_bool>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -184,13 +184,13 @@ namespace On.FMOD {
             // must call it with the six arguments for the original method to run at all.
             add => HookEndpointManager.Add<hook_FMOD_Memory_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
             // This resolves the same method as the add accessor. Only the name separates it from
             // Initialize.
             remove => HookEndpointManager.Remove<hook_FMOD_Memory_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -212,13 +212,13 @@ namespace On.FMOD {
             // instead of falling back to the other method.
             add => HookEndpointManager.Add<hook_FMOD_Memory_GetStats>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
             // This lookup must match the add accessor, whose parameter list is shared with
             // three-argument GetStats.
             remove => HookEndpointManager.Remove<hook_FMOD_Memory_GetStats>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace On.FMOD {
             add {
                 HookEndpointManager.Add<hook_ctor>(
                     typeof(global::FMOD.Memory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // The parameterless instance constructor is resolved again here, with the same flags
@@ -249,7 +249,7 @@ namespace On.FMOD {
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
                     typeof(global::FMOD.Memory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -280,12 +280,12 @@ namespace IL.FMOD {
             // methods.
             add => HookEndpointManager.Modify<On.FMOD.Memory.hook_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
             // This must stay in step with the add accessor and with the On event for Initialize.
             remove => HookEndpointManager.Unmodify<On.FMOD.Memory.hook_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -296,12 +296,12 @@ namespace IL.FMOD {
             // identical so the manipulator and the detour resolve the same method.
             add => HookEndpointManager.Modify<On.FMOD.Memory.hook_GetStats_refInt32_refInt32>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null),
-                (Delegate)value
+                value
             );
             // The two-Int32& list must match the add accessor.
             remove => HookEndpointManager.Unmodify<On.FMOD.Memory.hook_GetStats_refInt32_refInt32>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -312,12 +312,12 @@ namespace IL.FMOD {
             // the matching On event.
             add => HookEndpointManager.Modify<On.FMOD.Memory.hook_GetStats_refInt32_refInt32_bool>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
             // The three-parameter list, ending in bool, must match the add accessor.
             remove => HookEndpointManager.Unmodify<On.FMOD.Memory.hook_GetStats_refInt32_refInt32_bool>(
                 typeof(global::FMOD.Memory).GetMethod("GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -328,12 +328,12 @@ namespace IL.FMOD {
             // difference between the two manipulators.
             add => HookEndpointManager.Modify<On.FMOD.Memory.hook_FMOD_Memory_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
             // This must match the add accessor. It is distinguished from Initialize by name alone.
             remove => HookEndpointManager.Unmodify<On.FMOD.Memory.hook_FMOD_Memory_Initialize>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(int), typeof(global::FMOD.MEMORY_ALLOC_CALLBACK), typeof(global::FMOD.MEMORY_REALLOC_CALLBACK), typeof(global::FMOD.MEMORY_FREE_CALLBACK), typeof(global::FMOD.MEMORY_TYPE) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -344,12 +344,12 @@ namespace IL.FMOD {
             // selects FMOD_Memory_GetStats.
             add => HookEndpointManager.Modify<On.FMOD.Memory.hook_FMOD_Memory_GetStats>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
             // This must match the add accessor. It is distinguished from GetStats by name alone.
             remove => HookEndpointManager.Unmodify<On.FMOD.Memory.hook_FMOD_Memory_GetStats>(
                 typeof(global::FMOD.Memory).GetMethod("FMOD_Memory_GetStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -361,14 +361,14 @@ namespace IL.FMOD {
             add {
                 HookEndpointManager.Modify<On.FMOD.Memory.hook_ctor>(
                     typeof(global::FMOD.Memory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // The same parameterless instance constructor as in add.
             remove {
                 HookEndpointManager.Unmodify<On.FMOD.Memory.hook_ctor>(
                     typeof(global::FMOD.Memory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -398,13 +398,13 @@ namespace On.FMOD {
             // position, after the three FMOD enum and callback types, for the overload to match.
             add => HookEndpointManager.Add<hook_Initialize>(
                 typeof(global::FMOD.Debug).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(global::FMOD.DEBUG_MODE), typeof(global::FMOD.DEBUG_CALLBACK), typeof(string) }, null),
-                (Delegate)value
+                value
             );
             // The four-type list must stay identical to the add accessor for removal to reach the
             // same method.
             remove => HookEndpointManager.Remove<hook_Initialize>(
                 typeof(global::FMOD.Debug).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(global::FMOD.DEBUG_MODE), typeof(global::FMOD.DEBUG_CALLBACK), typeof(string) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -415,12 +415,12 @@ namespace On.FMOD {
             // the two lookups.
             add => HookEndpointManager.Add<hook_FMOD_Debug_Initialize>(
                 typeof(global::FMOD.Debug).GetMethod("FMOD_Debug_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(global::FMOD.DEBUG_MODE), typeof(global::FMOD.DEBUG_CALLBACK), typeof(string) }, null),
-                (Delegate)value
+                value
             );
             // Same lookup as the add accessor. Only the name differs from Initialize.
             remove => HookEndpointManager.Remove<hook_FMOD_Debug_Initialize>(
                 typeof(global::FMOD.Debug).GetMethod("FMOD_Debug_Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(global::FMOD.DEBUG_MODE), typeof(global::FMOD.DEBUG_CALLBACK), typeof(string) }, null),
-                (Delegate)value
+                value
             );
         }
         /// <summary>
@@ -442,14 +442,14 @@ namespace On.FMOD {
             add {
                 HookEndpointManager.Add<hook_ctor>(
                     typeof(global::FMOD.Debug).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
             // Same Instance flags and empty Type[] as add, so this resolves the same constructor.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
                     typeof(global::FMOD.Debug).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (Delegate)value
+                    value
                 );
             }
         }

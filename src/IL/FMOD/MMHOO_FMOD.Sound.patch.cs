@@ -22,12 +22,10 @@ public static class Sound {
     /// untouched.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator release {
-        // The explicit cast to MethodBase gives every event, including ctor with its
-        // ConstructorInfo, the same argument type for Modify. The name string, not the event name,
-        // decides what is looked up.
+        // The name string, not the event name, decides what is looked up.
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_release>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "release",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -41,7 +39,7 @@ public static class Sound {
         // the same body is a different delegate.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_release>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "release",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -62,7 +60,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getSystemObject {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getSystemObject>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSystemObject",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -73,7 +71,7 @@ public static class Sound {
             );
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getSystemObject>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSystemObject",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -93,7 +91,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator @lock {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_lock>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "lock",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -113,7 +111,7 @@ public static class Sound {
         // remove pointing at another overload or at nothing.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_lock>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "lock",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -139,7 +137,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator unlock {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_unlock>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "unlock",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -155,7 +153,7 @@ public static class Sound {
             );
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_unlock>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "unlock",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -179,7 +177,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setDefaults {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setDefaults>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setDefaults",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -190,7 +188,7 @@ public static class Sound {
             );
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_setDefaults>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setDefaults",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -209,7 +207,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getDefaults {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getDefaults>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getDefaults",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -221,7 +219,7 @@ public static class Sound {
             );
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getDefaults>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getDefaults",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -241,7 +239,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator set3DMinMaxDistance {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_set3DMinMaxDistance>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "set3DMinMaxDistance",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -254,7 +252,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_set3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "set3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -272,7 +270,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator get3DMinMaxDistance {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_get3DMinMaxDistance>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "get3DMinMaxDistance",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -287,7 +285,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_get3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "get3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -307,7 +305,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator set3DConeSettings {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_set3DConeSettings>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "set3DConeSettings",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -320,7 +318,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_set3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "set3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -338,7 +336,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator get3DConeSettings {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_get3DConeSettings>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "get3DConeSettings",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -355,7 +353,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_get3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "get3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -379,7 +377,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_set3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "set3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -394,7 +392,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_set3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "set3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -416,7 +414,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_get3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "get3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -432,7 +430,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_get3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "get3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -454,7 +452,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getSubSound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getSubSound>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSubSound",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -467,7 +465,7 @@ public static class Sound {
         // Same int and by-reference Sound as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getSubSound>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSubSound",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -487,7 +485,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_getSubSoundParent>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getSubSoundParent",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -500,7 +498,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getSubSoundParent>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getSubSoundParent",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -519,7 +517,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getName {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getName>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getName",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -533,7 +531,7 @@ public static class Sound {
         // Same StringBuilder and int as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getName>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getName",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -553,7 +551,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getLength {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getLength>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getLength",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -567,7 +565,7 @@ public static class Sound {
         // Same two entries as add, ByRef on the first only.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getLength>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getLength",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -588,7 +586,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getFormat {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getFormat>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getFormat",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -605,7 +603,7 @@ public static class Sound {
         // Same four by-reference entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getFormat>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getFormat",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -628,7 +626,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getNumSubSounds {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getNumSubSounds>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getNumSubSounds",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -641,7 +639,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getNumSubSounds>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getNumSubSounds",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -659,7 +657,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getNumTags {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getNumTags>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getNumTags",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -673,7 +671,7 @@ public static class Sound {
         // Same two by-reference ints as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getNumTags>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getNumTags",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -694,7 +692,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getTag {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getTag>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getTag",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -708,7 +706,7 @@ public static class Sound {
         // Same three entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getTag>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getTag",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -728,7 +726,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getOpenState {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getOpenState>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getOpenState",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -745,7 +743,7 @@ public static class Sound {
         // Same four by-reference entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getOpenState>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getOpenState",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -768,7 +766,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator readData {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_readData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "readData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -784,7 +782,7 @@ public static class Sound {
         // Same three entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_readData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "readData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -806,7 +804,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator seekData {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_seekData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "seekData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -818,7 +816,7 @@ public static class Sound {
         // Same single uint as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_seekData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "seekData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -836,7 +834,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setSoundGroup {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setSoundGroup>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setSoundGroup",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -849,7 +847,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_setSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "setSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -867,7 +865,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getSoundGroup {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getSoundGroup>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSoundGroup",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -880,7 +878,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -899,7 +897,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_getNumSyncPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getNumSyncPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -912,7 +910,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getNumSyncPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getNumSyncPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -929,7 +927,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getSyncPoint {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getSyncPoint>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSyncPoint",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -943,7 +941,7 @@ public static class Sound {
         // Same int and by-reference IntPtr as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getSyncPoint>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getSyncPoint",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -965,7 +963,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_getSyncPointInfo>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getSyncPointInfo",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -984,7 +982,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getSyncPointInfo>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getSyncPointInfo",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1008,7 +1006,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator addSyncPoint {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_addSyncPoint>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "addSyncPoint",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1026,7 +1024,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_addSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "addSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1050,7 +1048,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_deleteSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "deleteSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1063,7 +1061,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_deleteSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "deleteSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1080,7 +1078,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setMode {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1092,7 +1090,7 @@ public static class Sound {
         // Same single MODE as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_setMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1110,7 +1108,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getMode {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1122,7 +1120,7 @@ public static class Sound {
         // Same by-reference MODE as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1139,7 +1137,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setLoopCount {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setLoopCount>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setLoopCount",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1151,7 +1149,7 @@ public static class Sound {
         // Same single int as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_setLoopCount>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setLoopCount",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1168,7 +1166,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getLoopCount {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getLoopCount>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getLoopCount",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1180,7 +1178,7 @@ public static class Sound {
         // Same by-reference int as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getLoopCount>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getLoopCount",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1199,7 +1197,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setLoopPoints {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setLoopPoints>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setLoopPoints",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1217,7 +1215,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_setLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "setLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1241,7 +1239,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getLoopPoints {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getLoopPoints>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getLoopPoints",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1259,7 +1257,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1283,7 +1281,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_getMusicNumChannels>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getMusicNumChannels",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1296,7 +1294,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getMusicNumChannels>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getMusicNumChannels",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1315,7 +1313,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_setMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "setMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1328,7 +1326,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_setMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "setMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1347,7 +1345,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_getMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1360,7 +1358,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1377,7 +1375,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setMusicSpeed {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setMusicSpeed>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setMusicSpeed",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1390,7 +1388,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_setMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "setMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1407,7 +1405,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getMusicSpeed {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getMusicSpeed>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getMusicSpeed",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1420,7 +1418,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_getMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "getMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1437,7 +1435,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator setUserData {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_setUserData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setUserData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1449,7 +1447,7 @@ public static class Sound {
         // Same single IntPtr as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_setUserData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "setUserData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1466,7 +1464,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator getUserData {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_getUserData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getUserData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1478,7 +1476,7 @@ public static class Sound {
         // Same by-reference IntPtr as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_getUserData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "getUserData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1500,7 +1498,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Release",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1513,7 +1511,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Release",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1532,7 +1530,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSystemObject>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSystemObject",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1548,7 +1546,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSystemObject>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSystemObject",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1569,7 +1567,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Sound_Lock {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_FMOD_Sound_Lock>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_Lock",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -1590,7 +1588,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Lock>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Lock",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1618,7 +1616,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Unlock>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Unlock",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1637,7 +1635,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Unlock>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Unlock",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1662,7 +1660,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetDefaults>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetDefaults",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1677,7 +1675,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetDefaults>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetDefaults",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1698,7 +1696,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetDefaults>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetDefaults",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1715,7 +1713,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetDefaults>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetDefaults",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1737,7 +1735,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Set3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1752,7 +1750,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Set3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1772,7 +1770,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Get3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1789,7 +1787,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Get3DMinMaxDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DMinMaxDistance",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1811,7 +1809,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Set3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1829,7 +1827,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Set3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1852,7 +1850,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Get3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1870,7 +1868,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Get3DConeSettings>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DConeSettings",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1894,7 +1892,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Set3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1911,7 +1909,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Set3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Set3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1934,7 +1932,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_Get3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1951,7 +1949,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_Get3DCustomRolloff>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_Get3DCustomRolloff",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1974,7 +1972,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSubSound>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSubSound",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -1991,7 +1989,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSubSound>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSubSound",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2014,7 +2012,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSubSoundParent>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSubSoundParent",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2030,7 +2028,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSubSoundParent>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSubSoundParent",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2053,7 +2051,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetName>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetName",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2070,7 +2068,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetName>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetName",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2093,7 +2091,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetLength>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLength",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2110,7 +2108,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetLength>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLength",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2133,7 +2131,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetFormat>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetFormat",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2152,7 +2150,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetFormat>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetFormat",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2177,7 +2175,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetNumSubSounds>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumSubSounds",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2192,7 +2190,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetNumSubSounds>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumSubSounds",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2212,7 +2210,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetNumTags>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumTags",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2229,7 +2227,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetNumTags>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumTags",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2251,7 +2249,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Sound_GetTag {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_FMOD_Sound_GetTag>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_GetTag",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -2268,7 +2266,7 @@ public static class Sound {
         // Same four entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetTag>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_GetTag",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -2292,7 +2290,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetOpenState>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetOpenState",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2311,7 +2309,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetOpenState>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetOpenState",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2336,7 +2334,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_ReadData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_ReadData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2354,7 +2352,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_ReadData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_ReadData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2376,7 +2374,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Sound_SeekData {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_FMOD_Sound_SeekData>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_SeekData",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -2389,7 +2387,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SeekData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SeekData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2409,7 +2407,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2424,7 +2422,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2445,7 +2443,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2461,7 +2459,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSoundGroup>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSoundGroup",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2482,7 +2480,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetNumSyncPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumSyncPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2497,7 +2495,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetNumSyncPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetNumSyncPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2517,7 +2515,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2534,7 +2532,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2558,7 +2556,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetSyncPointInfo>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSyncPointInfo",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2578,7 +2576,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetSyncPointInfo>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetSyncPointInfo",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2604,7 +2602,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_AddSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_AddSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2623,7 +2621,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_AddSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_AddSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2648,7 +2646,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_DeleteSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_DeleteSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2663,7 +2661,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_DeleteSyncPoint>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_DeleteSyncPoint",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2683,7 +2681,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetMode>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMode",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2698,7 +2696,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetMode>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMode",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2717,7 +2715,7 @@ public static class Sound {
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Sound_GetMode {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_FMOD_Sound_GetMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_GetMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -2731,7 +2729,7 @@ public static class Sound {
         // Same two entries as add.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetMode>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                typeof(global::FMOD.Sound).GetMethod(
                     "FMOD_Sound_GetMode",
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
@@ -2752,7 +2750,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetLoopCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetLoopCount",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2765,7 +2763,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetLoopCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetLoopCount",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2783,7 +2781,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetLoopCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLoopCount",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2798,7 +2796,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetLoopCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLoopCount",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2819,7 +2817,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2838,7 +2836,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2864,7 +2862,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2883,7 +2881,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetLoopPoints>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetLoopPoints",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2907,7 +2905,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicNumChannels>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicNumChannels",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2922,7 +2920,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicNumChannels>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicNumChannels",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2942,7 +2940,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2957,7 +2955,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2977,7 +2975,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -2992,7 +2990,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicChannelVolume>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicChannelVolume",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3012,7 +3010,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3025,7 +3023,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3043,7 +3041,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3058,7 +3056,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetMusicSpeed>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetMusicSpeed",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3079,7 +3077,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_SetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetUserData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3094,7 +3092,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_SetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_SetUserData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3114,7 +3112,7 @@ public static class Sound {
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.FMOD.Sound.hook_FMOD_Sound_GetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetUserData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3130,7 +3128,7 @@ public static class Sound {
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.FMOD.Sound.hook_FMOD_Sound_GetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetMethod(
+                    typeof(global::FMOD.Sound).GetMethod(
                         "FMOD_Sound_GetUserData",
                         global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.NonPublic |
@@ -3150,11 +3148,9 @@ public static class Sound {
     /// static initializer is never a candidate.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-        // The ConstructorInfo goes through the same MethodBase cast as the method events, so
-        // Modify receives one argument type for both.
         add =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.Sound.hook_ctor>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetConstructor(
+                typeof(global::FMOD.Sound).GetConstructor(
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
                     global::System.Reflection.BindingFlags.Instance, null,
@@ -3165,7 +3161,7 @@ public static class Sound {
         // Same Instance flag and single IntPtr as add, so Unmodify receives the same constructor.
         remove =>
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.Sound.hook_ctor>(
-                (global::System.Reflection.MethodBase)typeof(global::FMOD.Sound).GetConstructor(
+                typeof(global::FMOD.Sound).GetConstructor(
                     global::System.Reflection.BindingFlags.Public |
                     global::System.Reflection.BindingFlags.NonPublic |
                     global::System.Reflection.BindingFlags.Instance, null,

@@ -31,10 +31,10 @@ namespace IL.FMOD {
             // if no parameterless instance method named "release" exists. The hook_release type
             // argument is the On-side delegate for the same method, imported by the using static
             // directive.
-            add => HookEndpointManager.Modify<hook_release>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            add => HookEndpointManager.Modify<hook_release>(typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             // This must resolve the same MethodBase as the add lookup, so the name, flags and
             // parameter types are repeated exactly.
-            remove => HookEndpointManager.Unmodify<hook_release>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_release>(typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         /// <summary>
@@ -45,9 +45,9 @@ namespace IL.FMOD {
             // Only the VECTOR is passed by reference; the two floats are by value. GetMethod
             // compares ref-ness exactly, so typeof(float) and typeof(float).MakeByRefType() select
             // different overloads.
-            add => HookEndpointManager.Modify<hook_set3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null)), value);
+            add => HookEndpointManager.Modify<hook_set3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null), value);
             // Same lookup as the add accessor: VECTOR by reference, two floats by value.
-            remove => HookEndpointManager.Unmodify<hook_set3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_set3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -57,9 +57,9 @@ namespace IL.FMOD {
         {
             // Unlike set3DAttributes, all three parameters are by reference, so every entry uses
             // MakeByRefType. Dropping one makes GetMethod return null.
-            add => HookEndpointManager.Modify<hook_get3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_get3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null), value);
             // Same lookup as the add accessor, with all three parameters by reference.
-            remove => HookEndpointManager.Unmodify<hook_get3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_get3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace IL.FMOD {
         {
             // REVERB_PROPERTIES is passed by reference. The array has one entry, so an overload
             // with extra parameters is not matched.
-            add => HookEndpointManager.Modify<hook_setProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_setProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_setProperties>(typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_setProperties>(typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace IL.FMOD {
         {
             // getProperties has the same one by-reference parameter as setProperties; only the
             // name tells the two apart.
-            add => HookEndpointManager.Modify<hook_getProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_getProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_getProperties>(typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_getProperties>(typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -91,8 +91,8 @@ namespace IL.FMOD {
         {
             // setActive takes bool by value, while getActive takes it by reference. The two
             // lookups differ only by MakeByRefType.
-            add => HookEndpointManager.Modify<hook_setActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_setActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null)), value);
+            add => HookEndpointManager.Modify<hook_setActive>(typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_setActive>(typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -101,8 +101,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator getActive
         {
             // The bool is by reference here; typeof(bool) alone would not find getActive.
-            add => HookEndpointManager.Modify<hook_getActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_getActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_getActive>(typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_getActive>(typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator setUserData
         {
             // User data is a raw IntPtr passed by value; the getter takes it by reference.
-            add => HookEndpointManager.Modify<hook_setUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_setUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Modify<hook_setUserData>(typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_setUserData>(typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator getUserData
         {
             // IntPtr by reference, matching the out-style getter.
-            add => HookEndpointManager.Modify<hook_getUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_getUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_getUserData>(typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_getUserData>(typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr).MakeByRefType()}, null), value);
         }
 
 
@@ -134,9 +134,9 @@ namespace IL.FMOD {
             // The native entry points are static and take the handle as an explicit first IntPtr.
             // This lookup therefore uses BindingFlags.Static and one more leading parameter than
             // the instance wrapper. With Instance flags, GetMethod would return null.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Release>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Release>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
             // Static flags and the single IntPtr handle, as in the add lookup.
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Release>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Release>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace IL.FMOD {
         {
             // The handle comes first, then the same parameters as set3DAttributes: VECTOR by
             // reference and two floats by value.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Set3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Set3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null), value);
             // Same four-entry signature as the add accessor.
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Set3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Set3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float),typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -157,9 +157,9 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_Get3DAttributes
         {
             // Four parameters: the handle by value, and the vector and both floats by reference.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Get3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_Get3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null), value);
             // Same four-entry signature as the add accessor.
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Get3DAttributes>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_Get3DAttributes>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.VECTOR).MakeByRefType(),typeof(float).MakeByRefType(),typeof(float).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -168,8 +168,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_SetProperties
         {
             // The handle by value, then REVERB_PROPERTIES by reference.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetProperties>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetProperties>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -178,8 +178,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_GetProperties
         {
             // Same shape as FMOD_Reverb3D_SetProperties; the two lookups differ only by name.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetProperties>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetProperties>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetProperties>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -188,8 +188,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_SetActive
         {
             // The handle and the bool, both by value.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool)}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool)}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetActive>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetActive>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -198,8 +198,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_GetActive
         {
             // The handle by value, and the bool by reference.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetActive>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetActive>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetActive>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(bool).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -208,8 +208,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_SetUserData
         {
             // Two IntPtrs by value: the handle first, then the user data.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr)}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_SetUserData>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr)}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_SetUserData>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr)}, null), value);
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Reverb3D_GetUserData
         {
             // The handle by value, and the user-data IntPtr by reference.
-            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr).MakeByRefType()}, null)), value);
-            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetUserData>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr).MakeByRefType()}, null)), value);
+            add => HookEndpointManager.Modify<hook_FMOD_Reverb3D_GetUserData>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<hook_FMOD_Reverb3D_GetUserData>(typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(IntPtr),typeof(IntPtr).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -229,9 +229,9 @@ namespace IL.FMOD {
         {
             // The constructor taking one IntPtr, found with GetConstructor and Instance flags. A
             // parameterless constructor is not matched.
-            add => HookEndpointManager.Modify<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Modify<hook_ctor>(typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
             // Must match the add lookup so that the same constructor is unmodified.
-            remove => HookEndpointManager.Unmodify<hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null)), value);
+            remove => HookEndpointManager.Unmodify<hook_ctor>(typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(IntPtr)}, null), value);
         }
 
     }

@@ -27,9 +27,9 @@ namespace IL.FMOD {
         {
             // NativeToBuilder is static and takes (StringBuilder, IntPtr) in that order. An array
             // in the reverse order matches nothing.
-            add => HookEndpointManager.Modify<On.FMOD.StringMarshalHelper.hook_NativeToBuilder>((global::System.Reflection.MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(StringBuilder),typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Modify<On.FMOD.StringMarshalHelper.hook_NativeToBuilder>(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(StringBuilder),typeof(IntPtr)}, null), value);
             // Same static lookup as the add accessor.
-            remove => HookEndpointManager.Unmodify<On.FMOD.StringMarshalHelper.hook_NativeToBuilder>((global::System.Reflection.MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(StringBuilder),typeof(IntPtr)}, null)), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.StringMarshalHelper.hook_NativeToBuilder>(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(StringBuilder),typeof(IntPtr)}, null), value);
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The empty Type array selects only the parameterless instance constructor.
-            add => HookEndpointManager.Modify<On.FMOD.StringMarshalHelper.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
-            remove => HookEndpointManager.Unmodify<On.FMOD.StringMarshalHelper.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            add => HookEndpointManager.Modify<On.FMOD.StringMarshalHelper.hook_ctor>(typeof(global::FMOD.StringMarshalHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.FMOD.StringMarshalHelper.hook_ctor>(typeof(global::FMOD.StringMarshalHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
     }

@@ -14,13 +14,13 @@ namespace IL.FMOD {
                 // and both visibilities but not Instance, so only static members can match,
                 // whether public or not. The generic argument is the On-side hook delegate type
                 // for this same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareChannels>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareChannels>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int)}, null), value);
             }
             // The remove accessor must resolve the same method with the same hook type argument as
             // add. It must also be given the same manipulator delegate, or it will not take off
             // the modification made earlier.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareChannels>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareChannels>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int)}, null), value);
             }
         }
         
@@ -33,10 +33,10 @@ namespace IL.FMOD {
             add {
                 // Any edit to this type array must be copied into the remove accessor below, or
                 // add and remove will target different methods.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareChannels>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareChannels>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareChannels>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareChannels>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareChannels", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType()}, null), value);
             }
         }
         
@@ -47,10 +47,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_SetSoftwareFormat {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareFormat>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareFormat>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareFormat>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetSoftwareFormat>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(int)}, null), value);
             }
         }
         
@@ -60,10 +60,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetSoftwareFormat {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareFormat>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareFormat>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareFormat>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetSoftwareFormat>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetSoftwareFormat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
         }
         
@@ -73,10 +73,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_SetDSPBufferSize {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetDSPBufferSize>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetDSPBufferSize>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetDSPBufferSize>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetDSPBufferSize>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int)}, null), value);
             }
         }
         
@@ -85,10 +85,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetDSPBufferSize {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetDSPBufferSize>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetDSPBufferSize>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetDSPBufferSize>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetDSPBufferSize>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPBufferSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
         }
         
@@ -102,10 +102,10 @@ namespace IL.FMOD {
             add {
                 // With eight entries this is the longest type array in the file, and the one most
                 // easily left out of step with the remove accessor below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetFileSystem>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK), typeof(global::FMOD.FILE_ASYNCREADCALLBACK), typeof(global::FMOD.FILE_ASYNCCANCELCALLBACK), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetFileSystem>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK), typeof(global::FMOD.FILE_ASYNCREADCALLBACK), typeof(global::FMOD.FILE_ASYNCCANCELCALLBACK), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetFileSystem>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK), typeof(global::FMOD.FILE_ASYNCREADCALLBACK), typeof(global::FMOD.FILE_ASYNCCANCELCALLBACK), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetFileSystem>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK), typeof(global::FMOD.FILE_ASYNCREADCALLBACK), typeof(global::FMOD.FILE_ASYNCCANCELCALLBACK), typeof(int)}, null), value);
             }
         }
         
@@ -116,10 +116,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_AttachFileSystem {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_AttachFileSystem>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_AttachFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_AttachFileSystem>(typeof(global::FMOD.System).GetMethod("FMOD_System_AttachFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_AttachFileSystem>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_AttachFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_AttachFileSystem>(typeof(global::FMOD.System).GetMethod("FMOD_System_AttachFileSystem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.FILE_OPENCALLBACK), typeof(global::FMOD.FILE_CLOSECALLBACK), typeof(global::FMOD.FILE_READCALLBACK), typeof(global::FMOD.FILE_SEEKCALLBACK)}, null), value);
             }
         }
         
@@ -129,10 +129,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_SetPluginPath {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetPluginPath>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetPluginPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[])}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetPluginPath>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetPluginPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[])}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetPluginPath>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetPluginPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[])}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetPluginPath>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetPluginPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[])}, null), value);
             }
         }
         
@@ -143,10 +143,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_LoadPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_LoadPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LoadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[]), typeof(uint).MakeByRefType(), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_LoadPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_LoadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[]), typeof(uint).MakeByRefType(), typeof(uint)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_LoadPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LoadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[]), typeof(uint).MakeByRefType(), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_LoadPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_LoadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(byte[]), typeof(uint).MakeByRefType(), typeof(uint)}, null), value);
             }
         }
         
@@ -157,10 +157,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_UnloadPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_UnloadPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_UnloadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_UnloadPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_UnloadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_UnloadPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_UnloadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_UnloadPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_UnloadPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
             }
         }
         
@@ -170,10 +170,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetNumNestedPlugins {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNumNestedPlugins>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumNestedPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNumNestedPlugins>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumNestedPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNumNestedPlugins>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumNestedPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNumNestedPlugins>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumNestedPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int).MakeByRefType()}, null), value);
             }
         }
         
@@ -183,10 +183,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetNestedPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNestedPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNestedPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNestedPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNestedPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNestedPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNestedPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNestedPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNestedPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
         }
         
@@ -196,10 +196,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetNumPlugins {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNumPlugins>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetNumPlugins>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNumPlugins>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetNumPlugins>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetNumPlugins", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int).MakeByRefType()}, null), value);
             }
         }
         
@@ -210,10 +210,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetPluginHandle {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetPluginHandle>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetPluginHandle>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetPluginHandle>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetPluginHandle>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.PLUGINTYPE), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
         }
         
@@ -223,10 +223,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetPluginInfo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetPluginInfo>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginInfo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::FMOD.PLUGINTYPE).MakeByRefType(), typeof(global::System.IntPtr), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetPluginInfo>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginInfo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::FMOD.PLUGINTYPE).MakeByRefType(), typeof(global::System.IntPtr), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetPluginInfo>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginInfo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::FMOD.PLUGINTYPE).MakeByRefType(), typeof(global::System.IntPtr), typeof(int), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetPluginInfo>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetPluginInfo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::FMOD.PLUGINTYPE).MakeByRefType(), typeof(global::System.IntPtr), typeof(int), typeof(uint).MakeByRefType()}, null), value);
             }
         }
         
@@ -236,10 +236,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_CreateDSPByPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_CreateDSPByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateDSPByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_CreateDSPByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateDSPByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_CreateDSPByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateDSPByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_CreateDSPByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateDSPByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
             }
         }
         
@@ -249,10 +249,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_SetOutputByPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetOutputByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_SetOutputByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetOutputByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_SetOutputByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint)}, null), value);
             }
         }
         
@@ -261,10 +261,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetOutputByPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetOutputByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetOutputByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetOutputByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetOutputByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetOutputByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint).MakeByRefType()}, null), value);
             }
         }
         
@@ -274,10 +274,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_GetDSPInfoByPlugin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetDSPInfoByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPInfoByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_GetDSPInfoByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPInfoByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetDSPInfoByPlugin>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPInfoByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_GetDSPInfoByPlugin>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetDSPInfoByPlugin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(uint), typeof(global::System.IntPtr).MakeByRefType()}, null), value);
             }
         }
         
@@ -287,10 +287,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_RegisterDSP {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_RegisterDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RegisterDSP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_RegisterDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_RegisterDSP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(), typeof(uint).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_RegisterDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RegisterDSP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(), typeof(uint).MakeByRefType()}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_RegisterDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_RegisterDSP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(), typeof(uint).MakeByRefType()}, null), value);
             }
         }
         
@@ -300,10 +300,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_System_Init {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_Init>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.INITFLAGS), typeof(global::System.IntPtr)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_Init>(typeof(global::FMOD.System).GetMethod("FMOD_System_Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.INITFLAGS), typeof(global::System.IntPtr)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_Init>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.INITFLAGS), typeof(global::System.IntPtr)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_Init>(typeof(global::FMOD.System).GetMethod("FMOD_System_Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr), typeof(int), typeof(global::FMOD.INITFLAGS), typeof(global::System.IntPtr)}, null), value);
             }
         }
         
@@ -316,10 +316,10 @@ namespace IL.FMOD {
                 // Like every add accessor in this class, this one leaves duplicate handling to
                 // HookEndpointManager. Nothing here checks whether the same manipulator was
                 // already added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_Close>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.System.hook_FMOD_System_Close>(typeof(global::FMOD.System).GetMethod("FMOD_System_Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_Close>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.System.hook_FMOD_System_Close>(typeof(global::FMOD.System).GetMethod("FMOD_System_Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::System.IntPtr)}, null), value);
             }
         }
     }

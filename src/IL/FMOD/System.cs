@@ -21,7 +21,7 @@ namespace IL.FMOD
             // lookup runs again on every subscription, and it searches only instance methods,
             // public or not. The StringBuilder and int must stay in this order.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getPluginInfo>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getPluginInfo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getPluginInfo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.PLUGINTYPE).MakeByRefType(),
@@ -35,7 +35,7 @@ namespace IL.FMOD
             // The value is passed on unchanged, so keep the delegate that was added and hand that
             // same one back.
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getPluginInfo>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getPluginInfo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getPluginInfo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.PLUGINTYPE).MakeByRefType(),
@@ -55,13 +55,13 @@ namespace IL.FMOD
             // This takes a plain uint. The getOutputByPlugin lookup below differs only by the
             // by-ref marker, which is what keeps the two apart.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_setOutputByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_setOutputByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                 }, null),
@@ -72,13 +72,13 @@ namespace IL.FMOD
         {
             // The uint is by-ref here, unlike setOutputByPlugin.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getOutputByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getOutputByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getOutputByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                 }, null),
@@ -90,14 +90,14 @@ namespace IL.FMOD
             // The DSP is matched as a by-ref parameter. Dropping MakeByRefType would make this
             // lookup fail.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_createDSPByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("createDSPByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("createDSPByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.DSP).MakeByRefType(),
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_createDSPByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("createDSPByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("createDSPByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.DSP).MakeByRefType(),
@@ -109,14 +109,14 @@ namespace IL.FMOD
         {
             // The IntPtr is by-ref, so the match is on IntPtr&, not IntPtr.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getDSPInfoByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getDSPInfoByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getDSPInfoByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(IntPtr).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getDSPInfoByPlugin>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getDSPInfoByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getDSPInfoByPlugin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(IntPtr).MakeByRefType()
@@ -128,14 +128,14 @@ namespace IL.FMOD
         {
             // The DSP_DESCRIPTION struct and the uint are both matched as by-ref parameters.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_registerDSP>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("registerDSP", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("registerDSP", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(),
                     typeof(uint).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_registerDSP>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("registerDSP", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("registerDSP", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.DSP_DESCRIPTION).MakeByRefType(),
                     typeof(uint).MakeByRefType()
@@ -148,7 +148,7 @@ namespace IL.FMOD
             // INITFLAGS is matched by the enum type itself, not by its underlying integer type.
             // Writing typeof(int) in its place would find nothing.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_init>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.INITFLAGS),
@@ -156,7 +156,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_init>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("init", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.INITFLAGS),
@@ -170,12 +170,12 @@ namespace IL.FMOD
             // An empty array matches only an overload with no parameters. Passing null in its
             // place makes GetMethod throw instead of searching.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_close>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("close", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("close", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_close>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("close", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("close", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
@@ -185,12 +185,12 @@ namespace IL.FMOD
         {
             // Parameterless like close, so the empty array is what selects it.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_update>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_update>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
@@ -201,7 +201,7 @@ namespace IL.FMOD
             // All values here are matched by value. getSpeakerPosition takes the same SPEAKER
             // first but marks the rest by-ref.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_setSpeakerPosition>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKER),
                     typeof(float),
@@ -210,7 +210,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_setSpeakerPosition>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKER),
                     typeof(float),
@@ -226,7 +226,7 @@ namespace IL.FMOD
             // MakeByRefType. A plain typeof(float) would match nothing. The trailing comma after
             // the last entry is only syntax and does not affect matching.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getSpeakerPosition>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKER),
                     typeof(float).MakeByRefType(),
@@ -235,7 +235,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getSpeakerPosition>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getSpeakerPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKER),
                     typeof(float).MakeByRefType(),
@@ -250,14 +250,14 @@ namespace IL.FMOD
             // TIMEUNIT is matched as its enum type. getStreamBufferSize below marks both entries
             // by-ref.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_setStreamBufferSize>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.TIMEUNIT)
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_setStreamBufferSize>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("setStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("setStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint),
                     typeof(global::FMOD.TIMEUNIT)
@@ -268,14 +268,14 @@ namespace IL.FMOD
         public static event ILContext.Manipulator getStreamBufferSize
         {
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getStreamBufferSize>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                     typeof(global::FMOD.TIMEUNIT).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getStreamBufferSize>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getStreamBufferSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                     typeof(global::FMOD.TIMEUNIT).MakeByRefType()
@@ -288,7 +288,7 @@ namespace IL.FMOD
             // All three parameters are float, so matching depends only on the count. A change in
             // their meaning or order would go unnoticed here.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_set3DSettings>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float),
                     typeof(float),
@@ -296,7 +296,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_set3DSettings>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float),
                     typeof(float),
@@ -309,7 +309,7 @@ namespace IL.FMOD
         {
             // These are the by-ref counterparts of set3DSettings, again three of the same type.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_get3DSettings>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float).MakeByRefType(),
                     typeof(float).MakeByRefType(),
@@ -317,7 +317,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_get3DSettings>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DSettings", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float).MakeByRefType(),
                     typeof(float).MakeByRefType(),
@@ -330,13 +330,13 @@ namespace IL.FMOD
         {
             // A single int matched by value. The getter below matches the same int by-ref.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_set3DNumListeners>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int)
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_set3DNumListeners>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int)
                 }, null),
@@ -346,13 +346,13 @@ namespace IL.FMOD
         public static event ILContext.Manipulator get3DNumListeners
         {
             add => HookEndpointManager.Modify<On.FMOD.System.hook_get3DNumListeners>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_get3DNumListeners>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DNumListeners", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType()
                 }, null),
@@ -363,7 +363,7 @@ namespace IL.FMOD
         {
             // The int is matched by value and the four VECTOR structs by-ref.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_set3DListenerAttributes>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
@@ -373,7 +373,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_set3DListenerAttributes>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
@@ -389,7 +389,7 @@ namespace IL.FMOD
             // Ref and out both become by-ref types, so this list is the same as the one for
             // set3DListenerAttributes. Only the name tells the two apart.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_get3DListenerAttributes>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
@@ -399,7 +399,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_get3DListenerAttributes>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("get3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("get3DListenerAttributes", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
@@ -415,13 +415,13 @@ namespace IL.FMOD
             // The delegate type must be CB_3D_ROLLOFFCALLBACK itself. Another delegate type with
             // the same shape does not match.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_set3DRolloffCallback>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DRolloffCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DRolloffCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.CB_3D_ROLLOFFCALLBACK)
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_set3DRolloffCallback>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("set3DRolloffCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("set3DRolloffCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.CB_3D_ROLLOFFCALLBACK)
                 }, null),
@@ -433,12 +433,12 @@ namespace IL.FMOD
             // Attaching here does not affect mixerResume. Each has its own event and its own
             // lookup.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_mixerSuspend>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("mixerSuspend", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("mixerSuspend", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_mixerSuspend>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("mixerSuspend", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("mixerSuspend", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
@@ -447,12 +447,12 @@ namespace IL.FMOD
         public static event ILContext.Manipulator mixerResume
         {
             add => HookEndpointManager.Modify<On.FMOD.System.hook_mixerResume>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("mixerResume", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("mixerResume", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_mixerResume>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("mixerResume", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("mixerResume", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                 }, null),
                 value);
@@ -464,7 +464,7 @@ namespace IL.FMOD
             // SPEAKERMODE entries have the same type, so the list cannot tell if their roles were
             // swapped.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getDefaultMixMatrix>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getDefaultMixMatrix", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getDefaultMixMatrix", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKERMODE),
                     typeof(global::FMOD.SPEAKERMODE),
@@ -473,7 +473,7 @@ namespace IL.FMOD
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getDefaultMixMatrix>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getDefaultMixMatrix", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getDefaultMixMatrix", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKERMODE),
                     typeof(global::FMOD.SPEAKERMODE),
@@ -487,14 +487,14 @@ namespace IL.FMOD
         {
             // SPEAKERMODE is matched by value and the int by-ref.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getSpeakerModeChannels>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getSpeakerModeChannels", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getSpeakerModeChannels", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKERMODE),
                     typeof(int).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getSpeakerModeChannels>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getSpeakerModeChannels", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getSpeakerModeChannels", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::FMOD.SPEAKERMODE),
                     typeof(int).MakeByRefType()
@@ -506,13 +506,13 @@ namespace IL.FMOD
         {
             // The uint is by-ref, matching an out or ref parameter.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getVersion>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getVersion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getVersion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getVersion>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getVersion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getVersion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(uint).MakeByRefType(),
                 }, null),
@@ -523,13 +523,13 @@ namespace IL.FMOD
         {
             // The IntPtr is by-ref, so only an overload taking IntPtr& matches.
             add => HookEndpointManager.Modify<On.FMOD.System.hook_getOutputHandle>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getOutputHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getOutputHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr).MakeByRefType()
                 }, null),
                 value);
             remove => HookEndpointManager.Unmodify<On.FMOD.System.hook_getOutputHandle>(
-                (MethodBase)typeof(global::FMOD.System).GetMethod("getOutputHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                typeof(global::FMOD.System).GetMethod("getOutputHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr).MakeByRefType()
                 }, null),

@@ -24,13 +24,13 @@ namespace IL.FMOD {
                 // overload of release. Public together with NonPublic means the target's access
                 // modifier does not matter. Instance means a static method of the same name is
                 // never found. If nothing matches, GetMethod returns null.
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_release>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_release>(typeof(global::FMOD.DSP).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
                 // Unmodify receives a freshly resolved MethodBase and the delegate given to -=. A
                 // lambda written again at the unsubscribe site is a different delegate from the
                 // one subscribed, so callers should keep a reference to the delegate they added.
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_release>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_release>(typeof(global::FMOD.DSP).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -40,10 +40,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getSystemObject {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getSystemObject>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getSystemObject>(typeof(global::FMOD.DSP).GetMethod("getSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getSystemObject>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getSystemObject>(typeof(global::FMOD.DSP).GetMethod("getSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -53,10 +53,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator addInput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_addInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("addInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_addInput>(typeof(global::FMOD.DSP).GetMethod("addInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_addInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("addInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_addInput>(typeof(global::FMOD.DSP).GetMethod("addInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
             }
         }
         /// <summary>
@@ -65,10 +65,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator disconnectFrom {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_disconnectFrom>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("disconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_disconnectFrom>(typeof(global::FMOD.DSP).GetMethod("disconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_disconnectFrom>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("disconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_disconnectFrom>(typeof(global::FMOD.DSP).GetMethod("disconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP), typeof(global::FMOD.DSPConnection) }, null), value);
             }
         }
         /// <summary>
@@ -77,10 +77,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator disconnectAll {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_disconnectAll>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("disconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_disconnectAll>(typeof(global::FMOD.DSP).GetMethod("disconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_disconnectAll>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("disconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_disconnectAll>(typeof(global::FMOD.DSP).GetMethod("disconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -89,10 +89,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getNumInputs {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumInputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumInputs>(typeof(global::FMOD.DSP).GetMethod("getNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumInputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumInputs>(typeof(global::FMOD.DSP).GetMethod("getNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -100,10 +100,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getNumOutputs {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumOutputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumOutputs>(typeof(global::FMOD.DSP).GetMethod("getNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumOutputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumOutputs>(typeof(global::FMOD.DSP).GetMethod("getNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -112,10 +112,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getInput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getInput>(typeof(global::FMOD.DSP).GetMethod("getInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getInput>(typeof(global::FMOD.DSP).GetMethod("getInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -123,10 +123,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getOutput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getOutput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getOutput>(typeof(global::FMOD.DSP).GetMethod("getOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getOutput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getOutput>(typeof(global::FMOD.DSP).GetMethod("getOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP).MakeByRefType(), typeof(global::FMOD.DSPConnection).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -135,10 +135,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setActive {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setActive>(typeof(global::FMOD.DSP).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setActive>(typeof(global::FMOD.DSP).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -146,10 +146,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getActive {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getActive>(typeof(global::FMOD.DSP).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getActive>(typeof(global::FMOD.DSP).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -157,10 +157,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setBypass {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setBypass>(typeof(global::FMOD.DSP).GetMethod("setBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setBypass>(typeof(global::FMOD.DSP).GetMethod("setBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -168,10 +168,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getBypass {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getBypass>(typeof(global::FMOD.DSP).GetMethod("getBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getBypass>(typeof(global::FMOD.DSP).GetMethod("getBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -179,10 +179,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setWetDryMix {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setWetDryMix>(typeof(global::FMOD.DSP).GetMethod("setWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setWetDryMix>(typeof(global::FMOD.DSP).GetMethod("setWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -191,10 +191,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getWetDryMix {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getWetDryMix>(typeof(global::FMOD.DSP).GetMethod("getWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getWetDryMix>(typeof(global::FMOD.DSP).GetMethod("getWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -203,10 +203,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setChannelFormat>(typeof(global::FMOD.DSP).GetMethod("setChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setChannelFormat>(typeof(global::FMOD.DSP).GetMethod("setChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
             }
         }
         /// <summary>
@@ -214,10 +214,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getChannelFormat>(typeof(global::FMOD.DSP).GetMethod("getChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getChannelFormat>(typeof(global::FMOD.DSP).GetMethod("getChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -226,10 +226,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getOutputChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getOutputChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getOutputChannelFormat>(typeof(global::FMOD.DSP).GetMethod("getOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getOutputChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getOutputChannelFormat>(typeof(global::FMOD.DSP).GetMethod("getOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -237,10 +237,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator reset {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_reset>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_reset>(typeof(global::FMOD.DSP).GetMethod("reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_reset>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_reset>(typeof(global::FMOD.DSP).GetMethod("reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -249,10 +249,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setParameterFloat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterFloat>(typeof(global::FMOD.DSP).GetMethod("setParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterFloat>(typeof(global::FMOD.DSP).GetMethod("setParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -261,10 +261,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setParameterInt {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterInt>(typeof(global::FMOD.DSP).GetMethod("setParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterInt>(typeof(global::FMOD.DSP).GetMethod("setParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -272,10 +272,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setParameterBool {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterBool>(typeof(global::FMOD.DSP).GetMethod("setParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterBool>(typeof(global::FMOD.DSP).GetMethod("setParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -284,10 +284,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setParameterData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(byte[]) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setParameterData>(typeof(global::FMOD.DSP).GetMethod("setParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(byte[]) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(byte[]) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setParameterData>(typeof(global::FMOD.DSP).GetMethod("setParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(byte[]) }, null), value);
             }
         }
         /// <summary>
@@ -296,10 +296,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getParameterFloat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterFloat>(typeof(global::FMOD.DSP).GetMethod("getParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterFloat>(typeof(global::FMOD.DSP).GetMethod("getParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -307,10 +307,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getParameterInt {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterInt>(typeof(global::FMOD.DSP).GetMethod("getParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterInt>(typeof(global::FMOD.DSP).GetMethod("getParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -318,10 +318,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getParameterBool {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterBool>(typeof(global::FMOD.DSP).GetMethod("getParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterBool>(typeof(global::FMOD.DSP).GetMethod("getParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -329,10 +329,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getParameterData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterData>(typeof(global::FMOD.DSP).GetMethod("getParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterData>(typeof(global::FMOD.DSP).GetMethod("getParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -340,10 +340,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getNumParameters {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumParameters>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getNumParameters>(typeof(global::FMOD.DSP).GetMethod("getNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumParameters>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getNumParameters>(typeof(global::FMOD.DSP).GetMethod("getNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -352,10 +352,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getParameterInfo {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP_PARAMETER_DESC).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getParameterInfo>(typeof(global::FMOD.DSP).GetMethod("getParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP_PARAMETER_DESC).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP_PARAMETER_DESC).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getParameterInfo>(typeof(global::FMOD.DSP).GetMethod("getParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::FMOD.DSP_PARAMETER_DESC).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -363,10 +363,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getDataParameterIndex {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getDataParameterIndex>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getDataParameterIndex>(typeof(global::FMOD.DSP).GetMethod("getDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getDataParameterIndex>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getDataParameterIndex>(typeof(global::FMOD.DSP).GetMethod("getDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -375,10 +375,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator showConfigDialog {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_showConfigDialog>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("showConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_showConfigDialog>(typeof(global::FMOD.DSP).GetMethod("showConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_showConfigDialog>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("showConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_showConfigDialog>(typeof(global::FMOD.DSP).GetMethod("showConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator getInfo {
@@ -387,10 +387,10 @@ namespace IL.FMOD {
                 // int). FMOD_DSP_GetInfo instead lists IntPtr, IntPtr and then the same four
                 // by-ref types. Each list follows its own method's declared types, and
                 // StringBuilder resolves through the System.Text using.
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(StringBuilder), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getInfo>(typeof(global::FMOD.DSP).GetMethod("getInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(StringBuilder), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(StringBuilder), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getInfo>(typeof(global::FMOD.DSP).GetMethod("getInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(StringBuilder), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -400,10 +400,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getType {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getType>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getType>(typeof(global::FMOD.DSP).GetMethod("getType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getType>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getType>(typeof(global::FMOD.DSP).GetMethod("getType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -411,10 +411,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getIdle {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getIdle>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getIdle>(typeof(global::FMOD.DSP).GetMethod("getIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getIdle>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getIdle>(typeof(global::FMOD.DSP).GetMethod("getIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -422,10 +422,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setUserData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setUserData>(typeof(global::FMOD.DSP).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setUserData>(typeof(global::FMOD.DSP).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
         /// <summary>
@@ -433,10 +433,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getUserData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getUserData>(typeof(global::FMOD.DSP).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getUserData>(typeof(global::FMOD.DSP).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -444,10 +444,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator setMeteringEnabled {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_setMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_setMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("setMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("setMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_setMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("setMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -455,10 +455,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getMeteringEnabled {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("getMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("getMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator getMeteringInfo {
@@ -466,10 +466,10 @@ namespace IL.FMOD {
                 // Both DSP_METERING_INFO entries are by value, without MakeByRefType, so this
                 // selects a getMeteringInfo declared with by-value parameters. A declaration using
                 // ref or out parameters would need by-ref types here and in the remove lookup.
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getMeteringInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getMeteringInfo>(typeof(global::FMOD.DSP).GetMethod("getMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getMeteringInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getMeteringInfo>(typeof(global::FMOD.DSP).GetMethod("getMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
             }
         }
         /// <summary>
@@ -477,10 +477,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator getCPUUsage {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_getCPUUsage>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_getCPUUsage>(typeof(global::FMOD.DSP).GetMethod("getCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getCPUUsage>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("getCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_getCPUUsage>(typeof(global::FMOD.DSP).GetMethod("getCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -492,10 +492,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_Release {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_Release>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_Release>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_Release>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_Release>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
         /// <summary>
@@ -504,10 +504,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetSystemObject {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetSystemObject>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetSystemObject>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetSystemObject>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetSystemObject>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetSystemObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -516,10 +516,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_AddInput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_AddInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_AddInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_AddInput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_AddInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_AddInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_AddInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_AddInput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_AddInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::FMOD.DSPCONNECTION_TYPE) }, null), value);
             }
         }
         /// <summary>
@@ -527,10 +527,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_DisconnectFrom {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectFrom>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectFrom>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectFrom>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectFrom>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
             }
         }
         /// <summary>
@@ -538,10 +538,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_DisconnectAll {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectAll>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectAll>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectAll>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_DisconnectAll>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_DisconnectAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -550,10 +550,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetNumInputs {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumInputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumInputs>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumInputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumInputs>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumInputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -561,10 +561,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetNumOutputs {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumOutputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumOutputs>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumOutputs>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumOutputs>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumOutputs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -572,10 +572,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetInput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetInput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetInput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetInput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -583,10 +583,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetOutput {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetOutput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetOutput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetOutput>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetOutput>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutput", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -594,10 +594,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetActive {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetActive>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetActive>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -605,10 +605,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetActive {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetActive>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetActive>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetActive>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -616,10 +616,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetBypass {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetBypass>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetBypass>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -627,10 +627,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetBypass {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetBypass>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetBypass>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetBypass>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetBypass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -638,10 +638,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetWetDryMix {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetWetDryMix>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetWetDryMix>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -649,10 +649,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetWetDryMix {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetWetDryMix>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetWetDryMix>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetWetDryMix>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetWetDryMix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -660,10 +660,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE) }, null), value);
             }
         }
         /// <summary>
@@ -671,10 +671,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -682,10 +682,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetOutputChannelFormat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetOutputChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetOutputChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetOutputChannelFormat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetOutputChannelFormat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetOutputChannelFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.CHANNELMASK), typeof(int), typeof(global::FMOD.SPEAKERMODE), typeof(global::FMOD.CHANNELMASK).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::FMOD.SPEAKERMODE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -693,10 +693,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_Reset {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_Reset>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_Reset>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_Reset>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_Reset>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
         /// <summary>
@@ -704,10 +704,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetParameterFloat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterFloat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterFloat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -715,10 +715,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetParameterInt {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterInt>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterInt>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -726,10 +726,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetParameterBool {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterBool>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterBool>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -737,10 +737,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetParameterData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr), typeof(uint) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetParameterData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -749,10 +749,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetParameterFloat {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterFloat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterFloat>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterFloat>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(float).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -761,10 +761,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetParameterInt {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInt>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInt>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInt>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -772,10 +772,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetParameterBool {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterBool>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterBool>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterBool>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(bool).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -784,10 +784,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetParameterData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(global::System.IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -795,10 +795,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetNumParameters {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumParameters>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetNumParameters>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumParameters>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetNumParameters>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetNumParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -806,10 +806,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetParameterInfo {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetParameterInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetParameterInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -817,10 +817,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetDataParameterIndex {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetDataParameterIndex>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetDataParameterIndex>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetDataParameterIndex>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetDataParameterIndex>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetDataParameterIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -828,10 +828,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_ShowConfigDialog {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_ShowConfigDialog>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_ShowConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_ShowConfigDialog>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_ShowConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_ShowConfigDialog>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_ShowConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_ShowConfigDialog>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_ShowConfigDialog", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -839,10 +839,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetInfo {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -850,10 +850,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetType {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetType>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetType>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetType>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetType>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_TYPE).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -861,10 +861,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetIdle {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetIdle>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetIdle>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetIdle>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetIdle>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -873,10 +873,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetUserData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetUserData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetUserData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr) }, null), value);
             }
         }
         /// <summary>
@@ -884,10 +884,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetUserData {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetUserData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetUserData>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetUserData>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -895,10 +895,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_SetMeteringEnabled {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_SetMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_SetMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_SetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -906,10 +906,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetMeteringEnabled {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringEnabled>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringEnabled>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -918,10 +918,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetMeteringInfo {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringInfo>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetMeteringInfo>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetMeteringInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.DSP_METERING_INFO), typeof(global::FMOD.DSP_METERING_INFO) }, null), value);
             }
         }
         /// <summary>
@@ -929,10 +929,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FMOD_DSP_GetCPUUsage {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetCPUUsage>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_FMOD_DSP_GetCPUUsage>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetCPUUsage>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_FMOD_DSP_GetCPUUsage>(typeof(global::FMOD.DSP).GetMethod("FMOD_DSP_GetCPUUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -942,10 +942,10 @@ namespace IL.FMOD {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP.hook_ctor>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP.hook_ctor>(typeof(global::FMOD.DSP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_ctor>((MethodBase)(MethodBase)typeof(global::FMOD.DSP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP.hook_ctor>(typeof(global::FMOD.DSP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace IL.Monocle {
                 // with the same name and types would not match. GetMethod returns null when
                 // nothing matches the name and type array. The reflection lookup is not cached and
                 // runs again on every add and remove.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_HexToByte>((MethodBase)typeof(global::Monocle.Calc).GetMethod("HexToByte", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(char) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_HexToByte>(typeof(global::Monocle.Calc).GetMethod("HexToByte", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(char) }, null), value);
             }
             remove
             {
@@ -35,7 +35,7 @@ namespace IL.Monocle {
                 // got. Unsubscribe with the same delegate instance that was subscribed. Two
                 // separately written lambdas with the same body are not guaranteed to compare
                 // equal.
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_HexToByte>((MethodBase)typeof(global::Monocle.Calc).GetMethod("HexToByte", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(char) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_HexToByte>(typeof(global::Monocle.Calc).GetMethod("HexToByte", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(char) }, null), value);
             }
         }
 
@@ -47,11 +47,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Percent>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Percent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Percent>(typeof(global::Monocle.Calc).GetMethod("Percent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Percent>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Percent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Percent>(typeof(global::Monocle.Calc).GetMethod("Percent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -59,11 +59,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SignThreshold>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SignThreshold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SignThreshold>(typeof(global::Monocle.Calc).GetMethod("SignThreshold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SignThreshold>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SignThreshold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SignThreshold>(typeof(global::Monocle.Calc).GetMethod("SignThreshold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -74,11 +74,11 @@ namespace IL.Monocle {
                 // Min is looked up with a single float[] parameter. This matches a method that
                 // takes an array. It does not match an overload declared with separate float
                 // parameters.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Min>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Min", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Min>(typeof(global::Monocle.Calc).GetMethod("Min", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Min>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Min", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Min>(typeof(global::Monocle.Calc).GetMethod("Min", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
             }
         }
 
@@ -88,11 +88,11 @@ namespace IL.Monocle {
             {
                 // Max uses the same float[] lookup as Min, so only the array-taking overload is
                 // rewritten.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Max>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Max>(typeof(global::Monocle.Calc).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Max>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Max>(typeof(global::Monocle.Calc).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float[]) }, null), value);
             }
         }
 
@@ -100,11 +100,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ToRad>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ToRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ToRad>(typeof(global::Monocle.Calc).GetMethod("ToRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ToRad>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ToRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ToRad>(typeof(global::Monocle.Calc).GetMethod("ToRad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -112,11 +112,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ToDeg>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ToDeg>(typeof(global::Monocle.Calc).GetMethod("ToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ToDeg>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ToDeg>(typeof(global::Monocle.Calc).GetMethod("ToDeg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -126,11 +126,11 @@ namespace IL.Monocle {
             {
                 // The type array must list bool, bool, int in the declared parameter order.
                 // Swapping them selects a different overload or none.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Axis>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Axis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool), typeof(bool), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Axis>(typeof(global::Monocle.Calc).GetMethod("Axis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool), typeof(bool), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Axis>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Axis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool), typeof(bool), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Axis>(typeof(global::Monocle.Calc).GetMethod("Axis", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool), typeof(bool), typeof(int) }, null), value);
             }
         }
 
@@ -140,11 +140,11 @@ namespace IL.Monocle {
             {
                 // Clamp has both an int and a float overload, and this type array picks the int
                 // one. A manipulator added here does not touch the float overload.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Clamp_int_int_int>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Clamp_int_int_int>(typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Clamp_int_int_int>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Clamp_int_int_int>(typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -154,11 +154,11 @@ namespace IL.Monocle {
             {
                 // This picks the float Clamp. Rewriting both overloads needs a subscription to
                 // each of the two Clamp events.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Clamp_float_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Clamp_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Clamp_float_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Clamp_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -166,11 +166,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_YoYo>((MethodBase)typeof(global::Monocle.Calc).GetMethod("YoYo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_YoYo>(typeof(global::Monocle.Calc).GetMethod("YoYo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_YoYo>((MethodBase)typeof(global::Monocle.Calc).GetMethod("YoYo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_YoYo>(typeof(global::Monocle.Calc).GetMethod("YoYo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -181,11 +181,11 @@ namespace IL.Monocle {
                 // Map and ClampedMap share the same five-float parameter list. Only the name
                 // passed to GetMethod tells them apart, so copying one line for the other must
                 // change the name string too.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Map>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Map", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Map>(typeof(global::Monocle.Calc).GetMethod("Map", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Map>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Map", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Map>(typeof(global::Monocle.Calc).GetMethod("Map", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -193,11 +193,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SineMap>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SineMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SineMap>(typeof(global::Monocle.Calc).GetMethod("SineMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SineMap>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SineMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SineMap>(typeof(global::Monocle.Calc).GetMethod("SineMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -207,11 +207,11 @@ namespace IL.Monocle {
             {
                 // This matches ClampedMap by name with the same five floats as Map. It is a
                 // separate routine with its own rewrite.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ClampedMap>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ClampedMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ClampedMap>(typeof(global::Monocle.Calc).GetMethod("ClampedMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ClampedMap>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ClampedMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ClampedMap>(typeof(global::Monocle.Calc).GetMethod("ClampedMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -221,11 +221,11 @@ namespace IL.Monocle {
             {
                 // LerpSnap has a float overload and a Vector2 overload. This one takes four
                 // floats, and the suffix names that choice.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpSnap_float_float_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpSnap_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpSnap_float_float_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpSnap_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -235,11 +235,11 @@ namespace IL.Monocle {
             {
                 // LerpClamp takes three floats. It has no suffix here because it is the only
                 // LerpClamp these events look up.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpClamp>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpClamp>(typeof(global::Monocle.Calc).GetMethod("LerpClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpClamp>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpClamp>(typeof(global::Monocle.Calc).GetMethod("LerpClamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -249,11 +249,11 @@ namespace IL.Monocle {
             {
                 // This is the Vector2 LerpSnap, taking two Vector2 values followed by two floats.
                 // Subscribing here leaves the float LerpSnap unchanged.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpSnap_Vector2_Vector2_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_LerpSnap_Vector2_Vector2_float_float>(typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpSnap_Vector2_Vector2_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_LerpSnap_Vector2_Vector2_float_float>(typeof(global::Monocle.Calc).GetMethod("LerpSnap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -263,11 +263,11 @@ namespace IL.Monocle {
             {
                 // Sign is looked up with one Vector2 parameter. A float Sign overload, if one
                 // exists, would not be affected by this event.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Sign>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Sign", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Sign>(typeof(global::Monocle.Calc).GetMethod("Sign", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Sign>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Sign", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Sign>(typeof(global::Monocle.Calc).GetMethod("Sign", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
         }
 
@@ -278,11 +278,11 @@ namespace IL.Monocle {
                 // SafeNormalize is looked up in four shapes: Vector2, Vector2+float,
                 // Vector2+Vector2, and Vector2+Vector2+float. Each event rewrites exactly one of
                 // them, so hooking "all" SafeNormalize calls needs all four.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
         }
 
@@ -292,11 +292,11 @@ namespace IL.Monocle {
             {
                 // This is the Vector2, float overload. The second parameter type separates it from
                 // the Vector2, Vector2 overload below.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float) }, null), value);
             }
         }
 
@@ -306,11 +306,11 @@ namespace IL.Monocle {
             {
                 // This is the Vector2, Vector2 overload. Here the second argument is a Vector2
                 // rather than a float.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace IL.Monocle {
             {
                 // This is the three-parameter overload, Vector2, Vector2, float, and it is the
                 // longest of the four.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_SafeNormalize_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("SafeNormalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
             }
         }
 
@@ -332,11 +332,11 @@ namespace IL.Monocle {
         {
             add
             {
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_TurnRight>((MethodBase)typeof(global::Monocle.Calc).GetMethod("TurnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_TurnRight>(typeof(global::Monocle.Calc).GetMethod("TurnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_TurnRight>((MethodBase)typeof(global::Monocle.Calc).GetMethod("TurnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_TurnRight>(typeof(global::Monocle.Calc).GetMethod("TurnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
         }
 
@@ -347,11 +347,11 @@ namespace IL.Monocle {
                 // ReflectAngle is looked up with float, float here. The _float_Vector2 event below
                 // takes a Vector2 second argument and is a separate method with a separate
                 // rewrite.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ReflectAngle_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ReflectAngle_float_float>(typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ReflectAngle_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ReflectAngle_float_float>(typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -360,11 +360,11 @@ namespace IL.Monocle {
             add
             {
                 // This is the ReflectAngle overload whose second parameter is a Vector2.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ReflectAngle_float_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ReflectAngle_float_Vector2>(typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ReflectAngle_float_Vector2>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ReflectAngle_float_Vector2>(typeof(global::Monocle.Calc).GetMethod("ReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(Vector2) }, null), value);
             }
         }
 
@@ -375,11 +375,11 @@ namespace IL.Monocle {
                 // The three Vector2 types are in declared parameter order. All three have the same
                 // type, so the array cannot tell apart which argument is which, only how many
                 // there are.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_ClosestPointOnLine>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_ClosestPointOnLine>(typeof(global::Monocle.Calc).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ClosestPointOnLine>((MethodBase)typeof(global::Monocle.Calc).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_ClosestPointOnLine>(typeof(global::Monocle.Calc).GetMethod("ClosestPointOnLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2) }, null), value);
             }
         }
 
@@ -389,11 +389,11 @@ namespace IL.Monocle {
             {
                 // Round is looked up with a single Vector2 parameter. Other Round overloads keep
                 // their original code.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Round>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Round", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Round>(typeof(global::Monocle.Calc).GetMethod("Round", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Round>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Round", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Round>(typeof(global::Monocle.Calc).GetMethod("Round", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
             }
         }
 
@@ -403,11 +403,11 @@ namespace IL.Monocle {
             {
                 // Snap is looked up with two floats, and the suffix follows the same overload
                 // naming as the other events.
-                HookEndpointManager.Modify<On.Monocle.Calc.hook_Snap_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Snap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify<On.Monocle.Calc.hook_Snap_float_float>(typeof(global::Monocle.Calc).GetMethod("Snap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Snap_float_float>((MethodBase)typeof(global::Monocle.Calc).GetMethod("Snap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify<On.Monocle.Calc.hook_Snap_float_float>(typeof(global::Monocle.Calc).GetMethod("Snap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
     }

@@ -9,82 +9,82 @@ namespace IL.Monocle {
     public static class TileGrid {
         public static event global::MonoMod.Cil.ILContext.Manipulator Clear {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Clear>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Clear>(typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Clear>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Clear>(typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_ctor>(typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_ctor>(typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Extend {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Extend>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Extend>(typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Extend>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Extend>(typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator FillRect {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_FillRect>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_FillRect>(typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_FillRect>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_FillRect>(typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator GetClippedRenderTiles {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_GetClippedRenderTiles>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_GetClippedRenderTiles>(typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_GetClippedRenderTiles>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_GetClippedRenderTiles>(typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Overlay {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Overlay>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Overlay>(typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Overlay>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Overlay>(typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Populate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Populate>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Populate>(typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Populate>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Populate>(typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Render>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_Render>(typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Render>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_Render>(typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator RenderAt {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_RenderAt>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.TileGrid.hook_RenderAt>(typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_RenderAt>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.TileGrid.hook_RenderAt>(typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
     }

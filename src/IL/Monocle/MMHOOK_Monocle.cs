@@ -34,13 +34,13 @@ namespace IL.Monocle {
                 // this hook class and the lookup would search it instead of the engine class. The
                 // unqualified On.Monocle type argument resolves outward to the global On
                 // namespace. A namespace named On under IL or IL.Monocle would capture it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualAssetExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualAssetExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualAssetExt.hook_Unload>(typeof(global::Monocle.VirtualAssetExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), value);
             }
             remove {
                 // This repeats the add accessor's lookup. Keep both parameter lists identical, or
                 // the manipulator is removed from a different method than the one it was applied
                 // to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualAssetExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualAssetExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualAssetExt.hook_Unload>(typeof(global::Monocle.VirtualAssetExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), value);
             }
         }
         /// <summary>
@@ -48,10 +48,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Reload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualAssetExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualAssetExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualAssetExt.hook_Reload>(typeof(global::Monocle.VirtualAssetExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualAssetExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualAssetExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualAssetExt.hook_Reload>(typeof(global::Monocle.VirtualAssetExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualAsset)}, null), value);
             }
         }
     }
@@ -73,10 +73,10 @@ namespace On.Monocle {
                 // would point the lookup at this hook class. Add is typed by hook_SetAtlasPath, so
                 // the subscribed value must be that delegate type. Its parameter list (MTexture,
                 // string) must match SetAtlasPath exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetAtlasPath>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetAtlasPath>(typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetAtlasPath>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetAtlasPath>(typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -86,10 +86,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.MTextureExt.hook_SetOverride SetOverride {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetOverride>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetOverride>(typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetOverride>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetOverride>(typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
             }
         }
         /// <summary>
@@ -98,10 +98,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.MTextureExt.hook_GetParent GetParent {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_GetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_GetParent>(typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_GetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_GetParent>(typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         /// <summary>
@@ -109,10 +109,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.MTextureExt.hook_SetParent SetParent {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.MTextureExt.hook_SetParent>(typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.MTextureExt.hook_SetParent>(typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         /// <summary>
@@ -152,11 +152,11 @@ namespace IL.Monocle {
             add {
                 // The On and IL events resolve the same method independently, so a signature
                 // change must be applied to both.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetAtlasPath>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetAtlasPath>(typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), value);
             }
             remove {
                 // This must list the same parameter types as the add accessor above it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetAtlasPath>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetAtlasPath>(typeof(global::Monocle.MTextureExt).GetMethod("SetAtlasPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -164,10 +164,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetOverride {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetOverride>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetOverride>(typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetOverride>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetOverride>(typeof(global::Monocle.MTextureExt).GetMethod("SetOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.VirtualTexture), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value);
             }
         }
         /// <summary>
@@ -176,10 +176,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetParent {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_GetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_GetParent>(typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_GetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_GetParent>(typeof(global::Monocle.MTextureExt).GetMethod("GetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         /// <summary>
@@ -187,10 +187,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetParent {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.MTextureExt.hook_SetParent>(typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetParent>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.MTextureExt.hook_SetParent>(typeof(global::Monocle.MTextureExt).GetMethod("SetParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.MTexture), typeof(global::Monocle.MTexture)}, null), value);
             }
         }
     }
@@ -206,10 +206,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualTextureExt.hook_GetMetadata GetMetadata {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualTextureExt.hook_GetMetadata>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualTextureExt.hook_GetMetadata>(typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualTextureExt.hook_GetMetadata>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualTextureExt.hook_GetMetadata>(typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), value);
             }
         }
         /// <summary>
@@ -218,10 +218,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualTextureExt.hook_SetFallback SetFallback {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualTextureExt.hook_SetFallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualTextureExt.hook_SetFallback>(typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualTextureExt.hook_SetFallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualTextureExt.hook_SetFallback>(typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), value);
             }
         }
         /// <summary>
@@ -255,10 +255,10 @@ namespace IL.Monocle {
             add {
                 // The type argument names the On-side hook_GetMetadata, so both sides refer to one
                 // target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualTextureExt.hook_GetMetadata>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualTextureExt.hook_GetMetadata>(typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualTextureExt.hook_GetMetadata>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualTextureExt.hook_GetMetadata>(typeof(global::Monocle.VirtualTextureExt).GetMethod("GetMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture)}, null), value);
             }
         }
         /// <summary>
@@ -266,10 +266,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetFallback {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualTextureExt.hook_SetFallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualTextureExt.hook_SetFallback>(typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualTextureExt.hook_SetFallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualTextureExt.hook_SetFallback>(typeof(global::Monocle.VirtualTextureExt).GetMethod("SetFallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Monocle.VirtualTexture), typeof(global::Monocle.VirtualTexture)}, null), value);
             }
         }
     }
@@ -286,10 +286,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualContentExt.hook_CreateTexture CreateTexture {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_CreateTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_CreateTexture>(typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_CreateTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_CreateTexture>(typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), value);
             }
         }
         /// <summary>
@@ -299,10 +299,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualContentExt.hook_Reload Reload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_Reload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_Reload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -310,10 +310,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualContentExt.hook_Unload Unload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_Unload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_Unload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -321,10 +321,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualContentExt.hook_ForceReload ForceReload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_ForceReload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_ForceReload>(typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_ForceReload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_ForceReload>(typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -333,10 +333,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.VirtualContentExt.hook_UnloadOverworld UnloadOverworld {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_UnloadOverworld>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.VirtualContentExt.hook_UnloadOverworld>(typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_UnloadOverworld>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.VirtualContentExt.hook_UnloadOverworld>(typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -392,10 +392,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CreateTexture {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_CreateTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_CreateTexture>(typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_CreateTexture>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_CreateTexture>(typeof(global::Monocle.VirtualContentExt).GetMethod("CreateTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Celeste.Mod.ModAsset)}, null), value);
             }
         }
         /// <summary>
@@ -403,10 +403,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Reload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_Reload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_Reload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_Reload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -414,10 +414,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Unload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_Unload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_Unload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_Unload>(typeof(global::Monocle.VirtualContentExt).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -425,10 +425,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ForceReload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_ForceReload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_ForceReload>(typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_ForceReload>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_ForceReload>(typeof(global::Monocle.VirtualContentExt).GetMethod("ForceReload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -437,10 +437,10 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator UnloadOverworld {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_UnloadOverworld>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.VirtualContentExt.hook_UnloadOverworld>(typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_UnloadOverworld>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.VirtualContentExt.hook_UnloadOverworld>(typeof(global::Monocle.VirtualContentExt).GetMethod("UnloadOverworld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
             }
         }
     }

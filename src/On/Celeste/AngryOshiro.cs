@@ -58,13 +58,13 @@ namespace On.Celeste {
                 // handler gets self already allocated, but the constructor body has not run until
                 // orig is called. Fields read before orig hold their default values, and skipping
                 // orig leaves the entity without anything that body sets up.
-                HookEndpointManager.Add<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+                HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
             }
             // Detaching runs the same lookup again. It must resolve the constructor that add used.
             remove {
                 // Detaching needs the same delegate instance that was attached. A separately
                 // written lambda with the same body is a different delegate and does not match.
-                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.EntityData), typeof(Vector2) }, null), value);
             }
         }
 
@@ -85,10 +85,10 @@ namespace On.Celeste {
                 // This is the second constructor overload, with the same rule as the first: self
                 // is unconstructed until orig runs. Here the handler can change position or
                 // fromCutscene before passing them to orig.
-                HookEndpointManager.Add<hook_ctor_Vector2_bool>((MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_ctor_Vector2_bool>(typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_Vector2_bool>((MethodBase)typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_Vector2_bool>(typeof(global::Celeste.AngryOshiro).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(bool) }, null), value);
             }
         }
 
@@ -117,10 +117,10 @@ namespace On.Celeste {
             add {
                 // The Scene parameter in the lookup selects the Added(Scene) overload. Code after
                 // orig sees whatever the original set up on the entity and scene.
-                HookEndpointManager.Add<hook_Added>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+                HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.AngryOshiro).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Added>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
+                HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.AngryOshiro).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -140,10 +140,10 @@ namespace On.Celeste {
             add {
                 // The handler receives the same Player instance the original would. Skipping orig
                 // means the original's response to that player does not happen for that call.
-                HookEndpointManager.Add<hook_OnPlayer>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Add<hook_OnPlayer>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnPlayer>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Remove<hook_OnPlayer>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
@@ -163,10 +163,10 @@ namespace On.Celeste {
             add {
                 // This is kept separate from OnPlayer. A handler on one does not intercept calls
                 // to the other, even though both take a Player.
-                HookEndpointManager.Add<hook_OnPlayerBounce>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Add<hook_OnPlayerBounce>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnPlayerBounce>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Remove<hook_OnPlayerBounce>(typeof(global::Celeste.AngryOshiro).GetMethod("OnPlayerBounce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
@@ -186,10 +186,10 @@ namespace On.Celeste {
             add {
                 // The empty Type array selects only the parameterless Update. A handler here wraps
                 // the whole update, including whatever the original dispatches to from inside it.
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.AngryOshiro).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.AngryOshiro).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -209,10 +209,10 @@ namespace On.Celeste {
             add {
                 // This is a parameterless void member. A handler that returns without calling orig
                 // suppresses it for that call only.
-                HookEndpointManager.Add<hook_StopControllingTime>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_StopControllingTime>(typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StopControllingTime>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_StopControllingTime>(typeof(global::Celeste.AngryOshiro).GetMethod("StopControllingTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -232,10 +232,10 @@ namespace On.Celeste {
             add {
                 // Code before orig draws before the original's draws, and code after orig draws
                 // after them. Skipping orig drops the original drawing for that call.
-                HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.AngryOshiro).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.AngryOshiro).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -255,10 +255,10 @@ namespace On.Celeste {
             add {
                 // This is void and takes no arguments. The handler decides whether the original
                 // runs at all by calling orig or not.
-                HookEndpointManager.Add<hook_Leave>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Leave>(typeof(global::Celeste.AngryOshiro).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Leave>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Leave>(typeof(global::Celeste.AngryOshiro).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -278,10 +278,10 @@ namespace On.Celeste {
             add {
                 // The same lookup pattern applies: exact name, no parameters, instance methods
                 // only. A static method of this name would not match.
-                HookEndpointManager.Add<hook_Squish>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Squish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Squish>(typeof(global::Celeste.AngryOshiro).GetMethod("Squish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Squish>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("Squish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Squish>(typeof(global::Celeste.AngryOshiro).GetMethod("Squish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -301,10 +301,10 @@ namespace On.Celeste {
             add {
                 // This wraps the member named ChaseBegin only. ChaseUpdate and ChaseCoroutine have
                 // their own events and are not affected by a handler here.
-                HookEndpointManager.Add<hook_ChaseBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChaseBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChaseBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChaseBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -325,10 +325,10 @@ namespace On.Celeste {
                 // The handler's return value is what the caller receives, not orig's. A handler
                 // that calls orig must return that result unless it means to substitute a
                 // different int.
-                HookEndpointManager.Add<hook_ChaseUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChaseUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChaseUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChaseUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -350,10 +350,10 @@ namespace On.Celeste {
                 // Work done as the returned IEnumerator is advanced happens outside the handler.
                 // To act between steps, a handler must wrap or replace the enumerator that orig
                 // returns.
-                HookEndpointManager.Add<hook_ChaseCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChaseCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChaseCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChaseCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChaseCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -373,10 +373,10 @@ namespace On.Celeste {
             add {
                 // The int returned by the handler replaces the original's. Dropping or altering
                 // orig's result changes what the caller gets back.
-                HookEndpointManager.Add<hook_ChargeUpUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChargeUpUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChargeUpUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChargeUpUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -396,10 +396,10 @@ namespace On.Celeste {
             add {
                 // This is the void end member of the charge-up group. ChargeUpUpdate and
                 // ChargeUpCoroutine are hooked separately.
-                HookEndpointManager.Add<hook_ChargeUpEnd>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChargeUpEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChargeUpEnd>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChargeUpEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -420,10 +420,10 @@ namespace On.Celeste {
                 // As with ChaseCoroutine, only the call that produces the IEnumerator is wrapped.
                 // Returning a different enumerator replaces the whole sequence the caller will
                 // advance.
-                HookEndpointManager.Add<hook_ChargeUpCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChargeUpCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChargeUpCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChargeUpCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("ChargeUpCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -443,10 +443,10 @@ namespace On.Celeste {
             add {
                 // This is a parameterless void member. Work placed before orig runs ahead of the
                 // original, and work after orig sees its result.
-                HookEndpointManager.Add<hook_AttackBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_AttackBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttackBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_AttackBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -466,10 +466,10 @@ namespace On.Celeste {
             add {
                 // AttackBegin and AttackEnd are separate members with separate events. Attaching
                 // to one leaves the other untouched.
-                HookEndpointManager.Add<hook_AttackEnd>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_AttackEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttackEnd>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_AttackEnd>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -489,10 +489,10 @@ namespace On.Celeste {
             add {
                 // The return value passes through the handler. Returning a constant without
                 // calling orig skips the original update entirely for that call.
-                HookEndpointManager.Add<hook_AttackUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_AttackUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttackUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_AttackUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -512,10 +512,10 @@ namespace On.Celeste {
             add {
                 // The handler sees one call per enumerator created. Whatever the returned
                 // IEnumerator does step by step is not intercepted unless the handler wraps it.
-                HookEndpointManager.Add<hook_AttackCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_AttackCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttackCoroutine>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_AttackCoroutine>(typeof(global::Celeste.AngryOshiro).GetMethod("AttackCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -535,10 +535,10 @@ namespace On.Celeste {
             add {
                 // EnterDummyMode and LeaveDummyMode are hooked independently. A handler on one
                 // does not run when the other is called.
-                HookEndpointManager.Add<hook_EnterDummyMode>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_EnterDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EnterDummyMode>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_EnterDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("EnterDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -558,10 +558,10 @@ namespace On.Celeste {
             add {
                 // This is the same parameterless instance lookup as EnterDummyMode, with its own
                 // event and its own list of handlers.
-                HookEndpointManager.Add<hook_LeaveDummyMode>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_LeaveDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LeaveDummyMode>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_LeaveDummyMode>(typeof(global::Celeste.AngryOshiro).GetMethod("LeaveDummyMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -581,10 +581,10 @@ namespace On.Celeste {
             add {
                 // The handler must return an int on every path. Forwarding orig's result keeps the
                 // original behaviour, and any other value overrides it.
-                HookEndpointManager.Add<hook_WaitingUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_WaitingUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_WaitingUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_WaitingUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("WaitingUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -604,10 +604,10 @@ namespace On.Celeste {
             add {
                 // This is a void member. HurtUpdate, which returns an int, is hooked by the event
                 // below, not this one.
-                HookEndpointManager.Add<hook_HurtBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_HurtBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_HurtBegin>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_HurtBegin>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -627,10 +627,10 @@ namespace On.Celeste {
             add {
                 // As with the other int-returning updates, the hook's return value is the one the
                 // caller uses.
-                HookEndpointManager.Add<hook_HurtUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_HurtUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_HurtUpdate>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_HurtUpdate>(typeof(global::Celeste.AngryOshiro).GetMethod("HurtUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -650,13 +650,13 @@ namespace On.Celeste {
                 // The method is found by this exact name string with one string parameter, matched
                 // character for character. GetMethod returns null when the type has no instance
                 // method of that name and parameter list.
-                HookEndpointManager.Add<hook_CtorLambdaString>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_CtorLambdaString>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove {
                 // Remove repeats the name, flags and parameter list used by add. If one is edited
                 // without the other, remove resolves a different method (or none) than the one the
                 // handler was attached to, and the handler stays in place.
-                HookEndpointManager.Remove<hook_CtorLambdaString>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_CtorLambdaString>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -675,10 +675,10 @@ namespace On.Celeste {
             add {
                 // The empty Type array matches only a parameterless method of this exact name. A
                 // same-named overload that takes arguments is never selected here.
-                HookEndpointManager.Add<hook_CtorLambdaVoid>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_CtorLambdaVoid>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CtorLambdaVoid>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_CtorLambdaVoid>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
 
@@ -697,10 +697,10 @@ namespace On.Celeste {
             add {
                 // The parameter type must be float exactly. A method of the same name taking a
                 // double or an int would not match, and GetMethod would return null.
-                HookEndpointManager.Add<hook_CtorLambdaFloat>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_CtorLambdaFloat>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CtorLambdaFloat>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_CtorLambdaFloat>(typeof(global::Celeste.AngryOshiro).GetMethod("<.ctor>b__32_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -719,10 +719,10 @@ namespace On.Celeste {
             add {
                 // This is looked up by its exact name string like the three above. The callback
                 // takes no arguments beyond self, so the hook delegate carries only orig and self.
-                HookEndpointManager.Add<hook_ChaseCoroutineLambda>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ChaseCoroutineLambda>(typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ChaseCoroutineLambda>((MethodBase)typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ChaseCoroutineLambda>(typeof(global::Celeste.AngryOshiro).GetMethod("<ChaseCoroutine>b__47_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
     }

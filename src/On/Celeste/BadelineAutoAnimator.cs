@@ -14,11 +14,11 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_ctor>(typeof(global::Celeste.BadelineAutoAnimator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_ctor>(typeof(global::Celeste.BadelineAutoAnimator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -30,17 +30,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Added>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Added>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Monocle.Entity)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Added>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Added>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Monocle.Entity)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -52,17 +52,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Removed>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Removed>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Monocle.Entity)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Removed>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Removed>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Monocle.Entity)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -74,17 +74,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_SetReturnToAnimation>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("SetReturnToAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_SetReturnToAnimation>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("SetReturnToAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_SetReturnToAnimation>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("SetReturnToAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_SetReturnToAnimation>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("SetReturnToAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (string)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -96,11 +96,11 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_Update>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_Update>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -112,17 +112,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_AddedLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("<Added>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.BadelineAutoAnimator.hook_AddedLambda>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("<Added>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_AddedLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.BadelineAutoAnimator).GetMethod("<Added>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.BadelineAutoAnimator.hook_AddedLambda>(typeof(global::Celeste.BadelineAutoAnimator).GetMethod("<Added>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 

@@ -16,21 +16,21 @@ namespace On.Celeste {
                 // The binding flags match public and non-public instance members but never static
                 // ones. The Type array picks the overload by exact parameter types, so this finds
                 // the (Vector2, float, float) constructor and not the EntityData one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ctor_Vector2_float_float>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Microsoft.Xna.Framework.Vector2),
                             typeof(float),
                             typeof(float)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             // Remove repeats the lookup from add. It has to be given the same delegate that was
             // added. A second lambda with an identical body is a different delegate, so keep the
             // handler in a field or variable if it will be detached later.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ctor_Vector2_float_float>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Microsoft.Xna.Framework.Vector2),
                             typeof(float),
                             typeof(float)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -40,16 +40,16 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ctor_EntityData_Vector2>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Celeste.EntityData),
                             typeof(global::Microsoft.Xna.Framework.Vector2)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ctor_EntityData_Vector2>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.BounceBlock).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Celeste.EntityData),
                             typeof(global::Microsoft.Xna.Framework.Vector2)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -58,14 +58,14 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_BuildSprite BuildSprite {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_BuildSprite>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("BuildSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_BuildSprite>(typeof(global::Celeste.BounceBlock).GetMethod("BuildSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Monocle.MTexture)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_BuildSprite>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("BuildSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_BuildSprite>(typeof(global::Celeste.BounceBlock).GetMethod("BuildSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Monocle.MTexture)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -74,12 +74,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_ToggleSprite ToggleSprite {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ToggleSprite>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ToggleSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ToggleSprite>(typeof(global::Celeste.BounceBlock).GetMethod("ToggleSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ToggleSprite>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ToggleSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ToggleSprite>(typeof(global::Celeste.BounceBlock).GetMethod("ToggleSprite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -88,14 +88,14 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_Added Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Added>(typeof(global::Celeste.BounceBlock).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Monocle.Scene)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Added>(typeof(global::Celeste.BounceBlock).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Monocle.Scene)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -104,14 +104,14 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_OnChangeMode OnChangeMode {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_OnChangeMode>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("OnChangeMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_OnChangeMode>(typeof(global::Celeste.BounceBlock).GetMethod("OnChangeMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Celeste.Session.CoreModes)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_OnChangeMode>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("OnChangeMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_OnChangeMode>(typeof(global::Celeste.BounceBlock).GetMethod("OnChangeMode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Celeste.Session.CoreModes)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -119,12 +119,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_CheckModeChange CheckModeChange {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_CheckModeChange>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("CheckModeChange", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_CheckModeChange>(typeof(global::Celeste.BounceBlock).GetMethod("CheckModeChange", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_CheckModeChange>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("CheckModeChange", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_CheckModeChange>(typeof(global::Celeste.BounceBlock).GetMethod("CheckModeChange", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -133,12 +133,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_Render Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Render>(typeof(global::Celeste.BounceBlock).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Render>(typeof(global::Celeste.BounceBlock).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -147,12 +147,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Update>(typeof(global::Celeste.BounceBlock).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Update>(typeof(global::Celeste.BounceBlock).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -160,12 +160,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_ReformParticles ReformParticles {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ReformParticles>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ReformParticles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ReformParticles>(typeof(global::Celeste.BounceBlock).GetMethod("ReformParticles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ReformParticles>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ReformParticles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ReformParticles>(typeof(global::Celeste.BounceBlock).GetMethod("ReformParticles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -174,12 +174,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_WindUpPlayerCheck WindUpPlayerCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_WindUpPlayerCheck>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("WindUpPlayerCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_WindUpPlayerCheck>(typeof(global::Celeste.BounceBlock).GetMethod("WindUpPlayerCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_WindUpPlayerCheck>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("WindUpPlayerCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_WindUpPlayerCheck>(typeof(global::Celeste.BounceBlock).GetMethod("WindUpPlayerCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -188,14 +188,14 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_ShakeOffPlayer ShakeOffPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ShakeOffPlayer>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ShakeOffPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_ShakeOffPlayer>(typeof(global::Celeste.BounceBlock).GetMethod("ShakeOffPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Microsoft.Xna.Framework.Vector2)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ShakeOffPlayer>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("ShakeOffPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_ShakeOffPlayer>(typeof(global::Celeste.BounceBlock).GetMethod("ShakeOffPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             typeof(global::Microsoft.Xna.Framework.Vector2)
-                        }, null), (System.Delegate)value);
+                        }, null), value);
             }
         }
         /// <summary>
@@ -204,12 +204,12 @@ namespace On.Celeste {
         /// </summary>
         public static event BounceBlock.hook_Break Break {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Break>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Break", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_Break>(typeof(global::Celeste.BounceBlock).GetMethod("Break", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Break>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("Break", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_Break>(typeof(global::Celeste.BounceBlock).GetMethod("Break", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
         public static event BounceBlock.hook_UpdateCallback UpdateCallback {
@@ -217,12 +217,12 @@ namespace On.Celeste {
                 // The target is found only by this exact name string, which is not checked when
                 // the mod is built. If the game type holds no instance member of that name taking
                 // no parameters, GetMethod returns null here, in both add and remove.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_UpdateCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.hook_UpdateCallback>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_UpdateCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.hook_UpdateCallback>(typeof(global::Celeste.BounceBlock).GetMethod("<Update>b__38_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value);
             }
         }
 
@@ -239,20 +239,20 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.RespawnDebris.hook_Init Init {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Init>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Init>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(bool),
                                 typeof(float)
-                            }, null), (System.Delegate)value);
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Init>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Init>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(bool),
                                 typeof(float)
-                            }, null), (System.Delegate)value);
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -261,12 +261,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.RespawnDebris.hook_Update Update {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Update>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Update>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -274,12 +274,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.RespawnDebris.hook_Render Render {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_Render>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_Render>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -288,12 +288,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.RespawnDebris.hook_ctor ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.RespawnDebris.hook_ctor>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.RespawnDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.RespawnDebris.hook_ctor>(typeof(global::Celeste.BounceBlock.RespawnDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -337,18 +337,18 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.BreakDebris.hook_Init Init {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Init>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Init>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(bool)
-                            }, null), (System.Delegate)value);
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Init>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Init>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(global::Microsoft.Xna.Framework.Vector2),
                                 typeof(bool)
-                            }, null), (System.Delegate)value);
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -357,12 +357,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.BreakDebris.hook_Update Update {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Update>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Update>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -370,12 +370,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.BreakDebris.hook_Render Render {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_Render>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_Render>(typeof(global::Celeste.BounceBlock.BreakDebris).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>
@@ -384,12 +384,12 @@ namespace On.Celeste {
             /// </summary>
             public static event BounceBlock.BreakDebris.hook_ctor ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BounceBlock.BreakDebris.hook_ctor>(typeof(global::Celeste.BounceBlock.BreakDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.BounceBlock.BreakDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-                            }, null), (System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BounceBlock.BreakDebris.hook_ctor>(typeof(global::Celeste.BounceBlock.BreakDebris).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            }, null), value);
                 }
             }
             /// <summary>

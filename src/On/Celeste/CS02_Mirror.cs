@@ -22,21 +22,21 @@ namespace On.Celeste
             {
                 // The Type array order must follow the constructor's declaration: Player, then
                 // DreamMirror. Swapping the order matches no constructor.
-                HookEndpointManager.Add<CS02_Mirror.hook_ctor>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Add<CS02_Mirror.hook_ctor>(typeof(global::Celeste.CS02_Mirror).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.DreamMirror)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
                 // To detach, remove must get a delegate equal to the one passed to add. A
                 // separately built delegate that is not equal removes nothing.
-                HookEndpointManager.Remove<CS02_Mirror.hook_ctor>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Remove<CS02_Mirror.hook_ctor>(typeof(global::Celeste.CS02_Mirror).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.DreamMirror)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -44,17 +44,17 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<CS02_Mirror.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<CS02_Mirror.hook_OnBegin>(typeof(global::Celeste.CS02_Mirror).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<CS02_Mirror.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<CS02_Mirror.hook_OnBegin>(typeof(global::Celeste.CS02_Mirror).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -65,17 +65,17 @@ namespace On.Celeste
                 // The handler must return an enumerator. Returning orig(self, level) unchanged
                 // keeps the original cutscene. Yielding from it inside a new iterator lets a hook
                 // add steps before or after it.
-                HookEndpointManager.Add<CS02_Mirror.hook_Cutscene>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<CS02_Mirror.hook_Cutscene>(typeof(global::Celeste.CS02_Mirror).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<CS02_Mirror.hook_Cutscene>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<CS02_Mirror.hook_Cutscene>(typeof(global::Celeste.CS02_Mirror).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 
@@ -85,11 +85,11 @@ namespace On.Celeste
             {
                 // new Type[0] matches only the parameterless ZoomBack. ZoomBack takes no Level,
                 // unlike the other methods.
-                HookEndpointManager.Add<CS02_Mirror.hook_ZoomBack>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("ZoomBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<CS02_Mirror.hook_ZoomBack>(typeof(global::Celeste.CS02_Mirror).GetMethod("ZoomBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<CS02_Mirror.hook_ZoomBack>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("ZoomBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<CS02_Mirror.hook_ZoomBack>(typeof(global::Celeste.CS02_Mirror).GetMethod("ZoomBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), value);
             }
         }
 
@@ -97,17 +97,17 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<CS02_Mirror.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<CS02_Mirror.hook_OnEnd>(typeof(global::Celeste.CS02_Mirror).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<CS02_Mirror.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS02_Mirror).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<CS02_Mirror.hook_OnEnd>(typeof(global::Celeste.CS02_Mirror).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
                 {
           typeof (global::Celeste.Level)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, (ParameterModifier[])null), value);
             }
         }
 

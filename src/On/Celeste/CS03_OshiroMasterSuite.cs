@@ -25,12 +25,12 @@ namespace On.Celeste {
             add {
                 // GetConstructor takes an exact parameter list. If the constructor's parameters
                 // change, no match is found and the lookup returns null rather than throwing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.NPC) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.NPC) }, null), value);
             }
             remove {
                 // Removal repeats the exact lookup used by add. The two must stay in step, or a
                 // hook can be added but not found again for removal.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.NPC) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.NPC) }, null), value);
             }
         }
 
@@ -52,12 +52,12 @@ namespace On.Celeste {
                 // NonPublic is included so private members can be matched, and Instance keeps
                 // static members out. The empty Type array selects the overload with no parameters
                 // only.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AwkwardPause>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("AwkwardPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AwkwardPause>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("AwkwardPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
                 // The same name, flags and parameter types as in add are used, so the same method
                 // is found for removal.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AwkwardPause>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("AwkwardPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AwkwardPause>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("AwkwardPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -71,10 +71,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SuiteShadowAppear SuiteShadowAppear {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowAppear>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowAppear>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowAppear>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowAppear>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowAppear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -88,10 +88,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SuiteShadowDisrupt SuiteShadowDisrupt {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowDisrupt>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowDisrupt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowDisrupt>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowDisrupt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowDisrupt>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowDisrupt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowDisrupt>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowDisrupt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Collapse Collapse {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collapse>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Collapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collapse>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Collapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collapse>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Collapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collapse>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Collapse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -122,10 +122,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Console Console {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Console>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Console", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Console>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Console", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Console>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Console", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Console>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Console", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -135,10 +135,10 @@ namespace On.Celeste {
         public delegate global::System.Collections.IEnumerator hook_JumpBack(orig_JumpBack orig, global::Celeste.CS03_OshiroMasterSuite self);
         public static event hook_JumpBack JumpBack {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_JumpBack>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("JumpBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_JumpBack>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("JumpBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_JumpBack>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("JumpBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_JumpBack>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("JumpBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -151,10 +151,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SuiteShadowCeiling SuiteShadowCeiling {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowCeiling>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuiteShadowCeiling>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowCeiling>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuiteShadowCeiling>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SuiteShadowCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -173,10 +173,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetMusic SetMusic {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMusic>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMusic>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMusic>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMusic>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -192,10 +192,10 @@ namespace On.Celeste {
             add {
                 // The Level parameter type is part of the lookup. If the target signature changes,
                 // this type array must change with it, or the lookup returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -212,10 +212,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnEnd OnEnd {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -236,10 +236,10 @@ namespace On.Celeste {
             add {
                 // The lookup includes typeof(Level). A parameterless Cutscene, if one existed,
                 // would not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -257,10 +257,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Wander Wander {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Wander>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Wander", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Wander>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Wander", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Wander>((global::System.Reflection.MethodBase)typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Wander", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Wander>(typeof(global::Celeste.CS03_OshiroMasterSuite).GetMethod("Wander", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
     }

@@ -57,12 +57,12 @@ namespace On.Celeste {
 		/// </summary>
 		public static event hook_ctor ctor{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS05_TheoInMirror).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player)}, null), value);
 			}
 			remove{
 				// Remove repeats the add lookup so it detaches from the same member. It needs the
 				// delegate instance that was added earlier.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS05_TheoInMirror).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.NPC), typeof(global::Celeste.Player)}, null), value);
 			}
 		}
 		/// <summary>
@@ -71,26 +71,26 @@ namespace On.Celeste {
 		/// </summary>
 		public static event hook_OnBegin OnBegin{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 		public static event hook_Cutscene Cutscene{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 		public static event hook_OnEnd OnEnd{
 			add{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 			remove{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS05_TheoInMirror).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Celeste.Level)}, null), value);
 			}
 		}
 	}

@@ -8,12 +8,12 @@ namespace On.Celeste {
             // non-public instance members are searched, so the hook attaches whether or not the
             // constructor is public.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_ctor>(typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             // Remove repeats the lookup used by add word for word. Both must resolve the same
             // constructor and get the same delegate, or the hook stays attached.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_ctor>(typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         // Add support for the event ClutterAbsorbEffect::Added
@@ -22,10 +22,10 @@ namespace On.Celeste {
             // name alone throws an ambiguous-match error when overloads exist. If no member
             // matches the list, GetMethod returns null instead of throwing.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_Added>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_Added>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
         // Add support for the event ClutterAbsorbEffect::FlyClutter
@@ -34,10 +34,10 @@ namespace On.Celeste {
                 // The four types must follow the target's parameter order: Vector2, MTexture,
                 // bool, float. The same order is repeated in hook_FlyClutter and orig_FlyClutter,
                 // and all three must change together.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_FlyClutter>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_FlyClutter>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_FlyClutter>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_FlyClutter>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
             }
         }
         // Add support for the event ClutterAbsorbEffect::FlyClutterRoutine
@@ -45,10 +45,10 @@ namespace On.Celeste {
             add {
                 // FlyClutterRoutine takes an Image instead of the position and texture that
                 // FlyClutter takes, so it is a separate target with its own hooks.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_FlyClutterRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_FlyClutterRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_FlyClutterRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_FlyClutterRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
             }
         }
         // Add support for the event ClutterAbsorbEffect::CloseCabinets
@@ -56,19 +56,19 @@ namespace On.Celeste {
             add {
                 // The empty type array selects only the parameterless CloseCabinets, never an
                 // overload that takes arguments.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_CloseCabinets>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_CloseCabinets>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_CloseCabinets>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_CloseCabinets>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         // Add support for the event ClutterAbsorbEffect::CloseCabinetsRoutine
         public static event ClutterAbsorbEffect.hook_CloseCabinetsRoutine CloseCabinetsRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_CloseCabinetsRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterAbsorbEffect.hook_CloseCabinetsRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_CloseCabinetsRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterAbsorbEffect.hook_CloseCabinetsRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -130,22 +130,22 @@ namespace IL.Celeste {
             // IL events pass the On hook delegate type as the generic argument. This ties each IL
             // change to the same member and signature as the matching On event.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_ctor>(typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             // Unmodify has to receive the same manipulator instance that was given to Modify, with
             // the same member lookup.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_ctor>(typeof(global::Celeste.ClutterAbsorbEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
         // Add support for the event ClutterAbsorbEffect::Added
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_Added>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_Added>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -154,10 +154,10 @@ namespace IL.Celeste {
             add {
                 // This lookup must stay identical to the one used by the On.Celeste FlyClutter
                 // event, so that both events address one method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutter>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutter>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutter>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutter>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture), typeof(bool), typeof(float) }, null), value);
             }
         }
 
@@ -166,30 +166,30 @@ namespace IL.Celeste {
             add {
                 // The parameter list here must match FlyClutterRoutine's Image, bool, float
                 // exactly, or GetMethod finds nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutterRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutterRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutterRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_FlyClutterRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("FlyClutterRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Image), typeof(bool), typeof(float) }, null), value);
             }
         }
 
         // Add support for the event ClutterAbsorbEffect::CloseCabinets
         public static event global::MonoMod.Cil.ILContext.Manipulator CloseCabinets {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinets>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinets>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinets>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinets>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
         // Add support for the event ClutterAbsorbEffect::CloseCabinetsRoutine
         public static event global::MonoMod.Cil.ILContext.Manipulator CloseCabinetsRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinetsRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinetsRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinetsRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ClutterAbsorbEffect.hook_CloseCabinetsRoutine>(typeof(global::Celeste.ClutterAbsorbEffect).GetMethod("CloseCabinetsRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

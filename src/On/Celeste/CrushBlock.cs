@@ -13,13 +13,12 @@ namespace On.Celeste {
         /// </summary>
         public static event CrushBlock.hook_ctor_Vector2_float_float_Axes_bool ctor_Vector2_float_float_Axes_bool {
             // The constructor is looked up again by reflection on every add and every remove, and
-            // the result is not cached. GetConstructor returns ConstructorInfo, and the cast to
-            // MethodBase gives constructors and methods the same argument type for Add.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ctor_Vector2_float_float_Axes_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Celeste.CrushBlock.Axes), typeof(bool) }, null), value);
+            // the result is not cached.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ctor_Vector2_float_float_Axes_bool>(typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Celeste.CrushBlock.Axes), typeof(bool) }, null), value);
             // The flags and the parameter type list must stay identical to the add accessor.
             // Otherwise remove resolves a different member, or nothing at all, and the hook stays
             // attached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ctor_Vector2_float_float_Axes_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Celeste.CrushBlock.Axes), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ctor_Vector2_float_float_Axes_bool>(typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Celeste.CrushBlock.Axes), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -41,8 +40,8 @@ namespace On.Celeste {
         /// one constructor through the other.
         /// </summary>
         public static event CrushBlock.hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.CrushBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -56,8 +55,8 @@ namespace On.Celeste {
         /// member's access level is.
         /// </summary>
         public static event CrushBlock.hook_Added Added {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Added>(typeof(global::Celeste.CrushBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Added>(typeof(global::Celeste.CrushBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -70,8 +69,8 @@ namespace On.Celeste {
         /// were omitted, GetMethod would fall back to matching by name alone.
         /// </summary>
         public static event CrushBlock.hook_Update Update {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Update>(typeof(global::Celeste.CrushBlock).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Update>(typeof(global::Celeste.CrushBlock).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -80,8 +79,8 @@ namespace On.Celeste {
         public delegate void hook_Update(orig_Update orig, global::Celeste.CrushBlock self);
 
         public static event CrushBlock.hook_Render Render {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Render>(typeof(global::Celeste.CrushBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Render>(typeof(global::Celeste.CrushBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -95,8 +94,8 @@ namespace On.Celeste {
         /// null.
         /// </summary>
         public static event CrushBlock.hook_AddImage AddImage {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_AddImage>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("AddImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.MTexture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_AddImage>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("AddImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.MTexture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_AddImage>(typeof(global::Celeste.CrushBlock).GetMethod("AddImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.MTexture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_AddImage>(typeof(global::Celeste.CrushBlock).GetMethod("AddImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.MTexture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -105,8 +104,8 @@ namespace On.Celeste {
         public delegate void hook_AddImage(orig_AddImage orig, global::Celeste.CrushBlock self, global::Monocle.MTexture idle, int x, int y, int tx, int ty, int borderX, int borderY);
 
         public static event CrushBlock.hook_TurnOffImages TurnOffImages {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_TurnOffImages>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("TurnOffImages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_TurnOffImages>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("TurnOffImages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_TurnOffImages>(typeof(global::Celeste.CrushBlock).GetMethod("TurnOffImages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_TurnOffImages>(typeof(global::Celeste.CrushBlock).GetMethod("TurnOffImages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -119,8 +118,8 @@ namespace On.Celeste {
         /// given, so a static member by this name would not be found.
         /// </summary>
         public static event CrushBlock.hook_OnDashed OnDashed {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_OnDashed>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("OnDashed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_OnDashed>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("OnDashed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_OnDashed>(typeof(global::Celeste.CrushBlock).GetMethod("OnDashed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_OnDashed>(typeof(global::Celeste.CrushBlock).GetMethod("OnDashed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -137,8 +136,8 @@ namespace On.Celeste {
         /// Returning orig(self, direction) leaves the existing rule in force.
         /// </summary>
         public static event CrushBlock.hook_CanActivate CanActivate {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CanActivate>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("CanActivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CanActivate>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("CanActivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CanActivate>(typeof(global::Celeste.CrushBlock).GetMethod("CanActivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CanActivate>(typeof(global::Celeste.CrushBlock).GetMethod("CanActivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -151,8 +150,8 @@ namespace On.Celeste {
         /// different names, so each one needs its own hook.
         /// </summary>
         public static event CrushBlock.hook_Attack Attack {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Attack>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Attack>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_Attack>(typeof(global::Celeste.CrushBlock).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_Attack>(typeof(global::Celeste.CrushBlock).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -161,8 +160,8 @@ namespace On.Celeste {
         public delegate void hook_Attack(orig_Attack orig, global::Celeste.CrushBlock self, global::Microsoft.Xna.Framework.Vector2 direction);
 
         public static event CrushBlock.hook_ActivateParticles ActivateParticles {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ActivateParticles>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("ActivateParticles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ActivateParticles>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("ActivateParticles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_ActivateParticles>(typeof(global::Celeste.CrushBlock).GetMethod("ActivateParticles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_ActivateParticles>(typeof(global::Celeste.CrushBlock).GetMethod("ActivateParticles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,8 +176,8 @@ namespace On.Celeste {
         /// calling orig.
         /// </summary>
         public static event CrushBlock.hook_AttackSequence AttackSequence {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_AttackSequence>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("AttackSequence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_AttackSequence>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("AttackSequence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_AttackSequence>(typeof(global::Celeste.CrushBlock).GetMethod("AttackSequence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_AttackSequence>(typeof(global::Celeste.CrushBlock).GetMethod("AttackSequence", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         /// <summary>
@@ -199,8 +198,8 @@ namespace On.Celeste {
         /// returns bool, so a hook meant for both axes has to be subscribed twice.
         /// </summary>
         public static event CrushBlock.hook_MoveHCheck MoveHCheck {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_MoveHCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("MoveHCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_MoveHCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("MoveHCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_MoveHCheck>(typeof(global::Celeste.CrushBlock).GetMethod("MoveHCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_MoveHCheck>(typeof(global::Celeste.CrushBlock).GetMethod("MoveHCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -209,8 +208,8 @@ namespace On.Celeste {
         public delegate bool hook_MoveHCheck(orig_MoveHCheck orig, global::Celeste.CrushBlock self, float amount);
 
         public static event CrushBlock.hook_MoveVCheck MoveVCheck {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_MoveVCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("MoveVCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_MoveVCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("MoveVCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_MoveVCheck>(typeof(global::Celeste.CrushBlock).GetMethod("MoveVCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_MoveVCheck>(typeof(global::Celeste.CrushBlock).GetMethod("MoveVCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -228,8 +227,8 @@ namespace On.Celeste {
             // The method name string is matched exactly against the member's metadata name,
             // including the angle brackets and the dot. If no instance method with that name takes
             // a single string, GetMethod returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CtorLambda_0>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CtorLambda_0>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CtorLambda_0>(typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CtorLambda_0>(typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CtorLambda_0(CrushBlock.orig_CtorLambda_0 orig, global::Celeste.CrushBlock self, string f);
@@ -241,8 +240,8 @@ namespace On.Celeste {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CtorLambda_1(global::Celeste.CrushBlock self);
         public static event CrushBlock.hook_CtorLambda_1 CtorLambda_1 {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CtorLambda_1>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CtorLambda_1>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.hook_CtorLambda_1>(typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.hook_CtorLambda_1>(typeof(global::Celeste.CrushBlock).GetMethod("<.ctor>b__28_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CtorLambda_1(CrushBlock.orig_CtorLambda_1 orig, global::Celeste.CrushBlock self);
@@ -256,8 +255,8 @@ namespace On.Celeste {
                 // The (Vector2, Vector2) type list selects the MoveState constructor by parameter
                 // types. Because the lookup uses the Instance flag, only instance constructors are
                 // considered, and a static constructor is never matched.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.MoveState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock.MoveState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.MoveState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.CrushBlock.MoveState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CrushBlock.MoveState.hook_ctor>(typeof(global::Celeste.CrushBlock.MoveState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrushBlock.MoveState.hook_ctor>(typeof(global::Celeste.CrushBlock.MoveState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
 
             /// <summary>

@@ -7,10 +7,10 @@ namespace On.Celeste {
             add {
                 // The parameterless constructor is the only hookable member of DashListener. It is
                 // searched among both public and non-public instance constructors.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DashListener.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<DashListener.hook_ctor>(typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DashListener.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DashListener.hook_ctor>(typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -30,10 +30,10 @@ namespace IL.Celeste {
             add {
                 // This rewrites the IL of the constructor body. Keying it by hook_ctor makes it
                 // share its target with the On.Celeste.DashListener ctor event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.DashListener.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.DashListener.hook_ctor>(typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.DashListener.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.DashListener.hook_ctor>(typeof(global::Celeste.DashListener).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

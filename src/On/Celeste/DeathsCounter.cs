@@ -18,21 +18,21 @@ namespace On.Celeste {
     /// </summary>
     public static event global::On.Celeste.DeathsCounter.hook_ctor ctor {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_ctor>(typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode),
 typeof(bool),
 typeof(int),
 typeof(int)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
       // Remove detaches a hook only when given the same delegate instance that was passed to add.
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_ctor>(typeof(global::Celeste.DeathsCounter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode),
 typeof(bool),
 typeof(int),
 typeof(int)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
     }
     /// <summary>
@@ -41,12 +41,12 @@ typeof(int)
     /// </summary>
     public static event global::On.Celeste.DeathsCounter.hook_UpdateString UpdateString {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_UpdateString>(typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_UpdateString>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_UpdateString>(typeof(global::Celeste.DeathsCounter).GetMethod("UpdateString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     /// <summary>
@@ -55,44 +55,44 @@ typeof(int)
     /// </summary>
     public static event global::On.Celeste.DeathsCounter.hook_SetMode SetMode {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_SetMode>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_SetMode>(typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_SetMode>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_SetMode>(typeof(global::Celeste.DeathsCounter).GetMethod("SetMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
 typeof(global::Celeste.AreaMode)
-}, null), (global::System.Delegate)value);
+}, null), value);
 			}
     }
     public static event global::On.Celeste.DeathsCounter.hook_Wiggle Wiggle {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Wiggle>(typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Wiggle>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Wiggle>(typeof(global::Celeste.DeathsCounter).GetMethod("Wiggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::On.Celeste.DeathsCounter.hook_Update Update {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Update>(typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Update>(typeof(global::Celeste.DeathsCounter).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
     public static event global::On.Celeste.DeathsCounter.hook_Render Render {
       add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.DeathsCounter.hook_Render>(typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
       remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.DeathsCounter.hook_Render>(typeof(global::Celeste.DeathsCounter).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
 			}
     }
 

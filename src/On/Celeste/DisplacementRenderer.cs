@@ -20,10 +20,10 @@ namespace On.Celeste {
         /// list, so that list has to keep matching the game method.
         /// </summary>
         public static event hook_Add Add {
-            add { HookEndpointManager.Add<hook_Add>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Add>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), value); }
             // Removal needs the very delegate instance that was passed on subscribe. A new lambda
             // with the same body is a different delegate.
-            remove { HookEndpointManager.Remove<hook_Add>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), (Delegate)value); }
+            remove { HookEndpointManager.Remove<hook_Add>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), value); }
         }
 
         // This delegate contains the parameters of the method.
@@ -39,8 +39,8 @@ namespace On.Celeste {
         /// radiusTo and alpha, so a hook that mixes them up still compiles and still resolves.
         /// </summary>
         public static event hook_AddBurst AddBurst {
-            add { HookEndpointManager.Add<hook_AddBurst>(typeof(global::Celeste.DisplacementRenderer).GetMethod("AddBurst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Ease.Easer), typeof(Ease.Easer) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_AddBurst>(typeof(global::Celeste.DisplacementRenderer).GetMethod("AddBurst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Ease.Easer), typeof(Ease.Easer) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_AddBurst>(typeof(global::Celeste.DisplacementRenderer).GetMethod("AddBurst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Ease.Easer), typeof(Ease.Easer) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_AddBurst>(typeof(global::Celeste.DisplacementRenderer).GetMethod("AddBurst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Ease.Easer), typeof(Ease.Easer) }, null), value); }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace On.Celeste {
         public delegate global::Celeste.DisplacementRenderer.Burst hook_AddBurst(orig_AddBurst orig, global::Celeste.DisplacementRenderer self, Vector2 position, float duration, float radiusFrom, float radiusTo, float alpha, Ease.Easer alphaEaser, Ease.Easer radiusEaser);
 
         public static event hook_BeforeRender BeforeRender {
-            add { HookEndpointManager.Add<hook_BeforeRender>(typeof(global::Celeste.DisplacementRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_BeforeRender>(typeof(global::Celeste.DisplacementRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_BeforeRender>(typeof(global::Celeste.DisplacementRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_BeforeRender>(typeof(global::Celeste.DisplacementRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace On.Celeste {
         /// An empty type array picks the parameterless Clear and nothing else.
         /// </summary>
         public static event hook_Clear Clear {
-            add { HookEndpointManager.Add<hook_Clear>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Clear>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Clear>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Clear>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -87,8 +87,8 @@ namespace On.Celeste {
         public delegate void hook_Clear(orig_Clear orig, global::Celeste.DisplacementRenderer self);
 
         public static event hook_HasDisplacement HasDisplacement {
-            add { HookEndpointManager.Add<hook_HasDisplacement>(typeof(global::Celeste.DisplacementRenderer).GetMethod("HasDisplacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_HasDisplacement>(typeof(global::Celeste.DisplacementRenderer).GetMethod("HasDisplacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_HasDisplacement>(typeof(global::Celeste.DisplacementRenderer).GetMethod("HasDisplacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_HasDisplacement>(typeof(global::Celeste.DisplacementRenderer).GetMethod("HasDisplacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -106,8 +106,8 @@ namespace On.Celeste {
         /// accessor that undoes a subscription.
         /// </summary>
         public static event hook_Remove Remove {
-            add { HookEndpointManager.Add<hook_Remove>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Remove>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Remove>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Remove>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.DisplacementRenderer.Burst) }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -121,8 +121,8 @@ namespace On.Celeste {
         /// lists keep the two apart.
         /// </summary>
         public static event hook_Update Update {
-            add { HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.DisplacementRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,8 +137,8 @@ namespace On.Celeste {
         /// empty type list selects the parameterless constructor.
         /// </summary>
         public static event hook_ctor ctor {
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.DisplacementRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.DisplacementRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.DisplacementRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.DisplacementRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace On.Celeste {
             /// used for a Burst.
             /// </summary>
             public static event hook_ctor ctor { 
-                add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.DisplacementRenderer.Burst).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.MTexture), typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate)value); }
-                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.DisplacementRenderer.Burst).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.MTexture), typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate)value); }
+                add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.DisplacementRenderer.Burst).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.MTexture), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.DisplacementRenderer.Burst).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.MTexture), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value); }
             }
 
             /// <summary>
@@ -179,8 +179,8 @@ namespace On.Celeste {
 
 
             public static event hook_Update Update {
-                add { HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
-                remove { HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
+                add { HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+                remove { HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -190,8 +190,8 @@ namespace On.Celeste {
             public delegate void hook_Update(orig_Update orig, global::Celeste.DisplacementRenderer.Burst self);
 
             public static event hook_Render Render {
-                add { HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
-                remove { HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value); }
+                add { HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+                remove { HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.DisplacementRenderer.Burst).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -15,31 +15,31 @@ namespace On.Celeste {
     public static class DustRotateSpinner { 
         public static event DustRotateSpinner.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<DustRotateSpinner.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Add<DustRotateSpinner.hook_ctor>(typeof(global::Celeste.DustRotateSpinner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             } 
             remove {
-                HookEndpointManager.Remove<DustRotateSpinner.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Remove<DustRotateSpinner.hook_ctor>(typeof(global::Celeste.DustRotateSpinner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         public static event DustRotateSpinner.hook_Update Update {
             add {
                 // The empty type array matches only a parameterless Update. An overload that takes
                 // arguments is never picked.
-                HookEndpointManager.Add<DustRotateSpinner.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<DustRotateSpinner.hook_Update>(typeof(global::Celeste.DustRotateSpinner).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             } 
             remove {
                 // Remove must receive the same handler delegate that was added so it can be
                 // matched.
-                HookEndpointManager.Remove<DustRotateSpinner.hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<DustRotateSpinner.hook_Update>(typeof(global::Celeste.DustRotateSpinner).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event DustRotateSpinner.hook_OnPlayer OnPlayer {
             add {
                 // Only an instance OnPlayer taking exactly one Player matches.
-                HookEndpointManager.Add<DustRotateSpinner.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Add<DustRotateSpinner.hook_OnPlayer>(typeof(global::Celeste.DustRotateSpinner).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             } 
             remove {
-                HookEndpointManager.Remove<DustRotateSpinner.hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.DustRotateSpinner).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                HookEndpointManager.Remove<DustRotateSpinner.hook_OnPlayer>(typeof(global::Celeste.DustRotateSpinner).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 

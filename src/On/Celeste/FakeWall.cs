@@ -24,28 +24,28 @@ namespace On.Celeste {
                 // Public, NonPublic and Instance together find the constructor whatever its access
                 // level, while leaving out the static constructor. If the parameter list stops
                 // matching, GetConstructor returns null rather than throwing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Celeste.EntityID),
                                                                                                                  typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                  typeof(char),
                                                                                                                  typeof(float),
                                                                                                                  typeof(float),
                                                                                                                  typeof(global::Celeste.FakeWall.Modes)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             // Detaching repeats the same lookup, so it resolves to the same constructor the add
             // did. The delegate passed to -= has to equal the one passed to +=. A second lambda
             // with the same body is a different delegate and detaches nothing.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_ctor_EntityID_Vector2_char_float_float_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Celeste.EntityID),
                                                                                                                  typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                  typeof(char),
                                                                                                                  typeof(float),
                                                                                                                  typeof(float),
                                                                                                                  typeof(global::Celeste.FakeWall.Modes)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -55,21 +55,21 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes ctor_EntityID_EntityData_Vector2_Modes {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Celeste.EntityID),
                                                                                                                  typeof(global::Celeste.EntityData),
                                                                                                                  typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                  typeof(global::Celeste.FakeWall.Modes)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>((MethodBase) typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_ctor_EntityID_EntityData_Vector2_Modes>(typeof(global::Celeste.FakeWall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Celeste.EntityID),
                                                                                                                  typeof(global::Celeste.EntityData),
                                                                                                                  typeof(global::Microsoft.Xna.Framework.Vector2),
                                                                                                                  typeof(global::Celeste.FakeWall.Modes)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -79,15 +79,15 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_Added Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Added>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Added>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Monocle.Scene)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Added>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Added>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Added), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Monocle.Scene)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -96,15 +96,15 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_Awake Awake {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Awake>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Awake>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Monocle.Scene)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Awake>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Awake>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Awake), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(global::Monocle.Scene)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -114,13 +114,13 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_OnTransitionOutBegin OnTransitionOutBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionOutBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionOutBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionOutBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionOutBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOutBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -129,15 +129,15 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_OnTransitionOut OnTransitionOut {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionOut>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionOut>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(float)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionOut>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionOut>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionOut), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(float)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -146,13 +146,13 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_OnTransitionInBegin OnTransitionInBegin {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionInBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionInBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionInBegin>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionInBegin>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionInBegin), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -161,15 +161,15 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_OnTransitionIn OnTransitionIn {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionIn>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_OnTransitionIn>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(float)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionIn>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_OnTransitionIn>(typeof(global::Celeste.FakeWall).GetMethod(nameof(OnTransitionIn), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
                                                                                                                  typeof(float)
-                                                                                                             }, (ParameterModifier[]) null), (Delegate) value);
+                                                                                                             }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -178,13 +178,13 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Update>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Update>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Update>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Update>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Update), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>
@@ -193,13 +193,13 @@ namespace On.Celeste {
         /// </summary>
         public static event FakeWall.hook_Render Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Render>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FakeWall.hook_Render>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
 
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Render>((MethodBase) typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
-                                                                                                                 }, (ParameterModifier[]) null), (Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FakeWall.hook_Render>(typeof(global::Celeste.FakeWall).GetMethod(nameof(Render), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[] {
+                                                                                                                 }, (ParameterModifier[]) null), value);
             }
         }
         /// <summary>

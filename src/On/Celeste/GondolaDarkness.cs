@@ -24,12 +24,12 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
                 // Must be given the same delegate instance that was subscribed. A new lambda with
                 // an identical body is a different delegate and detaches nothing.
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -49,10 +49,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Appear Appear {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Appear", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.WindSnowFG) }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Appear", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.WindSnowFG) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Appear", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.WindSnowFG) }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Appear", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.WindSnowFG) }, null), value);
             }
         }
 
@@ -68,10 +68,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Reach Reach {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Reach", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Gondola) }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Reach", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Gondola) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Reach", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Gondola) }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Reach", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.Gondola) }, null), value);
             }
         }
 
@@ -86,10 +86,10 @@ namespace On.Celeste {
 
         public static event hook_Expand Expand {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Expand", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Expand", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Expand", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Expand", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace On.Celeste {
 
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Update", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -120,10 +120,10 @@ namespace On.Celeste {
 
         public static event hook_Render Render {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -139,10 +139,10 @@ namespace On.Celeste {
 
         public static event hook_Removed Removed {
             add {
-                HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Removed", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value);
+                HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness).GetMethod("Removed", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness).GetMethod("Removed", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), (Delegate)value);
+                HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness).GetMethod("Removed", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -161,10 +161,10 @@ namespace On.Celeste {
             public static event hook_ctor ctor {
                 add {
                     // Matches only the parameterless instance constructor of the nested type.
-                    HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness.Blackness).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness.Blackness).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness.Blackness).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness.Blackness).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 
@@ -176,10 +176,10 @@ namespace On.Celeste {
 
             public static event hook_Render Render {
                 add {
-                    HookEndpointManager.Add((MethodBase)typeof(global::Celeste.GondolaDarkness.Blackness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Add(typeof(global::Celeste.GondolaDarkness.Blackness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove((MethodBase)typeof(global::Celeste.GondolaDarkness.Blackness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    HookEndpointManager.Remove(typeof(global::Celeste.GondolaDarkness.Blackness).GetMethod("Render", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
 

@@ -27,20 +27,20 @@ namespace On.Celeste {
                 // The Type array must list the constructor's parameter types exactly and in order.
                 // If the constructor's signature changes, GetConstructor returns null instead of
                 // finding it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_ctor_Vector2_float_float>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(float),
                     typeof(float)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             // Pass the same delegate instance that was added. Two separately created lambdas are
             // different delegates even when their bodies are identical.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_ctor_Vector2_float_float>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(float),
                     typeof(float)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -55,16 +55,16 @@ namespace On.Celeste {
             add {
                 // The two-element array (EntityData, Vector2) is what tells this overload apart
                 // from the three-parameter one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
                     typeof(global::Celeste.EntityData),
                     typeof(global::Microsoft.Xna.Framework.Vector2)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
                     typeof(global::Celeste.EntityData),
                     typeof(global::Microsoft.Xna.Framework.Vector2)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -80,14 +80,14 @@ namespace On.Celeste {
             add {
                 // Public | NonPublic | Instance finds Added whatever its access level. Static
                 // methods are not searched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_Added>(typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Monocle.Scene)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_Added>(typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Monocle.Scene)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -103,14 +103,14 @@ namespace On.Celeste {
             add {
                 // If OnChangeMode's parameter type differs from Session.CoreModes, GetMethod
                 // returns null rather than a near match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_OnChangeMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_OnChangeMode>(typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Session.CoreModes)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_OnChangeMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_OnChangeMode>(typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Session.CoreModes)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -126,14 +126,14 @@ namespace On.Celeste {
             add {
                 // Matched by name and by the single Player parameter, so an overload with other
                 // parameters is not picked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_OnPlayer>(typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Player)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_OnPlayer>(typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Player)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -150,10 +150,10 @@ namespace On.Celeste {
                 // The empty Type array selects only the parameterless Render. Giving the parameter
                 // list, rather than just the name, means an overload of Render with parameters is
                 // never picked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.IceBlock.hook_Render>(typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.IceBlock.hook_Render>(typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
     }
@@ -169,19 +169,19 @@ namespace IL.Celeste {
                 // The type argument is the On hook delegate for the same constructor, while the
                 // value is an ILContext.Manipulator. The parameter list must stay identical to the
                 // one in the On event so both address the same constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_ctor_Vector2_float_float>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(float),
                     typeof(float)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that was passed to Modify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_ctor_Vector2_float_float>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(float),
                     typeof(float)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -189,16 +189,16 @@ namespace IL.Celeste {
             add {
                 // Uses the same (EntityData, Vector2) lookup as the On event so both kinds of hook
                 // apply to one constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
                     typeof(global::Celeste.EntityData),
                     typeof(global::Microsoft.Xna.Framework.Vector2)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.IceBlock).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] {
                     typeof(global::Celeste.EntityData),
                     typeof(global::Microsoft.Xna.Framework.Vector2)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -206,53 +206,53 @@ namespace IL.Celeste {
             add {
                 // Manipulates the Added(Scene) body found with the same flags and parameter list
                 // as On.Celeste.IceBlock.Added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_Added>(typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Monocle.Scene)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_Added>(typeof(global::Celeste.IceBlock).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Monocle.Scene)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnChangeMode {
             add {
                 // The parameter list again uses Session.CoreModes, matching the On event's lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_OnChangeMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_OnChangeMode>(typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Session.CoreModes)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_OnChangeMode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_OnChangeMode>(typeof(global::Celeste.IceBlock).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Session.CoreModes)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
                 // Targets OnPlayer(Player), the same member the On event wraps.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_OnPlayer>(typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Player)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_OnPlayer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_OnPlayer>(typeof(global::Celeste.IceBlock).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
                     typeof(global::Celeste.Player)
-                }, null), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
                 // The empty Type array again restricts the match to the parameterless Render.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.IceBlock.hook_Render>(typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
             remove {
                 // Removal must use the same manipulator instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.IceBlock.hook_Render>(typeof(global::Celeste.IceBlock).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
     }

@@ -45,25 +45,25 @@ namespace On.Celeste
 			{
 				// The four-entry Type array separates this constructor from the one taking
 				// EntityData and Vector2. Reordering the entries would match no constructor.
-				HookEndpointManager.Add<hook_ctor_Vector2_int_string_int>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+				HookEndpointManager.Add<hook_ctor_Vector2_int_string_int>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(int),
 					typeof(string),
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			// Remove must resolve the same constructor as Add. Its flags, parameter types and type
 			// argument are therefore kept identical to those of the add accessor.
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor_Vector2_int_string_int>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
+				HookEndpointManager.Remove<hook_ctor_Vector2_int_string_int>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[4]
 				{
 					typeof(Vector2),
 					typeof(int),
 					typeof(string),
 					typeof(int)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -91,20 +91,20 @@ namespace On.Celeste
 			{
 				// The two-entry array picks the EntityData and Vector2 constructor. That Vector2
 				// arrives in the hook as the offset argument.
-				HookEndpointManager.Add<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+				HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
 				// Mirrors the add lookup so that the same constructor is removed.
-				HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+				HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.JumpthruPlatform).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
 				{
 					typeof(global::Celeste.EntityData),
 					typeof(Vector2)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 
@@ -132,17 +132,17 @@ namespace On.Celeste
 			{
 				// Awake is matched by name and a single Scene parameter. A renamed Awake, or one
 				// with a changed signature, makes GetMethod return null.
-				HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Add<hook_Awake>(typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+				HookEndpointManager.Remove<hook_Awake>(typeof(global::Celeste.JumpthruPlatform).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
 				{
 					typeof(global::Monocle.Scene)
-				}, (ParameterModifier[])null), (Delegate)value);
+				}, (ParameterModifier[])null), value);
 			}
 		}
 	}

@@ -8,10 +8,10 @@ namespace On.Celeste {
                 // The constructor is matched by its single Func<Player, bool> parameter. The
                 // delegate type must match exactly, so a constructor taking a different delegate
                 // type would not be found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_ctor>(typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_ctor>(typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
             }
         }
         // Add support for the event LedgeBlocker::HopBlockCheck
@@ -19,19 +19,19 @@ namespace On.Celeste {
             add {
                 // HopBlockCheck and JumpThruBoostCheck take the same Player parameter list. Each
                 // is found by name plus that list, so renaming either breaks only its own lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_HopBlockCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_HopBlockCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_HopBlockCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_HopBlockCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
         // Add support for the event LedgeBlocker::JumpThruBoostCheck
         public static event LedgeBlocker.hook_JumpThruBoostCheck JumpThruBoostCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_JumpThruBoostCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<LedgeBlocker.hook_JumpThruBoostCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_JumpThruBoostCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LedgeBlocker.hook_JumpThruBoostCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
         /// <summary>
@@ -71,10 +71,10 @@ namespace IL.Celeste {
             add {
                 // The Func<Player, bool> type array must stay identical to the one in the
                 // On.Celeste LedgeBlocker ctor event, so both reach the same constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_ctor>(typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_ctor>(typeof(global::Celeste.LedgeBlocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Func<global::Celeste.Player, bool>) }, null), value);
             }
         }
 
@@ -83,20 +83,20 @@ namespace IL.Celeste {
             add {
                 // IL changes made here alter the body that orig_HopBlockCheck runs when an On
                 // handler calls it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_HopBlockCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_HopBlockCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_HopBlockCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_HopBlockCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("HopBlockCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
         // Add support for the event LedgeBlocker::JumpThruBoostCheck
         public static event global::MonoMod.Cil.ILContext.Manipulator JumpThruBoostCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_JumpThruBoostCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.LedgeBlocker.hook_JumpThruBoostCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_JumpThruBoostCheck>((System.Reflection.MethodBase)typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.LedgeBlocker.hook_JumpThruBoostCheck>(typeof(global::Celeste.LedgeBlocker).GetMethod("JumpThruBoostCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

@@ -13,13 +13,13 @@ namespace On.Celeste {
             add {
                 // The flags include NonPublic, so non-public constructors match too. The empty
                 // Type array selects the parameterless constructor only.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
                 // Removal resolves the same constructor again and must be given the same delegate
                 // instance that was added. A fresh lambda with an identical body is a different
                 // delegate and does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -30,10 +30,10 @@ namespace On.Celeste {
             add {
                 // Lookup is by name plus an exact parameter list of one WaveDashPresentation, so
                 // an Added overload with any other parameters is never matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
         }
         /// <summary>
@@ -43,10 +43,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Routine Routine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>(typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>(typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -55,10 +55,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -67,10 +67,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Render Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -84,10 +84,10 @@ namespace On.Celeste {
                     // This picks only the constructor taking exactly (Vector2, string, string,
                     // Vector2) in that order. If the game's constructor gains, loses or reorders a
                     // parameter, GetConstructor returns null and this event has no target.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             /// <summary>
@@ -97,26 +97,26 @@ namespace On.Celeste {
             /// </summary>
             public static event hook_Routine Routine {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
             public static event hook_Update Update {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
             public static event hook_Render Render {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
             /// <summary>
@@ -196,43 +196,43 @@ namespace IL.Celeste {
             add {
                 // Modify targets the same MethodBase as the On.Celeste add. Instruction edits and
                 // wrapping hooks can therefore be applied to one method at the same time.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_ctor>(typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
                 // Unmodify needs the same Manipulator instance that was passed to Modify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_ctor>(typeof(global::Celeste.WaveDashPage05).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Added>(typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Added>(typeof(global::Celeste.WaveDashPage05).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Routine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Routine>(typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Routine>(typeof(global::Celeste.WaveDashPage05).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Update>(typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Update>(typeof(global::Celeste.WaveDashPage05).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.hook_Render>(typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.hook_Render>(typeof(global::Celeste.WaveDashPage05).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -244,34 +244,34 @@ namespace IL.Celeste {
                 add {
                     // As in the On.Celeste lookup, a change to the constructor's parameter list
                     // leaves this with no target.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_ctor>(typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_ctor>(typeof(global::Celeste.WaveDashPage05.Display).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(string), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator Routine {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Routine>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Routine>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator Update {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Update>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Update>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
             public static event global::MonoMod.Cil.ILContext.Manipulator Render {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.WaveDashPage05.Display.hook_Render>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.WaveDashPage05.Display.hook_Render>(typeof(global::Celeste.WaveDashPage05.Display).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
                 }
             }
         }
@@ -289,10 +289,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.WaveDashPage04).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.WaveDashPage04).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -301,10 +301,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Added Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.WaveDashPage04).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.WaveDashPage04).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.WaveDashPresentation)}, null), value);
             }
         }
         /// <summary>
@@ -313,26 +313,26 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Routine Routine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>(typeof(global::Celeste.WaveDashPage04).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>(typeof(global::Celeste.WaveDashPage04).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.WaveDashPage04).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.WaveDashPage04).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event hook_Render Render {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.WaveDashPage04).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.WaveDashPage04).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.WaveDashPage04).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

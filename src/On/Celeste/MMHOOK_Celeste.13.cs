@@ -11,14 +11,14 @@ namespace On.Celeste {
                 // The constructor is resolved on every add, through reflection over public and
                 // non-public instance members. Private constructors are therefore found too. The
                 // parameter list must match exactly: a single Effect.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomSpriteEffect.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomSpriteEffect.hook_ctor>(typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), value);
             }
             remove
             {
                 // Remove must receive the same delegate instance that add received, and it
                 // resolves the target with the identical lookup. If the two lookups ever differ,
                 // the hook cannot be found for removal.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomSpriteEffect.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomSpriteEffect.hook_ctor>(typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), value);
             }
         }
         public static event CustomSpriteEffect.hook_OnApply OnApply
@@ -27,11 +27,11 @@ namespace On.Celeste {
             {
                 // An empty Type array selects the OnApply overload with no parameters. An overload
                 // with parameters is never chosen here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomSpriteEffect.hook_OnApply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomSpriteEffect.hook_OnApply>(typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomSpriteEffect.hook_OnApply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomSpriteEffect.hook_OnApply>(typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -63,13 +63,13 @@ namespace IL.Celeste {
                 // The generic argument names the On hook delegate for the same constructor. This
                 // keeps the signature used for IL edits identical to the one used for On hooks.
                 // The same reflection lookup as in the On class picks the target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CustomSpriteEffect.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CustomSpriteEffect.hook_ctor>(typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), value);
             }
             remove
             {
                 // Unmodify must receive the same manipulator delegate that was passed to Modify. A
                 // new lambda with the same body is a different delegate and does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CustomSpriteEffect.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CustomSpriteEffect.hook_ctor>(typeof(global::Celeste.CustomSpriteEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.Effect) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnApply
@@ -78,11 +78,11 @@ namespace IL.Celeste {
             {
                 // value is a manipulator that rewrites the instructions of OnApply. It is applied
                 // to the method found by name "OnApply" with no parameters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CustomSpriteEffect.hook_OnApply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CustomSpriteEffect.hook_OnApply>(typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CustomSpriteEffect.hook_OnApply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CustomSpriteEffect.hook_OnApply>(typeof(global::Celeste.CustomSpriteEffect).GetMethod("OnApply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }
@@ -100,11 +100,11 @@ namespace On.Celeste {
             {
                 // Type.EmptyTypes selects the parameterless constructor. It is the only
                 // MirrorReflection constructor that this event can reach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MirrorReflection.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MirrorReflection.hook_ctor>(typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MirrorReflection.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MirrorReflection.hook_ctor>(typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -126,11 +126,11 @@ namespace IL.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MirrorReflection.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.MirrorReflection.hook_ctor>(typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MirrorReflection.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.MirrorReflection.hook_ctor>(typeof(global::Celeste.MirrorReflection).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
     }
@@ -150,11 +150,11 @@ namespace On.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_ctor_Action1_Collider>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_ctor_Action1_Collider>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_ctor_Action1_Collider>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_ctor_Action1_Collider>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), value);
             }
         }
         public static event HoldableCollider.hook_Check Check
@@ -163,11 +163,11 @@ namespace On.Celeste {
             {
                 // Check is found only when it takes exactly one Holdable. The lookup covers
                 // non-public instance methods too.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_Check>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_Check>(typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_Check>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_Check>(typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
             }
         }
         /// <summary>
@@ -183,11 +183,11 @@ namespace On.Celeste {
                 // The Type array must list Action<TheoCrystal> and Collider in this order. Any
                 // other order or type makes GetConstructor match nothing or match the other
                 // overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_ctor_Action1_Collider_1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HoldableCollider.hook_ctor_Action1_Collider_1>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_ctor_Action1_Collider_1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HoldableCollider.hook_ctor_Action1_Collider_1>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), value);
             }
         }
 
@@ -229,11 +229,11 @@ namespace IL.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.Holdable>), typeof(global::Monocle.Collider) }, null), value);
             }
         }
         /// <summary>
@@ -244,11 +244,11 @@ namespace IL.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_Check>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_Check>(typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_Check>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_Check>(typeof(global::Celeste.HoldableCollider).GetMethod("Check", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
             }
         }
         /// <summary>
@@ -259,11 +259,11 @@ namespace IL.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider_1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider_1>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider_1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.HoldableCollider.hook_ctor_Action1_Collider_1>(typeof(global::Celeste.HoldableCollider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Action<global::Celeste.TheoCrystal>), typeof(global::Monocle.Collider) }, null), value);
             }
         }
     }
@@ -281,11 +281,11 @@ namespace On.Celeste {
             {
                 // The lookup requires exactly one Player parameter. A constructor with any other
                 // parameter list is not matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_ctor>(typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_ctor>(typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
         public static event CS05_SaveTheo.hook_OnBegin OnBegin
@@ -294,22 +294,22 @@ namespace On.Celeste {
             {
                 // OnBegin is looked up with a single Level parameter, the same signature used by
                 // OnEnd and Cutscene.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event CS05_SaveTheo.hook_Cutscene Cutscene
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_Cutscene>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_Cutscene>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event CS05_SaveTheo.hook_TryToBreakCrystal TryToBreakCrystal
@@ -318,11 +318,11 @@ namespace On.Celeste {
             {
                 // The empty Type array restricts the match to a TryToBreakCrystal that takes no
                 // arguments.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_TryToBreakCrystal>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_TryToBreakCrystal>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_TryToBreakCrystal>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_TryToBreakCrystal>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event CS05_SaveTheo.hook_OnEnd OnEnd
@@ -331,11 +331,11 @@ namespace On.Celeste {
             {
                 // OnEnd is resolved with a single Level parameter. A hook that does not call orig
                 // skips the original end-of-cutscene work.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS05_SaveTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS05_SaveTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -394,33 +394,33 @@ namespace IL.Celeste {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_ctor>(typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_ctor>(typeof(global::Celeste.CS05_SaveTheo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_OnBegin>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_OnBegin>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnBegin", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_Cutscene>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_Cutscene>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_Cutscene>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("Cutscene", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator TryToBreakCrystal
@@ -429,22 +429,22 @@ namespace IL.Celeste {
             {
                 // This edits TryToBreakCrystal with no parameters, the same target as the On event
                 // of that name.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_TryToBreakCrystal>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_TryToBreakCrystal>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_TryToBreakCrystal>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_TryToBreakCrystal>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("TryToBreakCrystal", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.CS05_SaveTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_OnEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.CS05_SaveTheo.hook_OnEnd>(typeof(global::Celeste.CS05_SaveTheo).GetMethod("OnEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
     }

@@ -14,13 +14,13 @@ namespace On.Celeste {
                 // Instance with Public and NonPublic finds the constructor whatever its access
                 // level. Type.EmptyTypes limits the match to the parameterless one. The lookup
                 // runs afresh on every add, with nothing cached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_ctor>(typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
                 // Remove repeats the add lookup argument for argument. If the two ever differ,
                 // removal targets another method or none, and the detour added above stays
                 // installed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_ctor>(typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -28,10 +28,10 @@ namespace On.Celeste {
             add {
                 // Added is matched by its single Scene parameter. If the game's signature changes,
                 // GetMethod returns null rather than picking a near match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Added>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Added>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -41,10 +41,10 @@ namespace On.Celeste {
         /// </summary>
         public static event ViewportAdjustmentUI.hook_Removed Removed {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Removed>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Removed>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -53,10 +53,10 @@ namespace On.Celeste {
                 // Passing Type.EmptyTypes pins the parameterless Update. A lookup by name alone
                 // would throw AmbiguousMatchException as soon as the type declared a second Update
                 // overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Update>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Update>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -64,10 +64,10 @@ namespace On.Celeste {
             add {
                 // The viewport screen's Render takes no parameters, so the lookup passes
                 // EmptyTypes and hook_Render below carries only orig and self.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ViewportAdjustmentUI.hook_Render>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ViewportAdjustmentUI.hook_Render>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -129,10 +129,10 @@ namespace IL.Celeste {
                 // The generic argument is the On hook delegate, not ILContext.Manipulator, so this
                 // constructor's endpoint is typed by the same signature whether a mod wraps the
                 // call or edits its instructions.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_ctor>(typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_ctor>(typeof(global::Celeste.ViewportAdjustmentUI).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -140,10 +140,10 @@ namespace IL.Celeste {
             add {
                 // The hook_Added type argument must be the delegate for this same Added(Scene)
                 // method, so that the endpoint signature agrees with the method being rewritten.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Added>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Added>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Added", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -153,19 +153,19 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Removed {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Removed>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Removed>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Removed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Update>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Update>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -175,10 +175,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.ViewportAdjustmentUI.hook_Render>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.ViewportAdjustmentUI.hook_Render>(typeof(global::Celeste.ViewportAdjustmentUI).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
     }
@@ -194,18 +194,18 @@ namespace On.Celeste {
                 // The Type array order must match hook_ctor after orig and self: Scene, then
                 // wipeIn, then onComplete. Reordering either side makes the lookup find a
                 // different constructor or none.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeartWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeartWipe.hook_ctor>(typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeartWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeartWipe.hook_ctor>(typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -214,10 +214,10 @@ namespace On.Celeste {
                 // A wipe's Render takes the Scene being drawn, unlike ViewportAdjustmentUI.Render.
                 // That is why this lookup passes a one-element Scene array and hook_Render has a
                 // scene parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeartWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeartWipe.hook_Render>(typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeartWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeartWipe.hook_Render>(typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -254,29 +254,29 @@ namespace IL.Celeste {
                 // This IL event uses the same (Scene, bool, Action) lookup as the On ctor event.
                 // Both must stay in step so instruction edits and wrapping hooks reach the same
                 // constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.HeartWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.HeartWipe.hook_ctor>(typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
                 // To take an edit off, pass the same manipulator instance that was given to add. A
                 // lambda written out again is a distinct delegate object.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.HeartWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.HeartWipe.hook_ctor>(typeof(global::Celeste.HeartWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.HeartWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.HeartWipe.hook_Render>(typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.HeartWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.HeartWipe.hook_Render>(typeof(global::Celeste.HeartWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
     }
@@ -285,27 +285,27 @@ namespace On.Celeste {
     public static class KeyDoorWipe {
         public static event KeyDoorWipe.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<KeyDoorWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<KeyDoorWipe.hook_ctor>(typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyDoorWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyDoorWipe.hook_ctor>(typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event KeyDoorWipe.hook_Render Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<KeyDoorWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<KeyDoorWipe.hook_Render>(typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyDoorWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyDoorWipe.hook_Render>(typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -335,27 +335,27 @@ namespace IL.Celeste {
     public static class KeyDoorWipe {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.KeyDoorWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.KeyDoorWipe.hook_ctor>(typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.KeyDoorWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.KeyDoorWipe.hook_ctor>(typeof(global::Celeste.KeyDoorWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.KeyDoorWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.KeyDoorWipe.hook_Render>(typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.KeyDoorWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.KeyDoorWipe.hook_Render>(typeof(global::Celeste.KeyDoorWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
     }
@@ -364,27 +364,27 @@ namespace On.Celeste {
     public static class FallWipe {
         public static event FallWipe.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FallWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FallWipe.hook_ctor>(typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FallWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FallWipe.hook_ctor>(typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event FallWipe.hook_Render Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FallWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FallWipe.hook_Render>(typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FallWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FallWipe.hook_Render>(typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
@@ -410,27 +410,27 @@ namespace IL.Celeste {
     public static class FallWipe {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FallWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FallWipe.hook_ctor>(typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FallWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FallWipe.hook_ctor>(typeof(global::Celeste.FallWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FallWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.FallWipe.hook_Render>(typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FallWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.FallWipe.hook_Render>(typeof(global::Celeste.FallWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
     }
@@ -443,27 +443,27 @@ namespace On.Celeste {
     public static class MountainWipe {
         public static event MountainWipe.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MountainWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.MountainWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MountainWipe.hook_ctor>(typeof(global::Celeste.MountainWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MountainWipe.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.MountainWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MountainWipe.hook_ctor>(typeof(global::Celeste.MountainWipe).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3] {
                     typeof(global::Monocle.Scene),
                     typeof(bool),
                     typeof(global::System.Action)
-                }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 
         public static event MountainWipe.hook_Render Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MountainWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.MountainWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MountainWipe.hook_Render>(typeof(global::Celeste.MountainWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MountainWipe.hook_Render>((System.Reflection.MethodBase)typeof(global::Celeste.MountainWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MountainWipe.hook_Render>(typeof(global::Celeste.MountainWipe).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, (global::System.Reflection.ParameterModifier[])null), value);
             }
         }
 

@@ -18,14 +18,14 @@ namespace On.Celeste {
             // The constructor is found by its exact parameter list (NPC00_Granny, Player). A hook
             // that never calls orig leaves the object without whatever the original constructor
             // body sets up.
-            add {HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.NPC00_Granny),
                 typeof(global::Celeste.Player)
             }, null), value); }
             // Removal looks the constructor up again with the same flags and types, so it reaches
             // the same target as add. Only the delegate instance that was added is taken off, so
             // keep a reference to it rather than passing a new lambda.
-            remove {HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.NPC00_Granny),
                 typeof(global::Celeste.Player)
             }, null), value); }
@@ -34,10 +34,10 @@ namespace On.Celeste {
         public static event hook_OnBegin OnBegin {
             // OnBegin and OnEnd are matched on a single Level parameter. The hook should hand the
             // Level it receives to orig unless it means to substitute another.
-            add {HookEndpointManager.Add<hook_OnBegin>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
-            remove {HookEndpointManager.Remove<hook_OnBegin>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
         }
@@ -53,50 +53,50 @@ namespace On.Celeste {
             // An empty Type array matches only the parameterless Cutscene, so an overload with
             // parameters is never picked. If the name or parameter list stops matching, GetMethod
             // yields null and that null is what is passed on.
-            add {HookEndpointManager.Add<hook_Cutscene>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_Cutscene>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_Meet Meet {
-            add {HookEndpointManager.Add<hook_Meet>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_Meet>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_Meet>(typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_Meet>(typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_RunAlong RunAlong {
-            add {HookEndpointManager.Add<hook_RunAlong>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_RunAlong>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_RunAlong>(typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_RunAlong>(typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_LaughAndAirQuotes LaughAndAirQuotes {
-            add {HookEndpointManager.Add<hook_LaughAndAirQuotes>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_LaughAndAirQuotes>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_LaughAndAirQuotes>(typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_LaughAndAirQuotes>(typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_Laugh Laugh {
-            add {HookEndpointManager.Add<hook_Laugh>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_Laugh>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_Laugh>(typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_Laugh>(typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_StopLaughing StopLaughing {
-            add {HookEndpointManager.Add<hook_StopLaughing>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_StopLaughing>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_StopLaughing>(typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_StopLaughing>(typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_OminousZoom OminousZoom {
-            add {HookEndpointManager.Add<hook_OminousZoom>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_OminousZoom>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_OminousZoom>(typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_OminousZoom>(typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_PanToMaddy PanToMaddy {
-            add {HookEndpointManager.Add<hook_PanToMaddy>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Remove<hook_PanToMaddy>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Add<hook_PanToMaddy>(typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Remove<hook_PanToMaddy>(typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event hook_OnEnd OnEnd {
-            add {HookEndpointManager.Add<hook_OnEnd>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
-            remove {HookEndpointManager.Remove<hook_OnEnd>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
         }
@@ -197,72 +197,72 @@ namespace IL.Celeste {
         /// copied for another member must change both the lookup and this type together.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_ctor>((MethodBase)typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_ctor>(typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.NPC00_Granny),
                 typeof(global::Celeste.Player)
             }, null), value); }
             // The lookup must use the same flags and types as in add, or Unmodify is aimed at a
             // different method than Modify was.
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_ctor>((MethodBase)typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_ctor>(typeof(global::Celeste.CS00_Granny).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.NPC00_Granny),
                 typeof(global::Celeste.Player)
             }, null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OnBegin>(typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OnBegin>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OnBegin>(typeof(global::Celeste.CS00_Granny).GetMethod("OnBegin", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Cutscene>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Cutscene>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Cutscene>(typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Cutscene>(typeof(global::Celeste.CS00_Granny).GetMethod("Cutscene", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Meet {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Meet>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Meet>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Meet>(typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Meet>(typeof(global::Celeste.CS00_Granny).GetMethod("Meet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator RunAlong {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_RunAlong>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_RunAlong>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_RunAlong>(typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_RunAlong>(typeof(global::Celeste.CS00_Granny).GetMethod("RunAlong", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator LaughAndAirQuotes {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_LaughAndAirQuotes>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_LaughAndAirQuotes>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_LaughAndAirQuotes>(typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_LaughAndAirQuotes>(typeof(global::Celeste.CS00_Granny).GetMethod("LaughAndAirQuotes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Laugh {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Laugh>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Laugh>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_Laugh>(typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_Laugh>(typeof(global::Celeste.CS00_Granny).GetMethod("Laugh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator StopLaughing {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_StopLaughing>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_StopLaughing>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_StopLaughing>(typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_StopLaughing>(typeof(global::Celeste.CS00_Granny).GetMethod("StopLaughing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OminousZoom {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OminousZoom>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OminousZoom>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OminousZoom>(typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OminousZoom>(typeof(global::Celeste.CS00_Granny).GetMethod("OminousZoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator PanToMaddy {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_PanToMaddy>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_PanToMaddy>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_PanToMaddy>(typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_PanToMaddy>(typeof(global::Celeste.CS00_Granny).GetMethod("PanToMaddy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
-            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            add {HookEndpointManager.Modify<global::On.Celeste.CS00_Granny.hook_OnEnd>(typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
-            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OnEnd>((MethodBase)typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+            remove {HookEndpointManager.Unmodify<global::On.Celeste.CS00_Granny.hook_OnEnd>(typeof(global::Celeste.CS00_Granny).GetMethod("OnEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                 typeof(global::Celeste.Level)
             }, null), value); }
         }

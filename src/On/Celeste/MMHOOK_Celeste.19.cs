@@ -31,14 +31,14 @@ namespace On.Celeste {
                 // because any other order or count matches nothing and GetConstructor returns
                 // null.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
             }
             // Removal looks up the same constructor again and must be given the same delegate
             // instance that was added. A new lambda with the same body is a different instance and
             // will not match the registered hook.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace On.Celeste {
         public static event CS00_Ending.hook_OnBegin OnBegin {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -74,11 +74,11 @@ namespace On.Celeste {
         public static event CS00_Ending.hook_Cutscene Cutscene {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -93,11 +93,11 @@ namespace On.Celeste {
         public static event CS00_Ending.hook_WaitFor WaitFor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.hook_WaitFor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.hook_WaitFor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -111,11 +111,11 @@ namespace On.Celeste {
         public static event CS00_Ending.hook_OnEnd OnEnd {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace On.Celeste {
             public static event CS00_Ending.EndingCutsceneDelay.hook_ctor ctor {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.EndingCutsceneDelay.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.EndingCutsceneDelay.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -156,11 +156,11 @@ namespace On.Celeste {
             public static event CS00_Ending.EndingCutsceneDelay.hook_Routine Routine {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS00_Ending.EndingCutsceneDelay.hook_Routine>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS00_Ending.EndingCutsceneDelay.hook_Routine>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -185,57 +185,57 @@ namespace IL.Celeste {
                 // the generic argument and the lookup must change together if the target signature
                 // changes.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that was passed to Modify,
                 // or the change stays applied.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BirdNPC), typeof(global::Celeste.Bridge) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator WaitFor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.hook_WaitFor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.hook_WaitFor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("WaitFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS00_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -248,22 +248,22 @@ namespace IL.Celeste {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.EndingCutsceneDelay.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.EndingCutsceneDelay.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Routine {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS00_Ending.EndingCutsceneDelay.hook_Routine>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS00_Ending.EndingCutsceneDelay.hook_Routine>(
-                        (global::System.Reflection.MethodBase)typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        typeof(global::Celeste.CS00_Ending.EndingCutsceneDelay).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -287,11 +287,11 @@ namespace On.Celeste {
         public static event CS01_Ending.hook_ctor ctor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS01_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS01_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
@@ -302,11 +302,11 @@ namespace On.Celeste {
         public static event CS01_Ending.hook_OnBegin OnBegin {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS01_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS01_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -317,11 +317,11 @@ namespace On.Celeste {
         public static event CS01_Ending.hook_Cutscene Cutscene {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS01_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS01_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -336,11 +336,11 @@ namespace On.Celeste {
         public static event CS01_Ending.hook_EndCityTrigger EndCityTrigger {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS01_Ending.hook_EndCityTrigger>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS01_Ending.hook_EndCityTrigger>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -351,11 +351,11 @@ namespace On.Celeste {
         public static event CS01_Ending.hook_OnEnd OnEnd {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CS01_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CS01_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
     }
@@ -369,33 +369,33 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS01_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS01_Ending.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBegin {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS01_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS01_Ending.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Cutscene {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS01_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS01_Ending.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -407,22 +407,22 @@ namespace IL.Celeste {
         public static event global::MonoMod.Cil.ILContext.Manipulator EndCityTrigger {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS01_Ending.hook_EndCityTrigger>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS01_Ending.hook_EndCityTrigger>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("EndCityTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnd {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.CS01_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.CS01_Ending.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                    typeof(global::Celeste.CS01_Ending).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
     }

@@ -18,22 +18,22 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS04_Granny)
                 .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.NPC04_Granny),
                     typeof(global::Celeste.Player)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
             // The remove accessor repeats the lookup from the add accessor so both reach the same
             // constructor. Any change to the type list must be made in both places.
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS04_Granny)
                 .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.NPC04_Granny),
                     typeof(global::Celeste.Player)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
         }
 
@@ -44,18 +44,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnBegin OnBegin {
             add {
-                HookEndpointManager.Add<hook_OnBegin>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnBegin>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
         }
 
@@ -66,18 +66,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Cutscene Cutscene {
             add {
-                HookEndpointManager.Add<hook_Cutscene>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("Cutscene", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Cutscene>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("Cutscene", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
         }
 
@@ -87,14 +87,14 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Laughs Laughs {
             add {
-                HookEndpointManager.Add<hook_Laughs>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("Laughs",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Add<hook_Laughs>(typeof(global::Celeste.CS04_Granny).GetMethod("Laughs",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Laughs>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("Laughs",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Remove<hook_Laughs>(typeof(global::Celeste.CS04_Granny).GetMethod("Laughs",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
         }
 
@@ -104,14 +104,14 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_StopLaughing StopLaughing {
             add {
-                HookEndpointManager.Add<hook_StopLaughing>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("StopLaughing",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Add<hook_StopLaughing>(typeof(global::Celeste.CS04_Granny).GetMethod("StopLaughing",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StopLaughing>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("StopLaughing",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Remove<hook_StopLaughing>(typeof(global::Celeste.CS04_Granny).GetMethod("StopLaughing",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
         }
 
@@ -121,14 +121,14 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_WaitABeat WaitABeat {
             add {
-                HookEndpointManager.Add<hook_WaitABeat>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("WaitABeat",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Add<hook_WaitABeat>(typeof(global::Celeste.CS04_Granny).GetMethod("WaitABeat",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
             remove {
-                HookEndpointManager.Remove<hook_WaitABeat>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("WaitABeat",
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)),
-                    (Delegate)value);
+                HookEndpointManager.Remove<hook_WaitABeat>(typeof(global::Celeste.CS04_Granny).GetMethod("WaitABeat",
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+                    value);
             }
         }
 
@@ -138,12 +138,12 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ZoomIn ZoomIn {
             add {
-                HookEndpointManager.Add<hook_ZoomIn>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("ZoomIn", BindingFlags
-                .Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)), (Delegate)value);
+                HookEndpointManager.Add<hook_ZoomIn>(typeof(global::Celeste.CS04_Granny).GetMethod("ZoomIn", BindingFlags
+                .Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ZoomIn>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("ZoomIn", BindingFlags
-                .Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null)), (Delegate)value);
+                HookEndpointManager.Remove<hook_ZoomIn>(typeof(global::Celeste.CS04_Granny).GetMethod("ZoomIn", BindingFlags
+                .Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -154,49 +154,49 @@ namespace On.Celeste {
         public static event hook_MaddyTurnsAround MaddyTurnsAround {
             add {
                 HookEndpointManager
-                .Add<hook_MaddyTurnsAround>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Add<hook_MaddyTurnsAround>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyTurnsAround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                new Type[0], null)), (Delegate)value);
+                new Type[0], null), value);
             }
             remove {
                 HookEndpointManager
-                .Remove<hook_MaddyTurnsAround>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Remove<hook_MaddyTurnsAround>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyTurnsAround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                new Type[0], null)), (Delegate)value);
+                new Type[0], null), value);
             }
         }
 
         public static event hook_MaddyApproaches MaddyApproaches {
             add {
                 HookEndpointManager
-                .Add<hook_MaddyApproaches>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Add<hook_MaddyApproaches>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyApproaches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
-                , new Type[0], null)), (Delegate)value);
+                , new Type[0], null), value);
             }
             remove {
                 HookEndpointManager
-                .Remove<hook_MaddyApproaches>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Remove<hook_MaddyApproaches>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyApproaches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
-                , new Type[0], null)), (Delegate)value);
+                , new Type[0], null), value);
             }
         }
 
         public static event hook_MaddyWalksPastGranny MaddyWalksPastGranny {
             add {
                 HookEndpointManager
-                .Add<hook_MaddyWalksPastGranny>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Add<hook_MaddyWalksPastGranny>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyWalksPastGranny", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                new Type[0], null)), (Delegate)value);
+                new Type[0], null), value);
             }
             remove {
                 HookEndpointManager
-                .Remove<hook_MaddyWalksPastGranny>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                .Remove<hook_MaddyWalksPastGranny>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("MaddyWalksPastGranny", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                new Type[0], null)), (Delegate)value);
+                new Type[0], null), value);
             }
         }
 
@@ -206,18 +206,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnEnd OnEnd {
             add {
-                HookEndpointManager.Add<hook_OnEnd>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnd>((MethodBase)((MethodBase)typeof(global::Celeste.CS04_Granny)
+                HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(global::Celeste.Level)
                 }
-                , null)), (Delegate)value);
+                , null), value);
             }
         }
 
@@ -346,7 +346,7 @@ namespace IL.Celeste
                 // signature the On side wraps. If the constructor's parameters change, both sides
                 // and the delegate must be updated together.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Celeste.NPC04_Granny),
@@ -358,7 +358,7 @@ namespace IL.Celeste
                 // Unmodify repeats the Modify lookup so that it addresses the same constructor.
                 // Both calls also pass the same hook_ctor type argument.
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Celeste.NPC04_Granny),
@@ -374,7 +374,7 @@ namespace IL.Celeste
                 // The OnBegin instruction edit is keyed by hook_OnBegin and a single Level
                 // parameter, matching the wrapper event for that method.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Celeste.Level)
@@ -384,7 +384,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Celeste.Level)
@@ -401,7 +401,7 @@ namespace IL.Celeste
                 // Edits the main coroutine method. It is resolved with the same Level parameter
                 // that the On-side Cutscene event uses.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Celeste.Level)
@@ -411,7 +411,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("Cutscene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                     global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Celeste.Level)
@@ -427,7 +427,7 @@ namespace IL.Celeste
                 // The parameterless steps are each located with an empty type array. This holds
                 // here just as it does on the On side.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_Laughs>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("Laughs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -435,7 +435,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_Laughs>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("Laughs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -447,7 +447,7 @@ namespace IL.Celeste
             add
             {
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_StopLaughing>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("StopLaughing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic 
                         | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -455,7 +455,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_StopLaughing>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("StopLaughing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -467,7 +467,7 @@ namespace IL.Celeste
             add
             {
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_WaitABeat>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("WaitABeat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -475,7 +475,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_WaitABeat>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("WaitABeat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -487,7 +487,7 @@ namespace IL.Celeste
             add
             {
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_ZoomIn>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -495,7 +495,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_ZoomIn>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("ZoomIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -507,7 +507,7 @@ namespace IL.Celeste
             add
             {
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_MaddyTurnsAround>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("MaddyTurnsAround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                         | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -515,7 +515,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_MaddyTurnsAround>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny).
+                    (typeof(global::Celeste.CS04_Granny).
                     GetMethod("MaddyTurnsAround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                         | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -527,7 +527,7 @@ namespace IL.Celeste
             add
             {
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_MaddyApproaches>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("MaddyApproaches",
+                    (typeof(global::Celeste.CS04_Granny).GetMethod("MaddyApproaches",
                         global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
@@ -536,7 +536,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_MaddyApproaches>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("MaddyApproaches",
+                    (typeof(global::Celeste.CS04_Granny).GetMethod("MaddyApproaches",
                         global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
@@ -551,7 +551,7 @@ namespace IL.Celeste
                 // The lookup name must match the game method exactly, including case. The
                 // BindingFlags used here do not include IgnoreCase.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_MaddyWalksPastGranny>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    (typeof(global::Celeste.CS04_Granny)
                     .GetMethod("MaddyWalksPastGranny", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                         | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -559,7 +559,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_MaddyWalksPastGranny>
-                    ((global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny).GetMethod("MaddyWalksPastGranny",
+                    (typeof(global::Celeste.CS04_Granny).GetMethod("MaddyWalksPastGranny",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                         | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null),
                      value);
@@ -573,7 +573,7 @@ namespace IL.Celeste
                 // The OnEnd edit is keyed by hook_OnEnd and a single Level parameter. Its remove
                 // accessor below repeats the same lookup.
                 HookEndpointManager.Modify<On.Celeste.CS04_Granny.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                     | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Celeste.Level)
@@ -583,7 +583,7 @@ namespace IL.Celeste
             remove
             {
                 HookEndpointManager.Unmodify<On.Celeste.CS04_Granny.hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS04_Granny)
+                    typeof(global::Celeste.CS04_Granny)
                 .GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic
                     | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Celeste.Level)

@@ -28,12 +28,12 @@ namespace On.Celeste {
                 // Exact parameter types pick the (int, bool) constructor. Public | NonPublic finds
                 // it whatever its access level. The lookup runs again on every add and remove
                 // rather than being cached.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), value);
             }
             remove {
                 // Remove repeats the exact lookup used by add. If the two ever differ in flags or
                 // types, the hook is detached from another member, or from none.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), value);
             }
         }
 
@@ -41,10 +41,10 @@ namespace On.Celeste {
         public static event hook_Wiggle Wiggle{
             add {
                 // An empty Type array matches only an overload of Wiggle that takes no parameters.
-                HookEndpointManager.Add<hook_Wiggle>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Wiggle>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Wiggle>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Wiggle>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -52,10 +52,10 @@ namespace On.Celeste {
         public static event hook_Appear Appear{
             add {
                 // Appear is matched by its single AreaMode parameter.
-                HookEndpointManager.Add<hook_Appear>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Appear>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Appear>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Appear>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), value);
             }
         }
 
@@ -64,30 +64,30 @@ namespace On.Celeste {
             add {
                 // The two-entry array selects the SetCurrentMode overload taking (AreaMode, bool)
                 // in that order.
-                HookEndpointManager.Add<hook_SetCurrentMode>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetCurrentMode>(typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetCurrentMode>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetCurrentMode>(typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), value);
             }
         }
 
         /// <summary>Add hooks for method Update</summary>
         public static event hook_Update Update{
             add {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
         /// <summary>Add hooks for method Render</summary>
         public static event hook_Render Render{
             add {
-                HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -95,10 +95,10 @@ namespace On.Celeste {
         public static event hook_AppearSequence AppearSequence{
             add {
                 // AppearSequence is matched by its single Monocle.Sprite parameter.
-                HookEndpointManager.Add<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_AppearSequence>(typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_AppearSequence>(typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), value);
             }
         }
 
@@ -108,11 +108,11 @@ namespace On.Celeste {
                 // The name is matched literally, angle brackets and dots included. Only an
                 // instance member with exactly this text as its name and a single global::Monocle.Tween
                 // parameter is found; any other name or signature makes GetMethod return null.
-                HookEndpointManager.Add<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_CtorTweenUpdate>(typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), value);
             }
             remove {
                 // Keep this string identical to the one in add, or removal targets nothing.
-                HookEndpointManager.Remove<hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CtorTweenUpdate>(typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), value);
             }
         }
 
@@ -189,72 +189,72 @@ namespace IL.Celeste {
                 // Modify takes the On hook delegate type of the same member as its generic
                 // argument. The type argument and the reflected member must both describe this
                 // constructor.
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_ctor>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_ctor>(typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), value);
             }
             remove {
                 // Unmodify must name the same member and generic argument as the Modify call
                 // above.
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_ctor>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_ctor>(typeof(global::Celeste.HeartGemDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(bool)}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method Wiggle</summary>
         public static event ILContext.Manipulator Wiggle {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Wiggle>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Wiggle>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Wiggle>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Wiggle>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Wiggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method Appear</summary>
         public static event ILContext.Manipulator Appear {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Appear>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Appear>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Appear>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Appear>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Appear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode)}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method SetCurrentMode</summary>
         public static event ILContext.Manipulator SetCurrentMode {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_SetCurrentMode>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_SetCurrentMode>(typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_SetCurrentMode>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_SetCurrentMode>(typeof(global::Celeste.HeartGemDisplay).GetMethod("SetCurrentMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.AreaMode), typeof(bool)}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method Update</summary>
         public static event ILContext.Manipulator Update {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Update>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Update>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Update>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Update>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method Render</summary>
         public static event ILContext.Manipulator Render {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Render>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_Render>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Render>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_Render>(typeof(global::Celeste.HeartGemDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
         /// <summary>Add IL editing callback for method AppearSequence</summary>
         public static event ILContext.Manipulator AppearSequence {
             add {
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_AppearSequence>(typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_AppearSequence>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_AppearSequence>(typeof(global::Celeste.HeartGemDisplay).GetMethod("AppearSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Sprite)}, null), value);
             }
         }
 
@@ -263,10 +263,10 @@ namespace IL.Celeste {
             add {
                 // This literal name must stay identical to the one used by the On event for the
                 // same member.
-                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>(typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>((MethodBase)typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Celeste.HeartGemDisplay.hook_CtorTweenUpdate>(typeof(global::Celeste.HeartGemDisplay).GetMethod("<.ctor>b__8_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Monocle.Tween)}, null), value);
             }
         }
 
@@ -281,10 +281,10 @@ namespace On.Celeste {
         public static event hook_ctor ctor{
             add {
                 // Selects the parameterless instance constructor of SpeedrunTimerDisplay.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.SpeedrunTimerDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.SpeedrunTimerDisplay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -294,10 +294,10 @@ namespace On.Celeste {
                 // CalculateBaseSizes is looked up with BindingFlags.Static, not Instance, so its
                 // orig and hook delegates carry no self argument. Asking for Instance here would
                 // make GetMethod return null.
-                HookEndpointManager.Add<hook_CalculateBaseSizes>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("CalculateBaseSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_CalculateBaseSizes>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("CalculateBaseSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CalculateBaseSizes>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("CalculateBaseSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CalculateBaseSizes>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("CalculateBaseSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
         }
 
@@ -306,20 +306,20 @@ namespace On.Celeste {
             add {
                 // Update and Render below are instance members with no parameters, unlike the
                 // static helpers in this class.
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
         /// <summary>Add hooks for method Render</summary>
         public static event hook_Render Render{
             add {
-                HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -329,10 +329,10 @@ namespace On.Celeste {
                 // DrawTime is static, and the array lists its seven parameters in declaration
                 // order: Vector2, string, float, then three bools, then a final float. This order
                 // must match orig_DrawTime, or GetMethod returns null.
-                HookEndpointManager.Add<hook_DrawTime>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("DrawTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(float), typeof(bool), typeof(bool), typeof(bool), typeof(float)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_DrawTime>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("DrawTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(float), typeof(bool), typeof(bool), typeof(bool), typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_DrawTime>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("DrawTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(float), typeof(bool), typeof(bool), typeof(bool), typeof(float)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_DrawTime>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("DrawTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(string), typeof(float), typeof(bool), typeof(bool), typeof(bool), typeof(float)}, null), value);
             }
         }
 
@@ -342,10 +342,10 @@ namespace On.Celeste {
                 // GetTimeWidth is static and takes (string, float). Whatever float a hook returns
                 // is the result its caller receives, so a hook that skips orig must still produce
                 // a width itself.
-                HookEndpointManager.Add<hook_GetTimeWidth>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("GetTimeWidth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(string), typeof(float)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetTimeWidth>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("GetTimeWidth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(string), typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetTimeWidth>((MethodBase)typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("GetTimeWidth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(string), typeof(float)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetTimeWidth>(typeof(global::Celeste.SpeedrunTimerDisplay).GetMethod("GetTimeWidth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(string), typeof(float)}, null), value);
             }
         }
 

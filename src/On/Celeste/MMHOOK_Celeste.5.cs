@@ -19,14 +19,14 @@ namespace On.Celeste {
                 // The lookup uses Public|NonPublic|Instance so a non-public constructor is still
                 // found. Without NonPublic, GetConstructor returns null for one. The type array
                 // must list the parameters in order and exactly: here (EntityData, Vector2).
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_ctor>(typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
                 // Remove repeats the add lookup, and it must receive the very delegate instance
                 // given to add. A new lambda with the same body is a different delegate and leaves
                 // the first hook in place. Keep the handler in a field if it has to come off
                 // later.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_ctor>(typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         
@@ -36,12 +36,12 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Killbox.hook_OnPlayer OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_OnPlayer>(typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
             remove {
                 // Remove must repeat the exact lookup used by add, the OnPlayer name and the
                 // single Player parameter, or it targets a different member.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_OnPlayer>(typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
         }
         
@@ -51,12 +51,12 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Killbox.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Killbox.hook_Update>(typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
                 // Remove pairs with the add above only when it receives the same delegate
                 // instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Killbox.hook_Update>(typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         
@@ -110,10 +110,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_ctor_Vector2_int_int_Nullable1_float ctor_Vector2_int_int_Nullable1_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ctor_Vector2_int_int_Nullable1_float>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ctor_Vector2_int_int_Nullable1_float>(typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ctor_Vector2_int_int_Nullable1_float>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ctor_Vector2_int_int_Nullable1_float>(typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(float)}, null), value);
             }
         }
         
@@ -123,10 +123,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ctor_EntityData_Vector2>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ctor_EntityData_Vector2>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Lightning).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         
@@ -136,10 +136,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_Added Added {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Added>(typeof(global::Celeste.Lightning).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Added>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Added>(typeof(global::Celeste.Lightning).GetMethod("Added", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
         }
         
@@ -149,10 +149,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_Removed Removed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Removed>(typeof(global::Celeste.Lightning).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Removed>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Removed>(typeof(global::Celeste.Lightning).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Monocle.Scene)}, null), value);
             }
         }
         
@@ -161,10 +161,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Update>(typeof(global::Celeste.Lightning).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Update>(typeof(global::Celeste.Lightning).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         
@@ -174,10 +174,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_ToggleCheck ToggleCheck {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ToggleCheck>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("ToggleCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_ToggleCheck>(typeof(global::Celeste.Lightning).GetMethod("ToggleCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ToggleCheck>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("ToggleCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_ToggleCheck>(typeof(global::Celeste.Lightning).GetMethod("ToggleCheck", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         
@@ -187,10 +187,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_InView InView {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_InView>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("InView", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_InView>(typeof(global::Celeste.Lightning).GetMethod("InView", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_InView>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("InView", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_InView>(typeof(global::Celeste.Lightning).GetMethod("InView", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         
@@ -200,10 +200,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_OnPlayer OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_OnPlayer>(typeof(global::Celeste.Lightning).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_OnPlayer>(typeof(global::Celeste.Lightning).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
         }
         
@@ -215,10 +215,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_MoveRoutine MoveRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_MoveRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("MoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_MoveRoutine>(typeof(global::Celeste.Lightning).GetMethod("MoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_MoveRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("MoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_MoveRoutine>(typeof(global::Celeste.Lightning).GetMethod("MoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
         }
         
@@ -228,10 +228,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_Move Move {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Move>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Move", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Move>(typeof(global::Celeste.Lightning).GetMethod("Move", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Move>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Move", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Move>(typeof(global::Celeste.Lightning).GetMethod("Move", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
         }
         
@@ -241,10 +241,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_Shatter Shatter {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Shatter>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Shatter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_Shatter>(typeof(global::Celeste.Lightning).GetMethod("Shatter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Shatter>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("Shatter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_Shatter>(typeof(global::Celeste.Lightning).GetMethod("Shatter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         
@@ -255,12 +255,12 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_PulseRoutine PulseRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_PulseRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_PulseRoutine>(typeof(global::Celeste.Lightning).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level)}, null), value);
             }
             // Remove must use the same Static flags as add. With Instance it would look for a
             // method that does not exist.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_PulseRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_PulseRoutine>(typeof(global::Celeste.Lightning).GetMethod("PulseRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level)}, null), value);
             }
         }
         
@@ -270,10 +270,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_SetPulseValue SetPulseValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_SetPulseValue>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("SetPulseValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_SetPulseValue>(typeof(global::Celeste.Lightning).GetMethod("SetPulseValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_SetPulseValue>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("SetPulseValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_SetPulseValue>(typeof(global::Celeste.Lightning).GetMethod("SetPulseValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), value);
             }
         }
         
@@ -284,10 +284,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_SetBreakValue SetBreakValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_SetBreakValue>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("SetBreakValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_SetBreakValue>(typeof(global::Celeste.Lightning).GetMethod("SetBreakValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_SetBreakValue>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("SetBreakValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_SetBreakValue>(typeof(global::Celeste.Lightning).GetMethod("SetBreakValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(float)}, null), value);
             }
         }
         
@@ -298,10 +298,10 @@ namespace On.Celeste {
         /// </summary>
         public static event global::On.Celeste.Lightning.hook_RemoveRoutine RemoveRoutine {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_RemoveRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("RemoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(global::System.Action)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Lightning.hook_RemoveRoutine>(typeof(global::Celeste.Lightning).GetMethod("RemoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(global::System.Action)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_RemoveRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.Lightning).GetMethod("RemoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(global::System.Action)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Lightning.hook_RemoveRoutine>(typeof(global::Celeste.Lightning).GetMethod("RemoveRoutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Celeste.Level), typeof(global::System.Action)}, null), value);
             }
         }
         
@@ -504,12 +504,12 @@ namespace IL.Celeste {
                 // This is the same constructor lookup as On.Celeste.Killbox.ctor, so an IL edit
                 // and an On hook can both apply to this constructor at once. The IL edit changes
                 // the body that orig ends up running.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_ctor>(typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
                 // Unmodify must get the same manipulator instance that was passed to Modify. A
                 // different delegate built with the same body is a different delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_ctor>(typeof(global::Celeste.Killbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         
@@ -518,10 +518,10 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_OnPlayer>(typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_OnPlayer>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_OnPlayer>(typeof(global::Celeste.Killbox).GetMethod("OnPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
             }
         }
         
@@ -530,11 +530,11 @@ namespace IL.Celeste {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Killbox.hook_Update>(typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that Modify received.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Killbox.hook_Update>(typeof(global::Celeste.Killbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

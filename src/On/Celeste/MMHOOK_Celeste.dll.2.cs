@@ -18,14 +18,14 @@ namespace On.Celeste
                 // BindingFlags.Public | NonPublic | Instance lets the lookup reach non-public
                 // constructors but never static ones. The Type array { OverworldLoader } selects
                 // the overload taking exactly one OverworldLoader.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.OverworldLoader)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ctor>(typeof(global::Celeste.Overworld).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.OverworldLoader)}, null), value);
             }
             remove
             {
                 // Remove must resolve the same MethodBase that Add resolved. If the binding flags
                 // or parameter types change in one accessor, change them in the other too, or
                 // unsubscribing will not find the detour that was installed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.OverworldLoader)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ctor>(typeof(global::Celeste.Overworld).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.OverworldLoader)}, null), value);
             }
         }
 
@@ -39,11 +39,11 @@ namespace On.Celeste
             {
                 // An empty Type array selects the parameterless Begin. An overload with parameters
                 // would need its types listed here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_Begin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("Begin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_Begin>(typeof(global::Celeste.Overworld).GetMethod("Begin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_Begin>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("Begin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_Begin>(typeof(global::Celeste.Overworld).GetMethod("Begin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -51,11 +51,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_End>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("End", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_End>(typeof(global::Celeste.Overworld).GetMethod("End", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_End>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("End", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_End>(typeof(global::Celeste.Overworld).GetMethod("End", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -67,11 +67,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ReloadMenus>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("ReloadMenus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld.StartMode)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ReloadMenus>(typeof(global::Celeste.Overworld).GetMethod("ReloadMenus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld.StartMode)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ReloadMenus>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("ReloadMenus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld.StartMode)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ReloadMenus>(typeof(global::Celeste.Overworld).GetMethod("ReloadMenus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld.StartMode)}, null), value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_SetNormalMusic>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("SetNormalMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_SetNormalMusic>(typeof(global::Celeste.Overworld).GetMethod("SetNormalMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_SetNormalMusic>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("SetNormalMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_SetNormalMusic>(typeof(global::Celeste.Overworld).GetMethod("SetNormalMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -91,11 +91,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ReloadMountainStuff>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("ReloadMountainStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_ReloadMountainStuff>(typeof(global::Celeste.Overworld).GetMethod("ReloadMountainStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ReloadMountainStuff>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("ReloadMountainStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_ReloadMountainStuff>(typeof(global::Celeste.Overworld).GetMethod("ReloadMountainStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -103,11 +103,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_HandleGraphicsReset>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("HandleGraphicsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_HandleGraphicsReset>(typeof(global::Celeste.Overworld).GetMethod("HandleGraphicsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_HandleGraphicsReset>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("HandleGraphicsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_HandleGraphicsReset>(typeof(global::Celeste.Overworld).GetMethod("HandleGraphicsReset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -119,11 +119,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_Update>(typeof(global::Celeste.Overworld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_Update>(typeof(global::Celeste.Overworld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -136,11 +136,11 @@ namespace On.Celeste
             add
             {
                 // Only the overload taking a single Oui is targeted.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_GotoRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("GotoRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_GotoRoutine>(typeof(global::Celeste.Overworld).GetMethod("GotoRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_GotoRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("GotoRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_GotoRoutine>(typeof(global::Celeste.Overworld).GetMethod("GotoRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Oui)}, null), value);
             }
         }
 
@@ -156,11 +156,11 @@ namespace On.Celeste
                 // This lookup matches the exact member name "<.ctor>b__20_0" with no parameters.
                 // If the target is renamed, GetMethod returns null and this event no longer
                 // reaches it, so check the name whenever the game's constructor changes.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_CtorLambda>(typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_CtorLambda>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_CtorLambda>(typeof(global::Celeste.Overworld).GetMethod("<.ctor>b__20_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -168,11 +168,11 @@ namespace On.Celeste
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_BeforeRender>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.hook_BeforeRender>(typeof(global::Celeste.Overworld).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_BeforeRender>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.hook_BeforeRender>(typeof(global::Celeste.Overworld).GetMethod("BeforeRender", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -192,11 +192,11 @@ namespace On.Celeste
                 {
                     // The lookup uses typeof(Celeste.Overworld.InputEntity) for the declaring
                     // type, while the delegates below type self as Monocle.Entity.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld)}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_ctor>(typeof(global::Celeste.Overworld.InputEntity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld)}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld)}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_ctor>(typeof(global::Celeste.Overworld.InputEntity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Celeste.Overworld)}, null), value);
                 }
             }
 
@@ -204,11 +204,11 @@ namespace On.Celeste
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_Update>(typeof(global::Celeste.Overworld.InputEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_Update>(typeof(global::Celeste.Overworld.InputEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
 
@@ -220,11 +220,11 @@ namespace On.Celeste
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Overworld.InputEntity.hook_Render>(typeof(global::Celeste.Overworld.InputEntity).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_Render>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.Overworld.InputEntity).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Overworld.InputEntity.hook_Render>(typeof(global::Celeste.Overworld.InputEntity).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
 

@@ -17,62 +17,62 @@ namespace On.Celeste {
                 // whatever its access. The Type array must list EntityData, Vector2 and Session in
                 // exactly this order, because a different order or count names a different
                 // overload, or none.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_ctor>(typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2),
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             // Pass the same delegate instance that was added. Remove matches by the delegate
             // given, so a separately written lambda with the same body will not detach the hook.
             remove {
                 // This parameter list must stay identical to the one in add. Otherwise add and
                 // remove would target different methods, and the hook could never be detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_ctor>(typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2),
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_Update Update {
             add {
                 // The empty Type array means only a parameterless instance Update is matched. An
                 // overload with arguments would not be picked up.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_Update>(typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_Update>(typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_IsLocked IsLocked {
             add {
                 // IsLocked is matched by its single Session parameter. Whatever bool the handler
                 // returns is the result the caller sees.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_IsLocked>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_IsLocked>(typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_IsLocked>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_IsLocked>(typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_IsComplete IsComplete {
             add {
                 // Same lookup rule as IsLocked. A handler that skips orig decides completion on
                 // its own.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_IsComplete>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_IsComplete>(typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_IsComplete>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_IsComplete>(typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_UnlockRoutine UnlockRoutine {
@@ -80,36 +80,36 @@ namespace On.Celeste {
                 // UnlockRoutine returns an IEnumerator. A handler that only calls orig and returns
                 // its result leaves the sequence unchanged. A handler that returns a different
                 // enumerator replaces the whole sequence.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_UnlockRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_UnlockRoutine>(typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_UnlockRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_UnlockRoutine>(typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_InstantUnlock InstantUnlock {
             add {
                 // A parameterless match, like Update. Handlers here run only when InstantUnlock
                 // itself is called, not when UnlockRoutine is called.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_InstantUnlock>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_InstantUnlock>(typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_InstantUnlock>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_InstantUnlock>(typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_CameraTarget CameraTarget {
             add {
                 // Whatever Vector2 the handler returns is the camera focus point the caller
                 // receives.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_CameraTarget>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_CameraTarget>(typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_CameraTarget>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_CameraTarget>(typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event ClutterDoor.hook_OnDashed OnDashed {
@@ -117,16 +117,16 @@ namespace On.Celeste {
                 // OnDashed is matched by its Player and Vector2 parameters, in that order. The
                 // DashCollisionResults value the handler returns is what the dash code receives
                 // for this collision.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_OnDashed>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_OnDashed>(typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Player),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_OnDashed>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_OnDashed>(typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Player),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         /// <summary>
@@ -138,14 +138,14 @@ namespace On.Celeste {
             add {
                 // The float argument is passed to the handler unchanged as f, so a handler can
                 // read it or forward a different value to orig.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_CtorLambda>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ClutterDoor.hook_CtorLambda>(typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(float)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_CtorLambda>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ClutterDoor.hook_CtorLambda>(typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(float)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         /// <summary>
@@ -219,120 +219,120 @@ namespace IL.Celeste {
             add {
                 // Modify registers the manipulator and Unmodify removes it. As with the detours,
                 // remove needs the same delegate instance that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_Update>(typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_Update>(typeof(global::Celeste.ClutterDoor).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IsLocked {
             add {
                 // The Session parameter in this lookup must match the one in the IsLocked detour.
                 // Otherwise the rewrite and the wrapper would apply to different overloads.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_IsLocked>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_IsLocked>(typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_IsLocked>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_IsLocked>(typeof(global::Celeste.ClutterDoor).GetMethod("IsLocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IsComplete {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_IsComplete>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_IsComplete>(typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_IsComplete>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_IsComplete>(typeof(global::Celeste.ClutterDoor).GetMethod("IsComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator UnlockRoutine {
             add {
                 // Only the body of UnlockRoutine itself is rewritten here. The parameterless
                 // lookup is the same as in the detour version.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_UnlockRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_UnlockRoutine>(typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_UnlockRoutine>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_UnlockRoutine>(typeof(global::Celeste.ClutterDoor).GetMethod("UnlockRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator InstantUnlock {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_InstantUnlock>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_InstantUnlock>(typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_InstantUnlock>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_InstantUnlock>(typeof(global::Celeste.ClutterDoor).GetMethod("InstantUnlock", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CameraTarget {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_CameraTarget>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_CameraTarget>(typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_CameraTarget>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_CameraTarget>(typeof(global::Celeste.ClutterDoor).GetMethod("CameraTarget", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnDashed {
             add {
                 // The parameter order, Player then Vector2, is part of the match, just as in the
                 // detour.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_OnDashed>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_OnDashed>(typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Player),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_OnDashed>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_OnDashed>(typeof(global::Celeste.ClutterDoor).GetMethod("OnDashed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.Player),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CtorLambda {
             add {
                 // This uses the same exact-name lookup as the CtorLambda detour. A renamed or
                 // re-signatured target is not matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_CtorLambda>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_CtorLambda>(typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(float)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_CtorLambda>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_CtorLambda>(typeof(global::Celeste.ClutterDoor).GetMethod("<.ctor>b__3_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(float)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // Unlike the other IL events, this one uses GetConstructor. The instance flags and
                 // the three parameter types must match the ctor detour.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.ClutterDoor.hook_ctor>(typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2),
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
                 // This mirrors add exactly, so that Unmodify resolves the same constructor the
                 // manipulator was attached to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.ClutterDoor.hook_ctor>(typeof(global::Celeste.ClutterDoor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2),
     typeof(global::Celeste.Session)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
     }

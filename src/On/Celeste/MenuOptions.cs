@@ -30,13 +30,13 @@ namespace On.Celeste {
                 // The lookup matches on name, static binding of any visibility, and the exact
                 // parameter list, so a different overload of Create is never picked. If the game's
                 // signature changes, GetMethod finds no match and returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
             }
             // Remove repeats the same lookup as add, so both must always name the same method. The
             // handler passed here must be the same delegate that was added, so a lambda written
             // inline at the += cannot be removed later.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::Celeste.MenuOptions).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
             }
         }
 
@@ -51,10 +51,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_CreateRumble CreateRumble {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateRumble>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateRumble>(typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateRumble>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateRumble>(typeof(global::Celeste.MenuOptions).GetMethod("CreateRumble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Celeste.TextMenu) }, null), value);
             }
         }
 
@@ -69,10 +69,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetFullscreen SetFullscreen {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFullscreen>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFullscreen>(typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFullscreen>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFullscreen>(typeof(global::Celeste.MenuOptions).GetMethod("SetFullscreen", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -87,10 +87,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetVSync SetVSync {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVSync>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVSync>(typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVSync>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVSync>(typeof(global::Celeste.MenuOptions).GetMethod("SetVSync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetWindow SetWindow {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetWindow>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetWindow>(typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetWindow>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetWindow>(typeof(global::Celeste.MenuOptions).GetMethod("SetWindow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -123,10 +123,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetMusic SetMusic {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMusic>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMusic>(typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMusic>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMusic>(typeof(global::Celeste.MenuOptions).GetMethod("SetMusic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -137,10 +137,10 @@ namespace On.Celeste {
 
         public static event hook_SetSfx SetSfx {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSfx>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSfx>(typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSfx>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSfx>(typeof(global::Celeste.MenuOptions).GetMethod("SetSfx", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -155,10 +155,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SetSpeedrunClock SetSpeedrunClock {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeedrunClock>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeedrunClock>(typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeedrunClock>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeedrunClock>(typeof(global::Celeste.MenuOptions).GetMethod("SetSpeedrunClock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -171,10 +171,10 @@ namespace On.Celeste {
             add {
                 // The empty Type[] restricts the match to the parameterless overload. Leaving the
                 // types argument as null would not mean the same thing in GetMethod.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenViewportAdjustment>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenViewportAdjustment>(typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenViewportAdjustment>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenViewportAdjustment>(typeof(global::Celeste.MenuOptions).GetMethod("OpenViewportAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -189,10 +189,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SelectLanguage SelectLanguage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SelectLanguage>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SelectLanguage>(typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SelectLanguage>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SelectLanguage>(typeof(global::Celeste.MenuOptions).GetMethod("SelectLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -207,10 +207,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OpenKeyboardConfig OpenKeyboardConfig {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenKeyboardConfig>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenKeyboardConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenKeyboardConfig>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenKeyboardConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenKeyboardConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -221,10 +221,10 @@ namespace On.Celeste {
 
         public static event hook_OpenButtonConfig OpenButtonConfig {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenButtonConfig>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenButtonConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenButtonConfig>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenButtonConfig>(typeof(global::Celeste.MenuOptions).GetMethod("OpenButtonConfig", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -239,10 +239,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_EnterSound EnterSound {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnterSound>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnterSound>(typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnterSound>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnterSound>(typeof(global::Celeste.MenuOptions).GetMethod("EnterSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -253,10 +253,10 @@ namespace On.Celeste {
 
         public static event hook_LeaveSound LeaveSound {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LeaveSound>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LeaveSound>(typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LeaveSound>((global::System.Reflection.MethodBase)typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LeaveSound>(typeof(global::Celeste.MenuOptions).GetMethod("LeaveSound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
             }
         }
 

@@ -13,13 +13,13 @@ namespace On.Celeste {
                 // GetConstructor with an empty type array matches only the parameterless
                 // constructor. The Instance flag excludes the static type initializer. Handlers on
                 // this event run every time a MountainRenderer is constructed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.MountainRenderer).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             // Remove repeats the same lookup as add, so the two must stay identical or they
             // resolve different targets. The delegate passed to -= must be the same instance given
             // to +=. A new lambda with the same body is a different instance.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.MountainRenderer).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -27,10 +27,10 @@ namespace On.Celeste {
             add {
                 // Public together with NonPublic lets the lookup reach private members as well.
                 // Without NonPublic, a non-public target would not be found at all.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::Celeste.MountainRenderer).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Celeste.MountainRenderer).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -40,14 +40,14 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Update Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.MountainRenderer).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.MountainRenderer).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -57,44 +57,44 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetBetween GetBetween {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBetween>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetBetween", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBetween>(typeof(global::Celeste.MountainRenderer).GetMethod("GetBetween", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(Microsoft.Xna.Framework.Vector3),
                     typeof(Microsoft.Xna.Framework.Vector3),
                     typeof(float)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBetween>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetBetween", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBetween>(typeof(global::Celeste.MountainRenderer).GetMethod("GetBetween", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(Microsoft.Xna.Framework.Vector3),
                     typeof(Microsoft.Xna.Framework.Vector3),
                     typeof(float)
-                }, null)), value);
+                }, null), value);
             }
         }
 
         public static event hook_BeforeRender BeforeRender {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeforeRender>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("BeforeRender", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeforeRender>(typeof(global::Celeste.MountainRenderer).GetMethod("BeforeRender", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeforeRender>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("BeforeRender", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeforeRender>(typeof(global::Celeste.MountainRenderer).GetMethod("BeforeRender", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
 
         public static event hook_Render Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.MountainRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.MountainRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -104,18 +104,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SnapCamera SnapCamera {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapCamera>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("SnapCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapCamera>(typeof(global::Celeste.MountainRenderer).GetMethod("SnapCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapCamera>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("SnapCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapCamera>(typeof(global::Celeste.MountainRenderer).GetMethod("SnapCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -125,14 +125,14 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SnapState SnapState {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapState>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("SnapState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapState>(typeof(global::Celeste.MountainRenderer).GetMethod("SnapState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapState>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("SnapState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapState>(typeof(global::Celeste.MountainRenderer).GetMethod("SnapState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -147,35 +147,35 @@ namespace On.Celeste {
                 // The duration parameter is a float?, so typeof(System.Nullable<float>) is
                 // required here. Reflection compares parameter types exactly, and typeof(float)
                 // would match neither EaseCamera overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseCamera_int_MountainCamera_Nullable1_bool_bool>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseCamera_int_MountainCamera_Nullable1_bool_bool>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(System.Nullable<float>),
                     typeof(bool),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseCamera_int_MountainCamera_Nullable1_bool_bool>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseCamera_int_MountainCamera_Nullable1_bool_bool>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(System.Nullable<float>),
                     typeof(bool),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
         }
 
         public static event hook_EaseState EaseState {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseState>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseState>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseState>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseState>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -185,10 +185,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GotoRotationMode GotoRotationMode {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GotoRotationMode>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GotoRotationMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GotoRotationMode>(typeof(global::Celeste.MountainRenderer).GetMethod("GotoRotationMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GotoRotationMode>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GotoRotationMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GotoRotationMode>(typeof(global::Celeste.MountainRenderer).GetMethod("GotoRotationMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -198,16 +198,16 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetDuration GetDuration {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDuration>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetDuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDuration>(typeof(global::Celeste.MountainRenderer).GetMethod("GetDuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Celeste.MountainCamera),
                     typeof(global::Celeste.MountainCamera)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDuration>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetDuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDuration>(typeof(global::Celeste.MountainRenderer).GetMethod("GetDuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(global::Celeste.MountainCamera),
                     typeof(global::Celeste.MountainCamera)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -217,16 +217,16 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_PlayWhoosh PlayWhoosh {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlayWhoosh>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("PlayWhoosh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlayWhoosh>(typeof(global::Celeste.MountainRenderer).GetMethod("PlayWhoosh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlayWhoosh>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("PlayWhoosh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlayWhoosh>(typeof(global::Celeste.MountainRenderer).GetMethod("PlayWhoosh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(int)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -236,10 +236,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetCameraString GetCameraString {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCameraString>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetCameraString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCameraString>(typeof(global::Celeste.MountainRenderer).GetMethod("GetCameraString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCameraString>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("GetCameraString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCameraString>(typeof(global::Celeste.MountainRenderer).GetMethod("GetCameraString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -249,20 +249,20 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_EaseCamera_int_MountainCamera_Nullable1_bool EaseCamera_int_MountainCamera_Nullable1_bool {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseCamera_int_MountainCamera_Nullable1_bool>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EaseCamera_int_MountainCamera_Nullable1_bool>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(System.Nullable<float>),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseCamera_int_MountainCamera_Nullable1_bool>((System.Reflection.MethodBase)(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EaseCamera_int_MountainCamera_Nullable1_bool>(typeof(global::Celeste.MountainRenderer).GetMethod("EaseCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { 
                     typeof(int),
                     typeof(global::Celeste.MountainCamera),
                     typeof(System.Nullable<float>),
                     typeof(bool)
-                }, null)), value);
+                }, null), value);
             }
         }
 

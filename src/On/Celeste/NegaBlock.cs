@@ -14,12 +14,12 @@ namespace On.Celeste {
             add {
                 // The type array selects the (Vector2, float, float) overload exactly.
                 // GetConstructor returns null when no constructor has these parameter types.
-                HookEndpointManager.Add<hook_ctor_Vector2_float_float>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Add<hook_ctor_Vector2_float_float>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
             remove {
                 // Repeats the add lookup with the same flags and types. It must be given the same
                 // delegate instance that was added, or the handler stays attached.
-                HookEndpointManager.Remove<hook_ctor_Vector2_float_float>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Remove<hook_ctor_Vector2_float_float>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
         }
         /// <summary>
@@ -28,10 +28,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
             add {
-                HookEndpointManager.Add<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
+                HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
+                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -39,10 +39,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Render Render {
             add {
-                HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -79,26 +79,26 @@ namespace IL.Celeste {
             add {
                 // The generic argument is the On hook delegate with this constructor's signature,
                 // so it has to change together with the lookup in the same call.
-                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_ctor_Vector2_float_float>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_ctor_Vector2_float_float>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_ctor_Vector2_float_float>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor_EntityData_Vector2 {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
+                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_ctor_EntityData_Vector2>((MethodBase)typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_ctor_EntityData_Vector2>(typeof(global::Celeste.NegaBlock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Vector2), }, null), value);
             }
         }
         public static event ILContext.Manipulator Render {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_Render>((MethodBase)typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<global::On.Celeste.NegaBlock.hook_Render>(typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_Render>((MethodBase)typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.NegaBlock.hook_Render>(typeof(global::Celeste.NegaBlock).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

@@ -25,10 +25,10 @@ namespace On.Celeste {
         );
 
         public static event hook_ctor ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             // Remove resolves the constructor again and needs the same delegate instance that add
             // received. A separately written lambda with the same body will not detach the hook.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         // Constructor hook type
@@ -46,8 +46,8 @@ namespace On.Celeste {
         );
 
         public static event hook_ctor_string ctor_string {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string>(typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Celeste.AudioTrackState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
         }
 
         // Method hook type
@@ -71,8 +71,8 @@ namespace On.Celeste {
         /// AmbiguousMatchException here because two Layer methods exist.
         /// </summary>
         public static event hook_Layer_int_float Layer_int_float {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Layer_int_float>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(float)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Layer_int_float>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Layer_int_float>(typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Layer_int_float>(typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(float)}, null), value);
         }
 
         // Method hook type
@@ -91,8 +91,8 @@ namespace On.Celeste {
         );
 
         public static event hook_Layer_int_bool Layer_int_bool {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Layer_int_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Layer_int_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Layer_int_bool>(typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Layer_int_bool>(typeof(global::Celeste.AudioTrackState).GetMethod("Layer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int), typeof(bool)}, null), value);
         }
 
         // Method hook type
@@ -115,8 +115,8 @@ namespace On.Celeste {
         /// type would not be hooked by this event.
         /// </summary>
         public static event hook_SetProgress SetProgress {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetProgress>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("SetProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetProgress>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("SetProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetProgress>(typeof(global::Celeste.AudioTrackState).GetMethod("SetProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetProgress>(typeof(global::Celeste.AudioTrackState).GetMethod("SetProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
         }
 
         // Method hook type
@@ -138,8 +138,8 @@ namespace On.Celeste {
         /// because both overloads share the name Param.
         /// </summary>
         public static event hook_Param_string_float Param_string_float {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Param_string_float>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(float)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Param_string_float>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Param_string_float>(typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Param_string_float>(typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(float)}, null), value);
         }
 
         // Method hook type
@@ -154,8 +154,8 @@ namespace On.Celeste {
         );
 
         public static event hook_Param_string_bool Param_string_bool {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Param_string_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Param_string_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Param_string_bool>(typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Param_string_bool>(typeof(global::Celeste.AudioTrackState).GetMethod("Param", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string), typeof(bool)}, null), value);
         }
 
         // Method hook type
@@ -174,8 +174,8 @@ namespace On.Celeste {
         );
 
         public static event hook_GetParam GetParam {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetParam>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("GetParam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetParam>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("GetParam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetParam>(typeof(global::Celeste.AudioTrackState).GetMethod("GetParam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetParam>(typeof(global::Celeste.AudioTrackState).GetMethod("GetParam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(string)}, null), value);
         }
 
         // Method hook type
@@ -197,8 +197,8 @@ namespace On.Celeste {
         /// methods of that name.
         /// </summary>
         public static event hook_Clone Clone {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Celeste.AudioTrackState).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(typeof(global::Celeste.AudioTrackState).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(typeof(global::Celeste.AudioTrackState).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
 

@@ -65,10 +65,10 @@ namespace On.Celeste {
       add {
         // The second type must be Nullable<Vector2>, not Vector2. Otherwise no constructor matches
         // and GetConstructor returns null.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Nullable1>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2_Nullable1>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Nullable1>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2_Nullable1>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
       }
     }
     /// <summary>
@@ -77,10 +77,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.Bumper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
     }
     /// <summary>
@@ -89,10 +89,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_Added Added{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.Bumper).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
       }
     }
     /// <summary>
@@ -100,10 +100,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_OnChangeMode OnChangeMode{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnChangeMode>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnChangeMode>(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnChangeMode>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnChangeMode>(typeof(global::Celeste.Bumper).GetMethod("OnChangeMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Session.CoreModes) }, null), value);
       }
     }
     /// <summary>
@@ -112,10 +112,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_UpdatePosition UpdatePosition{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePosition>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePosition>(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePosition>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePosition>(typeof(global::Celeste.Bumper).GetMethod("UpdatePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -124,10 +124,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_Update Update{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.Bumper).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
       }
     }
     /// <summary>
@@ -135,23 +135,23 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_OnPlayer OnPlayer{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlayer>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlayer>(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlayer>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlayer>(typeof(global::Celeste.Bumper).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
       }
     }
     /// <summary>
     /// The target is found by the exact name "&lt;.ctor&gt;b__19_2" together with a single Tween
-    /// parameter. If no method has that name and signature, GetMethod returns null and the cast
-    /// passes null on.
+    /// parameter. If no method has that name and signature, GetMethod returns null and that
+    /// null is passed on.
     /// </summary>
     public static event hook_CtorTweenCallback CtorTweenCallback{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorTweenCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorTweenCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorTweenCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorTweenCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Monocle.Tween) }, null), value);
       }
     }
     /// <summary>
@@ -160,10 +160,10 @@ namespace On.Celeste {
     /// </summary>
     public static event hook_CtorFloatCallback CtorFloatCallback{
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorFloatCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorFloatCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorFloatCallback>((global::System.Reflection.MethodBase)(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null)), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorFloatCallback>(typeof(global::Celeste.Bumper).GetMethod("<.ctor>b__19_0", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
       }
     }
   }

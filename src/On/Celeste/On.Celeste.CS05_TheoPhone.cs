@@ -19,12 +19,12 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS05_TheoPhone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(float) }, null), value);
             }
             // Remove repeats the Add lookup. The two must match, or removal targets a different
             // method from the one that was hooked.
             remove {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS05_TheoPhone).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player), typeof(float) }, null), value);
             }
         }
 
@@ -44,10 +44,10 @@ namespace On.Celeste {
 
         public static event hook_OnBegin OnBegin {
             add {
-                HookEndpointManager.Add<hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -66,10 +66,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Routine Routine {
             add {
-                HookEndpointManager.Add<hook_Routine>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Routine>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Routine>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Routine>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("Routine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -80,10 +80,10 @@ namespace On.Celeste {
 
         public static event hook_WalkToPhone WalkToPhone {
             add {
-                HookEndpointManager.Add<hook_WalkToPhone>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_WalkToPhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_WalkToPhone>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_WalkToPhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("WalkToPhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -94,10 +94,10 @@ namespace On.Celeste {
 
         public static event hook_StandBackUp StandBackUp {
             add {
-                HookEndpointManager.Add<hook_StandBackUp>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_StandBackUp>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StandBackUp>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_StandBackUp>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("StandBackUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -108,10 +108,10 @@ namespace On.Celeste {
 
         public static event hook_OnEnd OnEnd {
             add {
-                HookEndpointManager.Add<hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
+                HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -126,10 +126,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_RemovePhone RemovePhone {
             add {
-                HookEndpointManager.Add<hook_RemovePhone>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_RemovePhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RemovePhone>((System.Reflection.MethodBase)typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_RemovePhone>(typeof(global::Celeste.CS05_TheoPhone).GetMethod("RemovePhone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 

@@ -21,7 +21,7 @@ namespace On.Celeste {
                 // after it is attached. The handler receives targetX and can pass a different
                 // value to orig.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetConstructor(
+                    typeof(global::Celeste.CS08_EnterDoor).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player)), (typeof(float))},
@@ -34,7 +34,7 @@ namespace On.Celeste {
             // repeat the one in add exactly.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetConstructor(
+                    typeof(global::Celeste.CS08_EnterDoor).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player)), (typeof(float))},
@@ -59,7 +59,7 @@ namespace On.Celeste {
             // even when it is not public.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -70,7 +70,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -97,7 +97,7 @@ namespace On.Celeste {
                 // The reflection lookup runs on every attach. Nothing caches the MethodBase
                 // between calls.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -108,7 +108,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -133,7 +133,7 @@ namespace On.Celeste {
             // does around that call.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -146,7 +146,7 @@ namespace On.Celeste {
             // method.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS08_EnterDoor).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},

@@ -21,7 +21,7 @@ namespace On.Celeste {
                 // a private or internal constructor match. If no constructor matches,
                 // GetConstructor returns null.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
+                    typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player))},
@@ -36,7 +36,7 @@ namespace On.Celeste {
                 // This lookup must stay identical to the one in add, so that both resolve to the
                 // same MethodBase.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
+                    typeof(global::Celeste.CS10_MoonIntro).GetConstructor(
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Player))},
@@ -63,7 +63,7 @@ namespace On.Celeste {
                 // Public and NonPublic are both set, so the lookup succeeds whatever access
                 // modifier OnBegin has.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -76,7 +76,7 @@ namespace On.Celeste {
             // remove target a different method, or none.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnBegin",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -103,7 +103,7 @@ namespace On.Celeste {
                 // The reflection lookup runs again on every attach and every detach. Nothing here
                 // caches its result.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -116,7 +116,7 @@ namespace On.Celeste {
             // one without the other leaves remove resolving a different target from add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Cutscene",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -141,7 +141,7 @@ namespace On.Celeste {
                 // A handler receives only orig and self, because the target takes no arguments. It
                 // must still return an IEnumerator.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BadelineTurns>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -154,7 +154,7 @@ namespace On.Celeste {
             // that detour stays attached.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BadelineTurns>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineTurns",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -178,7 +178,7 @@ namespace On.Celeste {
                 // A detour that never calls orig replaces the whole BadelineAppears sequence with
                 // whatever enumerator it returns.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BadelineAppears>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -189,7 +189,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BadelineAppears>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineAppears",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -212,7 +212,7 @@ namespace On.Celeste {
             // arguments.
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BadelineVanishes>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -223,7 +223,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BadelineVanishes>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("BadelineVanishes",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -250,7 +250,7 @@ namespace On.Celeste {
                 // A detour receives duration as the caller passed it and may forward a different
                 // value to orig, for example half of it to shorten the fade.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeIn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(float))},
@@ -263,7 +263,7 @@ namespace On.Celeste {
             // different overload.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeIn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("FadeIn",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(float))},
@@ -290,7 +290,7 @@ namespace On.Celeste {
                 // OnEnd returns void, so a detour has no result to pass on. It only decides
                 // whether, and when, orig runs.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -301,7 +301,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("OnEnd",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{(typeof(global::Celeste.Level))},
@@ -326,7 +326,7 @@ namespace On.Celeste {
                 // A Render detour can draw before or after calling orig, or skip orig to suppress
                 // the original drawing.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},
@@ -337,7 +337,7 @@ namespace On.Celeste {
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
+                    typeof(global::Celeste.CS10_MoonIntro).GetMethod("Render",
                         global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                         null,
                         new global::System.Type[]{},

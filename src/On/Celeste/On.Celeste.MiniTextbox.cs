@@ -28,10 +28,10 @@ namespace On.Celeste {
         public static event hook_ctor ctor {
             // Only a constructor taking a single string is matched. The flags also admit a
             // non-public one.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.MiniTextbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             // This uses the same lookup as add, so removal targets the constructor the hook was
             // attached to.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.MiniTextbox).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::Routine</c>.
@@ -52,8 +52,8 @@ namespace On.Celeste {
         public static event hook_Routine Routine {
             // Routine is looked up with no parameters, and the flags reach it even when it is not
             // public.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Routine>(typeof(global::Celeste.MiniTextbox).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Routine>(typeof(global::Celeste.MiniTextbox).GetMethod("Routine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::Close</c>.
@@ -74,10 +74,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Close Close {
             // The empty type array means only a parameterless Close matches.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Close>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Close>(typeof(global::Celeste.MiniTextbox).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             // Each remove accessor in this class repeats its add lookup. Editing only one side
             // makes them resolve different methods.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>(typeof(global::Celeste.MiniTextbox).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::Update</c>.
@@ -97,8 +97,8 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Update Update {
             // This matches a parameterless instance Update. Static methods are not searched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.MiniTextbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.MiniTextbox).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::Render</c>.
@@ -118,8 +118,8 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Render Render {
             // Only a parameterless Render matches.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.MiniTextbox).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.MiniTextbox).GetMethod("Render", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::Removed</c>.
@@ -140,8 +140,8 @@ namespace On.Celeste {
         public static event hook_Removed Removed {
             // Removed and SceneEnd both take one Scene, so these lookups differ only by their name
             // strings.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Removed>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Removed>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Removed>(typeof(global::Celeste.MiniTextbox).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Removed>(typeof(global::Celeste.MiniTextbox).GetMethod("Removed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextbox::SceneEnd</c>.
@@ -161,8 +161,8 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_SceneEnd SceneEnd {
             // The Scene parameter type limits the lookup to the one-argument SceneEnd.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SceneEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("SceneEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SceneEnd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("SceneEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SceneEnd>(typeof(global::Celeste.MiniTextbox).GetMethod("SceneEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SceneEnd>(typeof(global::Celeste.MiniTextbox).GetMethod("SceneEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
         /// <summary>
         /// Delegate type for <c>Celeste.MiniTextbox::&lt;.ctor&gt;b__17_0</c>.
@@ -182,9 +182,9 @@ namespace On.Celeste {
         public static event hook_CtorCallback CtorCallback {
             // The name is matched literally, angle brackets and suffix included, with no
             // parameters. If the type no longer declares that exact name, the lookup returns null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("<.ctor>b__17_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorCallback>(typeof(global::Celeste.MiniTextbox).GetMethod("<.ctor>b__17_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             // This must repeat the add lookup exactly, or removal points at another method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextbox).GetMethod("<.ctor>b__17_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorCallback>(typeof(global::Celeste.MiniTextbox).GetMethod("<.ctor>b__17_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
   }
 }

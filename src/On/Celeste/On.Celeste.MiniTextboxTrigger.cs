@@ -27,10 +27,10 @@ namespace On.Celeste {
         public static event hook_ctor ctor {
             // A hook added here replaces the constructor taking EntityData, Vector2 and EntityID.
             // The three types must match in that order, or the lookup finds no constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.MiniTextboxTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
             // This uses the same lookup as add, so remove targets the constructor the hook was
             // attached to. Keep the two lookups identical when editing either.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.MiniTextboxTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.EntityData), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextboxTrigger::Awake</c>.
@@ -50,8 +50,8 @@ namespace On.Celeste {
         public static event hook_Awake Awake {
             // Public and non-public instance methods are searched, so Awake is found whatever its
             // access. Static methods are excluded.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene) }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextboxTrigger::OnEnter</c>.
@@ -71,8 +71,8 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnEnter OnEnter {
             // Only the OnEnter overload taking a single Player is matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player) }, null), value);
         }
         /// <summary>
         /// Detour delegate type for <c>Celeste.MiniTextboxTrigger::Trigger</c>.
@@ -92,8 +92,8 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Trigger Trigger {
             // The empty type array restricts the lookup to a parameterless Trigger.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Trigger>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Trigger", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Trigger>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Trigger", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Trigger>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Trigger", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Trigger>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("Trigger", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Delegate type for <c>Celeste.MiniTextboxTrigger::&lt;.ctor&gt;b__7_0</c>.
@@ -114,10 +114,10 @@ namespace On.Celeste {
         public static event hook_CtorCallback CtorCallback {
             // The name is matched literally, angle brackets and suffix included, with one Holdable
             // parameter. If the type no longer declares that exact name, the lookup returns null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("<.ctor>b__7_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CtorCallback>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("<.ctor>b__7_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
             // This must repeat the add lookup exactly, or removal points at a different method
             // than the one hooked.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorCallback>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.MiniTextboxTrigger).GetMethod("<.ctor>b__7_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), (System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CtorCallback>(typeof(global::Celeste.MiniTextboxTrigger).GetMethod("<.ctor>b__7_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Holdable) }, null), value);
         }
   }
 }

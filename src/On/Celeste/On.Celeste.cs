@@ -82,23 +82,23 @@ public static class NPC07X_Granny_Ending
 		{
 			// NonPublic, Public and Instance let the lookup reach the constructor regardless of
 			// its access, but never a static member.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.NPC07X_Granny_Ending).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 			{
 				typeof(global::Celeste.EntityData),
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
 			// Remove receives the caller's delegate as given, so undoing a subscription needs the
 			// same delegate that was subscribed.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.NPC07X_Granny_Ending).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3]
 			{
 				typeof(global::Celeste.EntityData),
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -106,11 +106,11 @@ public static class NPC07X_Granny_Ending
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Monocle.Scene) }, null), value);
 		}
 	}
 
@@ -120,11 +120,11 @@ public static class NPC07X_Granny_Ending
 		{
 			// The empty type array matches only a parameterless Update, not every overload of that
 			// name.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -134,11 +134,11 @@ public static class NPC07X_Granny_Ending
 		{
 			// OnTalk and TalkRoutine both take a single Player, so the name string is all that
 			// separates their lookups.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTalk>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTalk>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTalk>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTalk>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 	}
 
@@ -146,11 +146,11 @@ public static class NPC07X_Granny_Ending
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TalkRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("TalkRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TalkRoutine>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("TalkRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TalkRoutine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("TalkRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TalkRoutine>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("TalkRoutine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Player) }, null), value);
 		}
 	}
 
@@ -160,11 +160,11 @@ public static class NPC07X_Granny_Ending
 		{
 			// StartLaughing and StopLaughing are both parameterless, so each depends on its name
 			// being exact.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartLaughing>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StartLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartLaughing>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StartLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartLaughing>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StartLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartLaughing>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StartLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -172,11 +172,11 @@ public static class NPC07X_Granny_Ending
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopLaughing>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StopLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopLaughing>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StopLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopLaughing>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StopLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopLaughing>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("StopLaughing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -186,11 +186,11 @@ public static class NPC07X_Granny_Ending
 		{
 			// EndTalking is matched with a Level parameter, not a Player like the talk members. A
 			// wrong type here makes GetMethod return null.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndTalking>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("EndTalking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Level) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndTalking>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("EndTalking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Level) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndTalking>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("EndTalking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Level) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndTalking>(typeof(global::Celeste.NPC07X_Granny_Ending).GetMethod("EndTalking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Celeste.Level) }, null), value);
 		}
 	}
 }

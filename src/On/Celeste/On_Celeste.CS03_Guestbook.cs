@@ -63,13 +63,13 @@ namespace On.Celeste{
                 {
                     // The constructor is matched on a single Player parameter. Instance without
                     // Static excludes the static initializer.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null), value);
                 }
                 remove
                 {
                     // Removal repeats the lookup and must receive the same delegate instance that
                     // was added.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.CS03_Guestbook).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Player)}, null), value);
                 }
             }
 
@@ -80,11 +80,11 @@ namespace On.Celeste{
                 {
                     // Matched on one Level parameter, so a changed signature makes the lookup
                     // return null.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnBegin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
                 }
             }
 
@@ -94,11 +94,11 @@ namespace On.Celeste{
                 add
                 {
                     // The empty type array selects only the overload without parameters.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.CS03_Guestbook).GetMethod("Routine", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
             }
 
@@ -107,11 +107,11 @@ namespace On.Celeste{
 
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((MethodBase) typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.CS03_Guestbook).GetMethod("OnEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Level)}, null), value);
                 }
             }
             

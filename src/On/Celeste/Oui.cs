@@ -15,14 +15,14 @@ namespace On.Celeste {
         /// Only the parameterless instance constructor of Oui is matched.
         /// </summary>
         public static event hook_ctor ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Oui).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Oui).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Oui).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Oui).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         public static event hook_IsStart IsStart {
             // IsStart is matched with an Overworld and a StartMode. The hook and orig share that
             // signature, with the instance passed first as self.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsStart>((System.Reflection.MethodBase)typeof(global::Celeste.Oui).GetMethod("IsStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsStart>((System.Reflection.MethodBase)typeof(global::Celeste.Oui).GetMethod("IsStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsStart>(typeof(global::Celeste.Oui).GetMethod("IsStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsStart>(typeof(global::Celeste.Oui).GetMethod("IsStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Overworld), typeof(global::Celeste.Overworld.StartMode) }, null), value);
         }
     }
 }

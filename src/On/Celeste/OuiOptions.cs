@@ -24,14 +24,14 @@ namespace On.Celeste
         /// </summary>
         public static event hook_Added Added
         {
-            add { HookEndpointManager.Add<hook_Added>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_Added>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.OuiOptions).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.OuiOptions).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Monocle.Scene) }, (ParameterModifier[])null), value); }
         }
 
         public static event hook_ReloadMenu ReloadMenu
         {
-            add { HookEndpointManager.Add<hook_ReloadMenu>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("ReloadMenu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_ReloadMenu>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("ReloadMenu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_ReloadMenu>(typeof(global::Celeste.OuiOptions).GetMethod("ReloadMenu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_ReloadMenu>(typeof(global::Celeste.OuiOptions).GetMethod("ReloadMenu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -42,26 +42,26 @@ namespace On.Celeste
         /// </summary>
         public static event hook_Enter Enter
         {
-            add { HookEndpointManager.Add<hook_Enter>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_Enter>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_Enter>(typeof(global::Celeste.OuiOptions).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_Enter>(typeof(global::Celeste.OuiOptions).GetMethod("Enter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
         }
 
         public static event hook_Leave Leave
         {
-            add { HookEndpointManager.Add<hook_Leave>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_Leave>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_Leave>(typeof(global::Celeste.OuiOptions).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_Leave>(typeof(global::Celeste.OuiOptions).GetMethod("Leave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::Celeste.Oui) }, (ParameterModifier[])null), value); }
         }
 
         public static event hook_Update Update
         {
-            add { HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.OuiOptions).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.OuiOptions).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         public static event hook_Render Render
         {
-            add { HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Celeste.OuiOptions).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.OuiOptions).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.OuiOptions).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace On.Celeste
         /// </summary>
         public static event hook_ctor ctor
         {
-            add { HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.OuiOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.OuiOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.OuiOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.OuiOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value); }
         }
 
         /// <summary>

@@ -32,17 +32,15 @@ namespace On.Celeste {
             add {
                 // The constructor is chosen by its exact parameter list (Vector2, bool) with
                 // Instance binding, so the static type initializer can never be selected. The
-                // result is cast to MethodBase so constructors and methods go through the same Add
-                // call. The reflection lookup runs again on every add and remove; nothing is
-                // cached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(bool), }, null), value);
+                // reflection lookup runs again on every add and remove; nothing is cached.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Platform).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(bool), }, null), value);
             }
             remove {
                 // Remove has to resolve exactly the same member as the matching add, so its
                 // binding flags and Type array must stay identical to the ones in add. If only one
                 // side is edited, removal addresses a different member from the one the hook was
                 // added to. This holds for every event in this class.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(bool), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Platform).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(bool), }, null), value);
             }
         }
 
@@ -60,10 +58,10 @@ namespace On.Celeste {
             add {
                 // Public | NonPublic lets the lookup reach the member whatever its access level,
                 // so the hook attaches even if the method is not public.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearRemainder>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("ClearRemainder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearRemainder>(typeof(global::Celeste.Platform).GetMethod("ClearRemainder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearRemainder>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("ClearRemainder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearRemainder>(typeof(global::Celeste.Platform).GetMethod("ClearRemainder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -80,10 +78,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.Platform).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.Platform).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -100,10 +98,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_StartShaking StartShaking {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartShaking>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("StartShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartShaking>(typeof(global::Celeste.Platform).GetMethod("StartShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartShaking>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("StartShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartShaking>(typeof(global::Celeste.Platform).GetMethod("StartShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -116,10 +114,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_StopShaking StopShaking {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopShaking>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("StopShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopShaking>(typeof(global::Celeste.Platform).GetMethod("StopShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopShaking>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("StopShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopShaking>(typeof(global::Celeste.Platform).GetMethod("StopShaking", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -136,10 +134,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnShake OnShake {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnShake>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnShake>(typeof(global::Celeste.Platform).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnShake>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnShake>(typeof(global::Celeste.Platform).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -153,10 +151,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ShakeStaticMovers ShakeStaticMovers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShakeStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("ShakeStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShakeStaticMovers>(typeof(global::Celeste.Platform).GetMethod("ShakeStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShakeStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("ShakeStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShakeStaticMovers>(typeof(global::Celeste.Platform).GetMethod("ShakeStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -169,10 +167,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveStaticMovers MoveStaticMovers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveStaticMovers>(typeof(global::Celeste.Platform).GetMethod("MoveStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveStaticMovers>(typeof(global::Celeste.Platform).GetMethod("MoveStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -185,10 +183,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_DestroyStaticMovers DestroyStaticMovers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DestroyStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("DestroyStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DestroyStaticMovers>(typeof(global::Celeste.Platform).GetMethod("DestroyStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DestroyStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("DestroyStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DestroyStaticMovers>(typeof(global::Celeste.Platform).GetMethod("DestroyStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -201,10 +199,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_DisableStaticMovers DisableStaticMovers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("DisableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableStaticMovers>(typeof(global::Celeste.Platform).GetMethod("DisableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("DisableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableStaticMovers>(typeof(global::Celeste.Platform).GetMethod("DisableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -217,10 +215,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_EnableStaticMovers EnableStaticMovers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("EnableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableStaticMovers>(typeof(global::Celeste.Platform).GetMethod("EnableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableStaticMovers>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("EnableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableStaticMovers>(typeof(global::Celeste.Platform).GetMethod("EnableStaticMovers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -237,10 +235,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnStaticMoverTrigger OnStaticMoverTrigger {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnStaticMoverTrigger>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("OnStaticMoverTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.StaticMover), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnStaticMoverTrigger>(typeof(global::Celeste.Platform).GetMethod("OnStaticMoverTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.StaticMover), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnStaticMoverTrigger>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("OnStaticMoverTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.StaticMover), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnStaticMoverTrigger>(typeof(global::Celeste.Platform).GetMethod("OnStaticMoverTrigger", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.StaticMover), }, null), value);
             }
         }
 
@@ -257,10 +255,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetLandSoundIndex GetLandSoundIndex {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLandSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetLandSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLandSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetLandSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLandSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetLandSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLandSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetLandSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
             }
         }
 
@@ -278,10 +276,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetWallSoundIndex GetWallSoundIndex {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetWallSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetWallSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player),typeof(int), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetWallSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetWallSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player),typeof(int), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetWallSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetWallSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player),typeof(int), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetWallSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetWallSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player),typeof(int), }, null), value);
             }
         }
 
@@ -295,10 +293,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_GetStepSoundIndex GetStepSoundIndex {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStepSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetStepSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStepSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetStepSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStepSoundIndex>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("GetStepSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStepSoundIndex>(typeof(global::Celeste.Platform).GetMethod("GetStepSoundIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity), }, null), value);
             }
         }
 
@@ -314,10 +312,10 @@ namespace On.Celeste {
         public delegate void hook_MoveH_float(orig_MoveH_float orig, global::Celeste.Platform self, float moveH);
         public static event hook_MoveH_float MoveH_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveH_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveH_float>(typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveH_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveH_float>(typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -334,10 +332,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveH_float_float MoveH_float_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveH_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveH_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveH_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveH_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -351,10 +349,10 @@ namespace On.Celeste {
         public delegate void hook_MoveV_float(orig_MoveV_float orig, global::Celeste.Platform self, float moveV);
         public static event hook_MoveV_float MoveV_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveV_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveV_float>(typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveV_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveV_float>(typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -370,10 +368,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveV_float_float MoveV_float_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveV_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveV_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveV_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveV_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -386,10 +384,10 @@ namespace On.Celeste {
         public delegate void hook_MoveToX_float(orig_MoveToX_float orig, global::Celeste.Platform self, float x);
         public static event hook_MoveToX_float MoveToX_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToX_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToX_float>(typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToX_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToX_float>(typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -406,10 +404,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveToX_float_float MoveToX_float_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToX_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToX_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToX_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToX_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveToX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -422,10 +420,10 @@ namespace On.Celeste {
         public delegate void hook_MoveToY_float(orig_MoveToY_float orig, global::Celeste.Platform self, float y);
         public static event hook_MoveToY_float MoveToY_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToY_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToY_float>(typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToY_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToY_float>(typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -441,10 +439,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveToY_float_float MoveToY_float_float {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToY_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToY_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToY_float_float>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToY_float_float>(typeof(global::Celeste.Platform).GetMethod("MoveToY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -460,10 +458,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveTo_Vector2 MoveTo_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTo_Vector2>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTo_Vector2>(typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTo_Vector2>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTo_Vector2>(typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -479,10 +477,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveTo_Vector2_Vector2 MoveTo_Vector2_Vector2 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTo_Vector2_Vector2>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTo_Vector2_Vector2>(typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTo_Vector2_Vector2>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTo_Vector2_Vector2>(typeof(global::Celeste.Platform).GetMethod("MoveTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -501,10 +499,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveTowardsX MoveTowardsX {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTowardsX>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTowardsX>(typeof(global::Celeste.Platform).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTowardsX>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTowardsX>(typeof(global::Celeste.Platform).GetMethod("MoveTowardsX", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -520,10 +518,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveTowardsY MoveTowardsY {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTowardsY>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTowardsY>(typeof(global::Celeste.Platform).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTowardsY>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTowardsY>(typeof(global::Celeste.Platform).GetMethod("MoveTowardsY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(float), }, null), value);
             }
         }
 
@@ -536,10 +534,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveToNaive MoveToNaive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
 
@@ -552,10 +550,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveToXNaive MoveToXNaive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToXNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToXNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToXNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToXNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToXNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToXNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToXNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToXNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -568,10 +566,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveToYNaive MoveToYNaive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToYNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToYNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToYNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToYNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToYNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveToYNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToYNaive>(typeof(global::Celeste.Platform).GetMethod("MoveToYNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -584,10 +582,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveHNaive MoveHNaive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHNaive>(typeof(global::Celeste.Platform).GetMethod("MoveHNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHNaive>(typeof(global::Celeste.Platform).GetMethod("MoveHNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -600,10 +598,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveVNaive MoveVNaive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVNaive>(typeof(global::Celeste.Platform).GetMethod("MoveVNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVNaive>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVNaive>(typeof(global::Celeste.Platform).GetMethod("MoveVNaive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), }, null), value);
             }
         }
 
@@ -619,10 +617,10 @@ namespace On.Celeste {
         public delegate bool hook_MoveHCollideSolids(orig_MoveHCollideSolids orig, global::Celeste.Platform self, float moveH, bool thruDashBlocks, global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform> onCollide);
         public static event hook_MoveHCollideSolids MoveHCollideSolids {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -640,10 +638,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveVCollideSolids MoveVCollideSolids {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -661,10 +659,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveHCollideSolidsAndBounds MoveHCollideSolidsAndBounds {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHCollideSolidsAndBounds>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHCollideSolidsAndBounds>(typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHCollideSolidsAndBounds>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHCollideSolidsAndBounds>(typeof(global::Celeste.Platform).GetMethod("MoveHCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -679,10 +677,10 @@ namespace On.Celeste {
         public delegate bool hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3(orig_MoveVCollideSolidsAndBounds_Level_float_bool_Action3 orig, global::Celeste.Platform self, global::Celeste.Level level, float moveV, bool thruDashBlocks, global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform> onCollide);
         public static event hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3 MoveVCollideSolidsAndBounds_Level_float_bool_Action3 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -696,10 +694,10 @@ namespace On.Celeste {
         public delegate bool hook_MoveHExactCollideSolids(orig_MoveHExactCollideSolids orig, global::Celeste.Platform self, int moveH, bool thruDashBlocks, global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform> onCollide);
         public static event hook_MoveHExactCollideSolids MoveHExactCollideSolids {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHExactCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveHExactCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveHExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHExactCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveHExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveHExactCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveHExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -716,10 +714,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_MoveVExactCollideSolids MoveVExactCollideSolids {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVExactCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVExactCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveVExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVExactCollideSolids>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVExactCollideSolids>(typeof(global::Celeste.Platform).GetMethod("MoveVExactCollideSolids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>), }, null), value);
             }
         }
 
@@ -734,10 +732,10 @@ namespace On.Celeste {
         public delegate bool hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool(orig_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool orig, global::Celeste.Platform self, global::Celeste.Level level, float moveV, bool thruDashBlocks, global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform> onCollide, bool checkBottom);
         public static event hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>),typeof(bool), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>),typeof(bool), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool>((global::System.Reflection.MethodBase) typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>),typeof(bool), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveVCollideSolidsAndBounds_Level_float_bool_Action3_bool>(typeof(global::Celeste.Platform).GetMethod("MoveVCollideSolidsAndBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level),typeof(float),typeof(bool),typeof(global::System.Action<global::Microsoft.Xna.Framework.Vector2, global::Microsoft.Xna.Framework.Vector2, global::Celeste.Platform>),typeof(bool), }, null), value);
             }
         }
 

@@ -23,8 +23,8 @@ namespace On.Celeste
         public static event hook_ctor ctor {
             // Collider is listed twice, once for collider and once for featherCollider. The array
             // must have exactly these three entries to match this constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Check(global::Celeste.PlayerCollider self, global::Celeste.Player player);
@@ -35,16 +35,16 @@ namespace On.Celeste
         /// forwards to orig should return orig's result unless it means to override the test.
         /// </summary>
         public static event hook_Check Check {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DebugRender(global::Celeste.PlayerCollider self, global::Monocle.Camera camera);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DebugRender(global::On.Celeste.PlayerCollider.orig_DebugRender orig, global::Celeste.PlayerCollider self, global::Monocle.Camera camera);
         public static event hook_DebugRender DebugRender {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
         }
     }
 }
@@ -59,16 +59,16 @@ namespace IL.Celeste
     public static class PlayerCollider
     {
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.PlayerCollider).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::System.Action<global::Celeste.Player>), typeof(global::Monocle.Collider), typeof(global::Monocle.Collider)}, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator Check {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.PlayerCollider).GetMethod("Check", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Celeste.Player)}, null), value);
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator DebugRender {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Celeste.PlayerCollider).GetMethod("DebugRender", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {typeof(global::Monocle.Camera)}, null), value);
 		}
     }
     #pragma warning restore CS1591

@@ -29,13 +29,13 @@ namespace On.Celeste {
 				// from the (EntityData, Vector2) one below. NonPublic is included so that
 				// non-public members are found; without it their lookup returns null. Only
 				// Instance is set, so static members are never searched.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
 				// Remove must build exactly the same lookup as Add, here and in every event below.
 				// If the two drift apart, a handler comes off a different member, or never comes
 				// off.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -53,10 +53,10 @@ namespace On.Celeste {
 		/// </summary>
 		public static event hook_ctor_EntityData_Vector2 ctor_EntityData_Vector2 {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_EntityData_Vector2>(typeof(global::Celeste.ReflectionTentacles).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -68,10 +68,10 @@ namespace On.Celeste {
 			add {
 				// Added and Awake take the same single Scene parameter. Only the name string
 				// separates their lookups, so a typo there hooks the wrong member or nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Added", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
 			}
 		}
 
@@ -81,10 +81,10 @@ namespace On.Celeste {
 		public delegate void hook_Awake(orig_Awake orig, global::Celeste.ReflectionTentacles self, global::Monocle.Scene scene);
 		public static event hook_Awake Awake {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
 			}
 		}
 
@@ -99,10 +99,10 @@ namespace On.Celeste {
 		public delegate void hook_Create(orig_Create orig, global::Celeste.ReflectionTentacles self, float fearDistance, int slideUntilIndex, int layer, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> startNodes);
 		public static event hook_Create Create {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(int), typeof(int), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(int), typeof(int), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(int), typeof(int), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(int), typeof(int), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 			}
 		}
 
@@ -120,10 +120,10 @@ namespace On.Celeste {
 				// delegates above expose it only as System.ValueType. Handlers must cast it to
 				// reach its fields. The delegates keep the real method's arity and order:
 				// tentacle, position, along.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TargetTentaclePosition>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("TargetTentaclePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.ReflectionTentacles.Tentacle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TargetTentaclePosition>(typeof(global::Celeste.ReflectionTentacles).GetMethod("TargetTentaclePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.ReflectionTentacles.Tentacle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TargetTentaclePosition>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("TargetTentaclePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.ReflectionTentacles.Tentacle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TargetTentaclePosition>(typeof(global::Celeste.ReflectionTentacles).GetMethod("TargetTentaclePosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Celeste.ReflectionTentacles.Tentacle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -133,10 +133,10 @@ namespace On.Celeste {
 		public delegate void hook_Retreat(orig_Retreat orig, global::Celeste.ReflectionTentacles self);
 		public static event hook_Retreat Retreat {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Retreat>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Retreat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Retreat>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Retreat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Retreat>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Retreat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Retreat>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Retreat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -146,10 +146,10 @@ namespace On.Celeste {
 		public delegate void hook_Update(orig_Update orig, global::Celeste.ReflectionTentacles self);
 		public static event hook_Update Update {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -161,10 +161,10 @@ namespace On.Celeste {
 			add {
 				// pos is passed by value. A handler that wants a different position must pass its
 				// own value to orig.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTentacles>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("MoveTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveTentacles>(typeof(global::Celeste.ReflectionTentacles).GetMethod("MoveTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTentacles>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("MoveTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveTentacles>(typeof(global::Celeste.ReflectionTentacles).GetMethod("MoveTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -177,10 +177,10 @@ namespace On.Celeste {
 				// SnapTentacles, UpdateVertices and Render take no arguments, so their empty Type
 				// arrays must stay empty. Adding a type would look for an overload the lookup
 				// cannot find.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapTentacles>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("SnapTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapTentacles>(typeof(global::Celeste.ReflectionTentacles).GetMethod("SnapTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapTentacles>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("SnapTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapTentacles>(typeof(global::Celeste.ReflectionTentacles).GetMethod("SnapTentacles", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -190,10 +190,10 @@ namespace On.Celeste {
 		public delegate void hook_UpdateVertices(orig_UpdateVertices orig, global::Celeste.ReflectionTentacles self);
 		public static event hook_UpdateVertices UpdateVertices {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateVertices>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("UpdateVertices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateVertices>(typeof(global::Celeste.ReflectionTentacles).GetMethod("UpdateVertices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateVertices>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("UpdateVertices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateVertices>(typeof(global::Celeste.ReflectionTentacles).GetMethod("UpdateVertices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -209,10 +209,10 @@ namespace On.Celeste {
 			add {
 				// typeof(int).MakeByRefType() is what matches the ref int n parameter. With plain
 				// typeof(int), GetMethod finds no overload and returns null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Quad>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Quad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Quad>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Quad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Quad>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Quad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Quad>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Quad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Monocle.MTexture) }, null), value);
 			}
 		}
 
@@ -222,10 +222,10 @@ namespace On.Celeste {
 		public delegate void hook_Render(orig_Render orig, global::Celeste.ReflectionTentacles self);
 		public static event hook_Render Render {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.ReflectionTentacles).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.ReflectionTentacles).GetMethod("Render", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 

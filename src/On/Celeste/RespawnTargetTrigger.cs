@@ -17,10 +17,10 @@ namespace On.Celeste {
             add {
                 // Only an instance constructor with exactly (EntityData, Vector2) matches. A
                 // different parameter list makes the lookup return null.
-                HookEndpointManager.Add<RespawnTargetTrigger.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.RespawnTargetTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Add<RespawnTargetTrigger.hook_ctor>(typeof(global::Celeste.RespawnTargetTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             } 
             remove {
-                HookEndpointManager.Remove<RespawnTargetTrigger.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.RespawnTargetTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                HookEndpointManager.Remove<RespawnTargetTrigger.hook_ctor>(typeof(global::Celeste.RespawnTargetTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 

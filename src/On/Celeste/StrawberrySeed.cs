@@ -15,10 +15,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Strawberry), typeof(Vector2), typeof(int), typeof(bool), }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.StrawberrySeed).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Strawberry), typeof(Vector2), typeof(int), typeof(bool), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Strawberry), typeof(Vector2), typeof(int), typeof(bool), }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.StrawberrySeed).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Strawberry), typeof(Vector2), typeof(int), typeof(bool), }, null), value);
             }
         }
         /// <summary>
@@ -27,18 +27,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_Awake Awake {
             add {
-                HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene), }, null), value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::Celeste.StrawberrySeed).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene), }, null), value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::Celeste.StrawberrySeed).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Monocle.Scene), }, null), value);
             }
         }
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.StrawberrySeed).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.StrawberrySeed).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -47,26 +47,26 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_OnPlayer OnPlayer {
             add {
-                HookEndpointManager.Add<hook_OnPlayer>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), }, null), value);
+                HookEndpointManager.Add<hook_OnPlayer>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnPlayer>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), }, null), value);
+                HookEndpointManager.Remove<hook_OnPlayer>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), }, null), value);
             }
         }
         public static event hook_OnGainLeader OnGainLeader {
             add {
-                HookEndpointManager.Add<hook_OnGainLeader>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnGainLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_OnGainLeader>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnGainLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnGainLeader>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnGainLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnGainLeader>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnGainLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_OnLoseLeader OnLoseLeader {
             add {
-                HookEndpointManager.Add<hook_OnLoseLeader>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnLoseLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_OnLoseLeader>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnLoseLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnLoseLeader>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnLoseLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnLoseLeader>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnLoseLeader", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -76,18 +76,18 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_ReturnRoutine ReturnRoutine {
             add {
-                HookEndpointManager.Add<hook_ReturnRoutine>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("ReturnRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ReturnRoutine>(typeof(global::Celeste.StrawberrySeed).GetMethod("ReturnRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ReturnRoutine>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("ReturnRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ReturnRoutine>(typeof(global::Celeste.StrawberrySeed).GetMethod("ReturnRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_OnAllCollected OnAllCollected {
             add {
-                HookEndpointManager.Add<hook_OnAllCollected>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnAllCollected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_OnAllCollected>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnAllCollected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnAllCollected>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("OnAllCollected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnAllCollected>(typeof(global::Celeste.StrawberrySeed).GetMethod("OnAllCollected", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -97,10 +97,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_StartSpinAnimation StartSpinAnimation {
             add {
-                HookEndpointManager.Add<hook_StartSpinAnimation>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("StartSpinAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Add<hook_StartSpinAnimation>(typeof(global::Celeste.StrawberrySeed).GetMethod("StartSpinAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StartSpinAnimation>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("StartSpinAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), }, null), value);
+                HookEndpointManager.Remove<hook_StartSpinAnimation>(typeof(global::Celeste.StrawberrySeed).GetMethod("StartSpinAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float), typeof(float), }, null), value);
             }
         }
         /// <summary>
@@ -109,10 +109,10 @@ namespace On.Celeste {
         /// </summary>
         public static event hook_StartCombineAnimation StartCombineAnimation {
             add {
-                HookEndpointManager.Add<hook_StartCombineAnimation>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("StartCombineAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(global::Monocle.ParticleSystem), }, null), value);
+                HookEndpointManager.Add<hook_StartCombineAnimation>(typeof(global::Celeste.StrawberrySeed).GetMethod("StartCombineAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(global::Monocle.ParticleSystem), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StartCombineAnimation>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("StartCombineAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(global::Monocle.ParticleSystem), }, null), value);
+                HookEndpointManager.Remove<hook_StartCombineAnimation>(typeof(global::Celeste.StrawberrySeed).GetMethod("StartCombineAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector2), typeof(float), typeof(global::Monocle.ParticleSystem), }, null), value);
             }
         }
         /// <summary>
@@ -123,40 +123,40 @@ namespace On.Celeste {
             add {
                 // The target takes a Solid and returns bool. Through ng, the hook's return value
                 // is the result the target's caller receives.
-                HookEndpointManager.Add<ng>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Solid), }, null), value);
+                HookEndpointManager.Add<ng>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Solid), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<ng>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Solid), }, null), value);
+                HookEndpointManager.Remove<ng>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Solid), }, null), value);
             }
         }
         public static event ni bun {
             add {
                 // Differs from the bum lookup in its name string and its Platform parameter. The
                 // target returns nothing.
-                HookEndpointManager.Add<ni>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Platform), }, null), value);
+                HookEndpointManager.Add<ni>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Platform), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<ni>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Platform), }, null), value);
+                HookEndpointManager.Remove<ni>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Platform), }, null), value);
             }
         }
         public static event nk buo {
             add {
                 // Takes a single float. The hook can alter it before forwarding to orig through
                 // nj.
-                HookEndpointManager.Add<nk>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(float), }, null), value);
+                HookEndpointManager.Add<nk>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(float), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<nk>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(float), }, null), value);
+                HookEndpointManager.Remove<nk>(typeof(global::Celeste.StrawberrySeed).GetMethod("<.ctor>b__24_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(float), }, null), value);
             }
         }
         public static event nm bup {
             add {
                 // Takes a single string. It is forwarded unchanged only if the hook passes s
                 // through to orig.
-                HookEndpointManager.Add<nm>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(string), }, null), value);
+                HookEndpointManager.Add<nm>(typeof(global::Celeste.StrawberrySeed).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(string), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<nm>((MethodBase)typeof(global::Celeste.StrawberrySeed).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(string), }, null), value);
+                HookEndpointManager.Remove<nm>(typeof(global::Celeste.StrawberrySeed).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(string), }, null), value);
             }
         }
         /// <summary>

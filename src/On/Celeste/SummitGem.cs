@@ -16,23 +16,23 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_ctor>(typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Celeste.EntityData),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Celeste.EntityID)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       // Removal needs the same delegate instance that was added. A new lambda with an identical
       // body is a different delegate and will not match.
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_ctor>(typeof(global::Celeste.SummitGem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Celeste.EntityData),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Celeste.EntityID)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -44,17 +44,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_OnPlayer>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_OnPlayer>(typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Celeste.Player)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_OnPlayer>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_OnPlayer>(typeof(global::Celeste.SummitGem).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Celeste.Player)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -67,19 +67,19 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_SmashRoutine>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_SmashRoutine>(typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.Level)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_SmashRoutine>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_SmashRoutine>(typeof(global::Celeste.SummitGem).GetMethod("SmashRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Celeste.Player),
           typeof (global::Celeste.Level)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -91,11 +91,11 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_Update>(typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_Update>(typeof(global::Celeste.SummitGem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -108,17 +108,17 @@ namespace On.Celeste
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_CtorLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.hook_CtorLambda>(typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_CtorLambda>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.hook_CtorLambda>(typeof(global::Celeste.SummitGem).GetMethod("<.ctor>b__9_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -215,11 +215,11 @@ namespace On.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_ctor>(typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_ctor>(typeof(global::Celeste.SummitGem.BgFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
 
@@ -227,11 +227,11 @@ namespace On.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_Update>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_Update>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_Update>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
 
@@ -243,11 +243,11 @@ namespace On.Celeste
       {
         add
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_Render>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.SummitGem.BgFlash.hook_Render>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
         remove
         {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_Render>((global::System.Reflection.MethodBase) typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.SummitGem.BgFlash.hook_Render>(typeof(global::Celeste.SummitGem.BgFlash).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder) null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]) null), value);
         }
       }
 

@@ -34,12 +34,12 @@ namespace On.FMOD {
                 // Instance is required because GetConstructor finds nothing unless Instance or
                 // Static is given. Adding both visibility flags finds the constructor whatever its
                 // access.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Lookup must stay identical to add, and the handler passed in must be the same
                 // delegate instance that was added.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -57,10 +57,10 @@ namespace On.FMOD {
             add {
                 // MakeByRefType is needed because Invoke takes DSP_STATE by ref. A plain
                 // typeof(DSP_STATE) would not match that parameter.
-                HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -73,10 +73,10 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke {
             add {
-                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -89,10 +89,10 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_EndInvoke EndInvoke {
             add {
-                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }
@@ -108,35 +108,35 @@ namespace IL.FMOD {
             add {
                 // The type argument names the matching On delegate. Keep this lookup identical to
                 // the On event so both act on one constructor.
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>(typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that was added.
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_ctor>(typeof(global::FMOD.DSP_CREATECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_CREATECALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_CREATECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }

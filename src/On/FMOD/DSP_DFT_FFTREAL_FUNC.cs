@@ -18,25 +18,25 @@ namespace On.FMOD
       // A delegate constructor takes the target object and a native method pointer, so the lookup
       // must list exactly (object, IntPtr). GetConstructor returns null when no constructor
       // matches.
-      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       // Removal repeats the same lookup so that it resolves the same constructor. Pass the same
       // delegate instance that was added.
-      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_FFTREAL_FUNC.hook_Invoke Invoke
     {
       // MakeByRefType is needed because dsp_state is a ref parameter, and a plain DSP_STATE would
       // not match Invoke. The six types follow Invoke's parameter order.
-      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -44,8 +44,8 @@ namespace On.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -53,14 +53,14 @@ namespace On.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke BeginInvoke
     {
       // BeginInvoke takes Invoke's six parameters followed by the AsyncCallback and the state
       // object, which makes eight.
-      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -70,8 +70,8 @@ namespace On.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -81,23 +81,23 @@ namespace On.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_FFTREAL_FUNC.hook_EndInvoke EndInvoke
     {
       // EndInvoke lists only the ref DSP_STATE before the IAsyncResult. Ref arguments come back at
       // the end call in the async delegate pattern.
-      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Add<DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_FFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_FFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     /// <summary>

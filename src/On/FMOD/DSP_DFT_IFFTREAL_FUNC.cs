@@ -16,16 +16,16 @@ namespace On.FMOD
     {
       // A delegate constructor's shape is (object, IntPtr). Any other list makes GetConstructor
       // return null.
-      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_ctor>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_ctor>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (object),
         typeof (IntPtr)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_IFFTREAL_FUNC.hook_Invoke Invoke
@@ -33,7 +33,7 @@ namespace On.FMOD
       // All three pointer slots are IntPtr, so this lookup cannot tell dft from signal. A hook
       // must read them in the order declared on hook_Invoke, which is the reverse of the forward
       // FFT.
-      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -41,9 +41,9 @@ namespace On.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
       // Removal repeats the lookup and only takes out the delegate instance that was added.
-      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_Invoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
+      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_Invoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[6]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -51,14 +51,14 @@ namespace On.FMOD
         typeof (IntPtr),
         typeof (IntPtr),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke BeginInvoke
     {
       // BeginInvoke carries Invoke's six parameters plus the AsyncCallback and state object. The
       // ref on dsp_state still needs MakeByRefType here.
-      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -68,8 +68,8 @@ namespace On.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_BeginInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[8]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (int),
@@ -79,23 +79,23 @@ namespace On.FMOD
         typeof (int),
         typeof (AsyncCallback),
         typeof (object)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     public static event DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke EndInvoke
     {
       // EndInvoke receives the ref DSP_STATE back alongside the IAsyncResult, so both appear in
       // the lookup.
-      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      add => HookEndpointManager.Add<DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>((MethodBase) typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      }, (ParameterModifier[]) null), value);
+      remove => HookEndpointManager.Remove<DSP_DFT_IFFTREAL_FUNC.hook_EndInvoke>(typeof (global::FMOD.DSP_DFT_IFFTREAL_FUNC).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
         typeof (global::FMOD.DSP_STATE).MakeByRefType(),
         typeof (IAsyncResult)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, (ParameterModifier[]) null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

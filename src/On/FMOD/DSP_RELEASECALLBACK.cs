@@ -28,12 +28,12 @@ namespace On.FMOD {
             add {
                 // Instance must be present for GetConstructor to find anything, and both
                 // visibility flags make access level irrelevant.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Must resolve the same constructor as add and receive the very delegate instance
                 // that was added.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,10 +51,10 @@ namespace On.FMOD {
             add {
                 // Without MakeByRefType the lookup would not match Invoke, whose DSP_STATE
                 // parameter is by ref.
-                HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -67,10 +67,10 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke {
             add {
-                HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -83,10 +83,10 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_EndInvoke EndInvoke {
             add {
-                HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }
@@ -102,35 +102,35 @@ namespace IL.FMOD {
             add {
                 // The type argument refers to the matching On delegate. This lookup must match the
                 // On event's so both target one constructor.
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
             remove {
                 // Pass the same manipulator instance that was given to add.
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_ctor>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_Invoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(global::System.Object), }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Modify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>((MethodBase)typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+                HookEndpointManager.Unmodify<On.FMOD.DSP_RELEASECALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_RELEASECALLBACK).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
             }
         }
     }

@@ -25,10 +25,10 @@ namespace On.FMOD {
             // Delegate types carry a constructor taking (object, nint), and this list must match
             // it exactly. When it does not, GetConstructor yields null and that null is handed to
             // HookEndpointManager unchanged.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Removal runs the same lookup as add and must be passed the delegate instance that
             // was attached. An equivalent but newly created delegate will not match.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
@@ -49,10 +49,10 @@ namespace On.FMOD {
             // typeof(int). Using int finds no match on this type. The ref DSP_STATE still needs
             // MakeByRefType. A hook receives orig; the FMOD.RESULT the hook returns, whether or
             // not it called orig, is what Invoke's caller sees.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
             // This lookup has to match the one in add exactly, including the by-ref DSP_STATE and
             // the bool, or the detach targets nothing that was hooked.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace On.FMOD {
         public static event hook_BeginInvoke BeginInvoke {
             // BeginInvoke's array is Invoke's three entries plus AsyncCallback and a state object,
             // 5 in all, with dsp_state still by-ref and value still bool.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace On.FMOD {
             // EndInvoke receives only the ref parameter dsp_state from Invoke, then the
             // IAsyncResult. Index and the bool value are passed by value and so are absent,
             // leaving 2 entries where Invoke has 3.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }
@@ -110,10 +110,10 @@ namespace IL.FMOD {
             // Modify is typed by the On.FMOD hook_ctor delegate, so the IL manipulator and the On
             // hooks for this constructor share one signature. A change to the constructor's
             // parameters has to be made in both places.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Unmodify needs the same Manipulator instance given to add, found through the same
             // constructor lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
@@ -122,16 +122,16 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             // This array must equal the one in the On.FMOD Invoke event; both address the same
             // Invoke, and a mismatch splits IL edits from wrapping hooks.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), }, null), value);
         }
 
         /// <summary>
         /// IL manipulator for FMOD.DSP_SETPARAM_BOOL_CALLBACK.BeginInvoke.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
@@ -140,8 +140,8 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             // This array must equal the EndInvoke lookup in the On.FMOD class: the by-ref
             // DSP_STATE and the IAsyncResult, in that order.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_BOOL_CALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_BOOL_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }

@@ -27,11 +27,11 @@ namespace On.FMOD {
             // because all four hooked members are instance members, which is why self leads every
             // orig and hook delegate. If the list stops matching, GetConstructor returns null and
             // that null is what reaches HookEndpointManager.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Detaching repeats the lookup in add and needs the same delegate instance that was
             // attached. A new lambda with an identical body is a different delegate and does not
             // match the registered one.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace On.FMOD {
             // The two ints are index then value, in the order orig_Invoke declares them. A hook
             // receives orig and decides whether to call it; the FMOD.RESULT the hook returns is
             // what the caller of Invoke gets.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
             // This lookup must stay identical to the one in add, or removal addresses a different
             // member than the one hooked.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace On.FMOD {
             // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
             // object. Its array is the Invoke array with those two appended, so 3 entries become
             // 5. The ref on dsp_state carries over.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace On.FMOD {
             // EndInvoke takes back only the ref parameters of Invoke, followed by the
             // IAsyncResult. That is why dsp_state appears here while index and value, passed by
             // value, do not. The array drops from Invoke's 3 entries to 2.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }
@@ -115,9 +115,9 @@ namespace IL.FMOD {
             // Modify is given the On hook delegate type as its type argument. That ties IL
             // manipulators for this constructor to the same signature as the On.FMOD ctor hooks,
             // so if the signature changes, both declarations must change together.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
             // Like Remove, Unmodify needs the same Manipulator instance that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_ctor>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace IL.FMOD {
             // This parameter array must match the one used by the On.FMOD Invoke event, since both
             // target the same method. If they diverge, IL edits and wrapping hooks land on
             // different members.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_Invoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -137,16 +137,16 @@ namespace IL.FMOD {
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             // The five-entry array mirrors the BeginInvoke lookup in the On.FMOD class; keep the
             // two in step.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_BeginInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
         }
 
         /// <summary>
         /// IL manipulator for FMOD.DSP_SETPARAM_INT_CALLBACK.EndInvoke.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FMOD.DSP_SETPARAM_INT_CALLBACK.hook_EndInvoke>(typeof(global::FMOD.DSP_SETPARAM_INT_CALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::FMOD.DSP_STATE).MakeByRefType(), typeof(global::System.IAsyncResult), }, null), value);
         }
     }
 }

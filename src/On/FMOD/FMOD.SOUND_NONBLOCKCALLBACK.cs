@@ -23,10 +23,10 @@ namespace On.FMOD
         {
             // GetConstructor matches the parameter types exactly. If the constructor's signature
             // differs from this list, the lookup yields null rather than a near match.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
             // Removal repeats the same lookup so it targets the same MethodBase. Pass the same
             // delegate instance that was added.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
         }
         /// <summary>
         /// Hooks wrap the delegate's Invoke. A handler that never calls orig replaces the call, and
@@ -36,8 +36,8 @@ namespace On.FMOD
         {
             // The types are (IntPtr, RESULT) in that order. Swapping or dropping one makes
             // GetMethod find nothing.
-            add => HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT) }, null), value);
+            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT) }, null), value);
         }
         /// <summary>
         /// BeginInvoke takes Invoke's parameters followed by AsyncCallback and object, so its type
@@ -45,8 +45,8 @@ namespace On.FMOD
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke
         {
-            add => HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
         }
         /// <summary>
         /// EndInvoke is matched by its single IAsyncResult parameter. It returns the same RESULT
@@ -54,8 +54,8 @@ namespace On.FMOD
         /// </summary>
         public static event hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
-            remove => HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.SOUND_NONBLOCKCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
 
         /// <summary>

@@ -23,10 +23,10 @@ namespace On.FMOD
         {
             // GetConstructor needs an exact type match. If the constructor's signature differs
             // from this list, the lookup yields null instead of a close overload.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
             // This repeats the add lookup so removal targets the same MethodBase. Pass the same
             // delegate instance that was added.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
         }
         /// <summary>
         /// Hooks wrap the delegate's Invoke. A handler that skips orig replaces the read entirely,
@@ -36,8 +36,8 @@ namespace On.FMOD
         {
             // datalen is unsigned, so the third type must be UInt32. Int32 here would match no
             // method.
-            add => HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
+            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32) }, null), value);
         }
         /// <summary>
         /// BeginInvoke's list is Invoke's three types followed by AsyncCallback and object, in that
@@ -45,8 +45,8 @@ namespace On.FMOD
         /// </summary>
         public static event hook_BeginInvoke BeginInvoke
         {
-            add => HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IntPtr), typeof(global::System.IntPtr), typeof(global::System.UInt32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
         }
         /// <summary>
         /// EndInvoke is found by its lone IAsyncResult parameter. It returns the same RESULT type
@@ -54,8 +54,8 @@ namespace On.FMOD
         /// </summary>
         public static event hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
-            remove => HookEndpointManager.Remove<hook_EndInvoke>((MethodBase)typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+            remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.SOUND_PCMREADCALLBACK).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
         }
 
         /// <summary>

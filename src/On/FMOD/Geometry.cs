@@ -28,7 +28,7 @@ namespace On.FMOD {
                 // next attached handler, or to release itself if none is left. Returning without
                 // calling it means release does not run for this call. Whatever RESULT the handler
                 // returns is what the caller of release sees.
-                HookEndpointManager.Add<Geometry.hook_release>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<Geometry.hook_release>(typeof(global::FMOD.Geometry).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             // Each -= calls this accessor once with the handler as value.
             remove
@@ -38,7 +38,7 @@ namespace On.FMOD {
                 // attached. The handler passed here must also equal the one that was added. Keep
                 // the delegate in a field, because a lambda written again at the remove site
                 // compiles to a different method and will not match.
-                HookEndpointManager.Remove<Geometry.hook_release>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<Geometry.hook_release>(typeof(global::FMOD.Geometry).GetMethod("release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -58,7 +58,7 @@ namespace On.FMOD {
                 // that slot would make the lookup miss, and GetMethod returns null when nothing
                 // matches. Entries must follow the declared parameter order exactly, with the
                 // by-value int for numvertices before the array.
-                HookEndpointManager.Add<Geometry.hook_addPolygon>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("addPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_addPolygon>(typeof(global::FMOD.Geometry).GetMethod("addPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float),
                     typeof(float),
@@ -70,7 +70,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_addPolygon>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("addPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_addPolygon>(typeof(global::FMOD.Geometry).GetMethod("addPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float),
                     typeof(float),
@@ -90,14 +90,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getNumPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getNumPolygons>(typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getNumPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getNumPolygons>(typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType()
                 }, null), value);
@@ -112,7 +112,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getMaxPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getMaxPolygons>(typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
@@ -120,7 +120,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getMaxPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getMaxPolygons>(typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
@@ -136,7 +136,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getPolygonNumVertices>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getPolygonNumVertices>(typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int).MakeByRefType()
@@ -144,7 +144,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getPolygonNumVertices>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getPolygonNumVertices>(typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int).MakeByRefType()
@@ -160,7 +160,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -169,7 +169,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -188,7 +188,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -197,7 +197,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -215,7 +215,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(float),
@@ -225,7 +225,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(float),
@@ -243,7 +243,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(float).MakeByRefType(),
@@ -253,7 +253,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int),
                     typeof(float).MakeByRefType(),
@@ -271,14 +271,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setActive>(typeof(global::FMOD.Geometry).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setActive>(typeof(global::FMOD.Geometry).GetMethod("setActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -293,14 +293,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getActive>(typeof(global::FMOD.Geometry).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getActive>(typeof(global::FMOD.Geometry).GetMethod("getActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool).MakeByRefType()
                 }, null), value);
@@ -317,7 +317,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setRotation>(typeof(global::FMOD.Geometry).GetMethod("setRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType(),
                     typeof(VECTOR).MakeByRefType()
@@ -325,7 +325,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setRotation>(typeof(global::FMOD.Geometry).GetMethod("setRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType(),
                     typeof(VECTOR).MakeByRefType()
@@ -340,7 +340,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getRotation>(typeof(global::FMOD.Geometry).GetMethod("getRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType(),
                     typeof(VECTOR).MakeByRefType()
@@ -348,7 +348,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getRotation>(typeof(global::FMOD.Geometry).GetMethod("getRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType(),
                     typeof(VECTOR).MakeByRefType()
@@ -363,14 +363,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setPosition>(typeof(global::FMOD.Geometry).GetMethod("setPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setPosition>(typeof(global::FMOD.Geometry).GetMethod("setPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
@@ -384,14 +384,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getPosition>(typeof(global::FMOD.Geometry).GetMethod("getPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getPosition>(typeof(global::FMOD.Geometry).GetMethod("getPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
@@ -405,14 +405,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setScale>(typeof(global::FMOD.Geometry).GetMethod("setScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setScale>(typeof(global::FMOD.Geometry).GetMethod("setScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
@@ -426,14 +426,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getScale>(typeof(global::FMOD.Geometry).GetMethod("getScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getScale>(typeof(global::FMOD.Geometry).GetMethod("getScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(VECTOR).MakeByRefType()
                 }, null), value);
@@ -449,7 +449,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_save>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_save>(typeof(global::FMOD.Geometry).GetMethod("save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType()
@@ -457,7 +457,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_save>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_save>(typeof(global::FMOD.Geometry).GetMethod("save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType()
@@ -473,14 +473,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_setUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_setUserData>(typeof(global::FMOD.Geometry).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_setUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_setUserData>(typeof(global::FMOD.Geometry).GetMethod("setUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);
@@ -495,14 +495,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_getUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_getUserData>(typeof(global::FMOD.Geometry).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr).MakeByRefType()
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_getUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_getUserData>(typeof(global::FMOD.Geometry).GetMethod("getUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr).MakeByRefType()
                 }, null), value);
@@ -519,14 +519,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_Release>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_Release>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_Release>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_Release>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);
@@ -541,7 +541,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_AddPolygon>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_AddPolygon>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(float),
@@ -554,7 +554,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_AddPolygon>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_AddPolygon>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(float),
@@ -574,7 +574,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetNumPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetNumPolygons>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType()
@@ -582,7 +582,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetNumPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetNumPolygons>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType()
@@ -597,7 +597,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetMaxPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetMaxPolygons>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType(),
@@ -606,7 +606,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetMaxPolygons>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetMaxPolygons>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int).MakeByRefType(),
@@ -619,7 +619,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonNumVertices>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonNumVertices>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -628,7 +628,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonNumVertices>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonNumVertices>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -645,7 +645,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -655,7 +655,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -669,7 +669,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -679,7 +679,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonVertex>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonVertex>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -697,7 +697,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -708,7 +708,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -727,7 +727,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -738,7 +738,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonAttributes>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPolygonAttributes>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(int),
@@ -753,7 +753,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetActive>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(bool)
@@ -761,7 +761,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetActive>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(bool)
@@ -773,7 +773,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetActive>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(bool).MakeByRefType()
@@ -781,7 +781,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetActive>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetActive>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(bool).MakeByRefType()
@@ -797,7 +797,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetRotation>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType(),
@@ -806,7 +806,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetRotation>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType(),
@@ -819,7 +819,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetRotation>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType(),
@@ -828,7 +828,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetRotation>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetRotation>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType(),
@@ -841,7 +841,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetPosition>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -849,7 +849,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetPosition>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -861,7 +861,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetPosition>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -869,7 +869,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPosition>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetPosition>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -881,7 +881,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetScale>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -889,7 +889,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetScale>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -901,7 +901,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetScale>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -909,7 +909,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetScale>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetScale>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(VECTOR).MakeByRefType()
@@ -925,7 +925,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_Save>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_Save>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr),
@@ -934,7 +934,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_Save>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_Save>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr),
@@ -950,7 +950,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_SetUserData>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr)
@@ -958,7 +958,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_SetUserData>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr)
@@ -970,7 +970,7 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_FMOD_Geometry_GetUserData>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr).MakeByRefType()
@@ -978,7 +978,7 @@ namespace On.FMOD {
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetUserData>((MethodBase)typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_FMOD_Geometry_GetUserData>(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(IntPtr),
                     typeof(IntPtr).MakeByRefType()
@@ -996,14 +996,14 @@ namespace On.FMOD {
         {
             add
             {
-                HookEndpointManager.Add<Geometry.hook_ctor>((MethodBase)typeof(global::FMOD.Geometry).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<Geometry.hook_ctor>(typeof(global::FMOD.Geometry).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<Geometry.hook_ctor>((MethodBase)typeof(global::FMOD.Geometry).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<Geometry.hook_ctor>(typeof(global::FMOD.Geometry).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IntPtr)
                 }, null), value);

@@ -21,12 +21,12 @@ namespace On.FMOD {
                 // The Type array must list the constructor's parameters exactly and in order,
                 // object then nint. GetConstructor returns null when nothing matches, so a changed
                 // signature is not caught at compile time.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
             remove {
                 // Remove repeats the lookup done by add so both name the same constructor.
                 // Unsubscribe with the same handler that was subscribed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
         }
 
@@ -42,18 +42,18 @@ namespace On.FMOD {
             add {
                 // Invoke is found by name and by the types nint, uint, nint. The uint in the
                 // middle is pos, and any other integer type there makes GetMethod miss the method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -69,22 +69,22 @@ namespace On.FMOD {
             add {
                 // BeginInvoke takes the three Invoke arguments followed by an AsyncCallback and a
                 // state object, five types in that order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -99,10 +99,10 @@ namespace On.FMOD {
             add {
                 // EndInvoke has a single IAsyncResult parameter. It returns the same RESULT type
                 // as Invoke.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -118,60 +118,60 @@ namespace IL.FMOD {
                 // Modify is keyed by the On hook_ctor type and by the same constructor lookup as
                 // On.FMOD.FILE_SEEKCALLBACK.ctor, so IL edits and wrapping handlers aim at one
                 // member. A change to the parameter list has to be made in both classes.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
             remove {
                 // Unmodify repeats the lookup done by add. Pass the same manipulator that was
                 // added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
                 // This is the same nint, uint, nint lookup as On.FMOD.FILE_SEEKCALLBACK.Invoke, so
                 // both kinds of hook land on one Invoke.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_Invoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_Invoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
                 // These are the same five types as the On BeginInvoke event. Keep the two arrays
                 // identical.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(uint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_SEEKCALLBACK.hook_EndInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_SEEKCALLBACK.hook_EndInvoke>(typeof(global::FMOD.FILE_SEEKCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -188,10 +188,10 @@ namespace On.FMOD {
         public delegate void hook_ctor(orig_ctor orig, global::FMOD.FILE_ASYNCREADCALLBACK self, object @object, nint method);
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
         }
 
@@ -204,18 +204,18 @@ namespace On.FMOD {
                 // Unlike the seek callback, all three Invoke parameters are nint here. The type
                 // arrays for FILE_ASYNCREADCALLBACK therefore cannot be copied unchanged from
                 // FILE_SEEKCALLBACK.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -227,22 +227,22 @@ namespace On.FMOD {
             add {
                 // Here BeginInvoke takes three nint values, then AsyncCallback and object. Copying
                 // the seek callback's uint into this array would break the lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
 
@@ -252,10 +252,10 @@ namespace On.FMOD {
         public delegate global::FMOD.RESULT hook_EndInvoke(orig_EndInvoke orig, global::FMOD.FILE_ASYNCREADCALLBACK self, global::System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }
@@ -268,58 +268,58 @@ namespace IL.FMOD {
     public static class FILE_ASYNCREADCALLBACK {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_ctor>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
                 // The lookup must stay identical to On.FMOD.FILE_ASYNCREADCALLBACK.Invoke, three
                 // nint values, so both kinds of hook reach the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_Invoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_Invoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_Invoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
                 // These are the same five types as the On BeginInvoke event for this delegate.
                 // Change both together.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_BeginInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_BeginInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
                     typeof(global::System.AsyncCallback),
                     typeof(object)
-                }, null)), (global::System.Delegate)(object)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_EndInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FMOD.FILE_ASYNCREADCALLBACK.hook_EndInvoke>(typeof(global::FMOD.FILE_ASYNCREADCALLBACK).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }

@@ -30,7 +30,7 @@ namespace On.FMOD {
                 // A constructor is an instance member, so the Instance flag is required. The type
                 // array must hold exactly one IntPtr, or GetConstructor matches nothing.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null)
                     , value);
@@ -40,7 +40,7 @@ namespace On.FMOD {
             // from the add block, the handler is never detached.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null),
                     value);
@@ -71,7 +71,7 @@ namespace On.FMOD {
                 // All three outputs are ref parameters and must be listed as by-ref types. Plain
                 // typeof(float) would match another overload or none at all.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_Get3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float).MakeByRefType(),
@@ -84,7 +84,7 @@ namespace On.FMOD {
             // a different method or none.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_Get3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Get3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float).MakeByRefType(),
@@ -116,7 +116,7 @@ namespace On.FMOD {
         public static event hook_FMOD_Reverb3D_GetActive FMOD_Reverb3D_GetActive {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_GetActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(bool).MakeByRefType(),
                     }, null)
@@ -125,7 +125,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_GetActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(bool).MakeByRefType(),
                     }, null),
@@ -149,7 +149,7 @@ namespace On.FMOD {
                 // The REVERB_PROPERTIES parameter must be given as a by-ref type to match the ref
                 // declaration.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_GetProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null)
@@ -160,7 +160,7 @@ namespace On.FMOD {
             // handler.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_GetProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null),
@@ -184,7 +184,7 @@ namespace On.FMOD {
                 // The second IntPtr is out and therefore listed as a by-ref type; the handle stays
                 // a plain IntPtr.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_GetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::System.IntPtr).MakeByRefType(),
                     }, null)
@@ -193,7 +193,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_GetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_GetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::System.IntPtr).MakeByRefType(),
                     }, null),
@@ -216,7 +216,7 @@ namespace On.FMOD {
                 // The hook is registered for this static method only. The instance release hook
                 // further down is a separate registration, so hooking one does not hook the other.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null)
                     , value);
@@ -224,7 +224,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_Release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Release", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null),
                     value);
@@ -254,7 +254,7 @@ namespace On.FMOD {
         public static event hook_FMOD_Reverb3D_Set3DAttributes FMOD_Reverb3D_Set3DAttributes {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_Set3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float),
@@ -265,7 +265,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_Set3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_Set3DAttributes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float),
@@ -291,7 +291,7 @@ namespace On.FMOD {
                 // The type array lists IntPtr then plain bool, in the order of the static method's
                 // parameters.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_SetActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(bool),
                     }, null)
@@ -300,7 +300,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_SetActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetActive", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(bool),
                     }, null),
@@ -324,7 +324,7 @@ namespace On.FMOD {
                 // The by-ref REVERB_PROPERTIES type here has to match the ref parameter exactly,
                 // or no method is found.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_SetProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null)
@@ -333,7 +333,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_SetProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null),
@@ -355,7 +355,7 @@ namespace On.FMOD {
         public static event hook_FMOD_Reverb3D_SetUserData FMOD_Reverb3D_SetUserData {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_Reverb3D_SetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::System.IntPtr),
                     }, null)
@@ -364,7 +364,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_Reverb3D_SetUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("FMOD_Reverb3D_SetUserData", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                         typeof(global::System.IntPtr),
                     }, null),
@@ -392,7 +392,7 @@ namespace On.FMOD {
                 // Three by-ref types match the ref VECTOR and two ref floats. The hidden instance
                 // argument is never listed.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_get3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float).MakeByRefType(),
                         typeof(float).MakeByRefType(),
@@ -404,7 +404,7 @@ namespace On.FMOD {
             // be detached.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_get3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("get3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float).MakeByRefType(),
                         typeof(float).MakeByRefType(),
@@ -429,7 +429,7 @@ namespace On.FMOD {
                 // The single by-ref bool matches the out parameter. The instance is not part of
                 // the array.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_getActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(bool).MakeByRefType(),
                     }, null)
                     , value);
@@ -437,7 +437,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_getActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(bool).MakeByRefType(),
                     }, null),
                     value);
@@ -458,7 +458,7 @@ namespace On.FMOD {
         public static event hook_getProperties getProperties {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_getProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null)
                     , value);
@@ -466,7 +466,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_getProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null),
                     value);
@@ -487,7 +487,7 @@ namespace On.FMOD {
         public static event hook_getUserData getUserData {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_getUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr).MakeByRefType(),
                     }, null)
                     , value);
@@ -495,7 +495,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_getUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("getUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr).MakeByRefType(),
                     }, null),
                     value);
@@ -519,7 +519,7 @@ namespace On.FMOD {
         public static event hook_release release {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                     }, null)
                     , value);
             }
@@ -527,7 +527,7 @@ namespace On.FMOD {
             // The empty array must match the add block, or removal looks up a different overload.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_release>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("release", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                     }, null),
                     value);
             }
@@ -548,7 +548,7 @@ namespace On.FMOD {
             add {
                 // Only the VECTOR is by-ref here, and the floats stay plain types.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_set3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float),
                         typeof(float),
@@ -558,7 +558,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_set3DAttributes>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("set3DAttributes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.VECTOR).MakeByRefType(),
                         typeof(float),
                         typeof(float),
@@ -581,7 +581,7 @@ namespace On.FMOD {
         public static event hook_setActive setActive {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_setActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(bool),
                     }, null)
                     , value);
@@ -589,7 +589,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_setActive>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(bool),
                     }, null),
                     value);
@@ -610,7 +610,7 @@ namespace On.FMOD {
         public static event hook_setProperties setProperties {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_setProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null)
                     , value);
@@ -618,7 +618,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_setProperties>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType(),
                     }, null),
                     value);
@@ -639,7 +639,7 @@ namespace On.FMOD {
         public static event hook_setUserData setUserData {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_setUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null)
                     , value);
@@ -647,7 +647,7 @@ namespace On.FMOD {
 
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_setUserData>(
-                    (global::System.Reflection.MethodBase)typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
+                    typeof(global::FMOD.Reverb3D).GetMethod("setUserData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{
                         typeof(global::System.IntPtr),
                     }, null),
                     value);

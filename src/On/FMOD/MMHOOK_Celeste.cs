@@ -18,9 +18,8 @@ namespace On.FMOD{
         private static void Add(hook_ctor hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         /// <summary>
         /// This must resolve the same MethodBase as Add, so its type array has to stay identical to
         /// the one in Add. If the two lists drift apart, removal targets a different member and the
@@ -30,9 +29,8 @@ namespace On.FMOD{
         private static void Remove(hook_ctor hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         ///<summary>
         /// Add a new Invoke detour to be executed.
         ///</summary>
@@ -45,9 +43,8 @@ namespace On.FMOD{
         private static void Add(hook_Invoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), hook);
         /// <summary>
         /// Removal resolves Invoke again with the same name, flags and types as Add. Any change to
         /// one lookup must be copied to the other.
@@ -55,9 +52,8 @@ namespace On.FMOD{
         private static void Remove(hook_Invoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), hook);
         ///<summary>
         /// Add a new BeginInvoke detour to be executed.
         ///</summary>
@@ -70,9 +66,8 @@ namespace On.FMOD{
         private static void Add(hook_BeginInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         /// <summary>
         /// The four-entry array must stay equal to the one in the matching Add. A mismatch here
         /// silently leaves the earlier BeginInvoke detour attached.
@@ -80,9 +75,8 @@ namespace On.FMOD{
         private static void Remove(hook_BeginInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         ///<summary>
         /// Add a new EndInvoke detour to be executed.
         ///</summary>
@@ -95,18 +89,16 @@ namespace On.FMOD{
         private static void Add(hook_EndInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         /// <summary>
         /// This mirrors the EndInvoke lookup in Add; both use the single IAsyncResult parameter.
         /// </summary>
         private static void Remove(hook_EndInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         ///<summary>
         /// The original ctor of <see cref="global::FMOD.ASYNCREADINFO_DONE_CALLBACK"/>,
         /// which allows for calls to the orig method.
@@ -206,9 +198,8 @@ namespace IL.FMOD{
         private static void ModifyCtor(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         /// <summary>
         /// Unmodify needs the same MethodBase and the same manipulator instance that ModifyCtor
         /// received. The constructor lookup here must match ModifyCtor exactly.
@@ -216,9 +207,8 @@ namespace IL.FMOD{
         private static void UnmodifyCtor(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         ///<summary>
         /// Add a new Invoke IL manipulator to be executed.
         ///</summary>
@@ -231,9 +221,8 @@ namespace IL.FMOD{
         private static void ModifyInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), hook);
         /// <summary>
         /// This names the On delegate through global::, while ModifyInvoke does not. Both spellings
         /// must name the same hook_Invoke for Modify and Unmodify to address one registration.
@@ -241,9 +230,8 @@ namespace IL.FMOD{
         private static void UnmodifyInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT)}, null), hook);
         ///<summary>
         /// Add a new BeginInvoke IL manipulator to be executed.
         ///</summary>
@@ -256,9 +244,8 @@ namespace IL.FMOD{
         private static void ModifyBeginInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         /// <summary>
         /// Keep this lookup identical to ModifyBeginInvoke's, including the trailing callback and
         /// state types.
@@ -266,9 +253,8 @@ namespace IL.FMOD{
         private static void UnmodifyBeginInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.RESULT), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         ///<summary>
         /// Add a new EndInvoke IL manipulator to be executed.
         ///</summary>
@@ -281,9 +267,8 @@ namespace IL.FMOD{
         private static void ModifyEndInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         /// <summary>
         /// This must match ModifyEndInvoke's lookup and receive the same manipulator instance to
         /// undo it.
@@ -291,9 +276,8 @@ namespace IL.FMOD{
         private static void UnmodifyEndInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.ASYNCREADINFO_DONE_CALLBACK.hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.ASYNCREADINFO_DONE_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
     }
 } namespace On.FMOD{
     ///<summary>
@@ -313,9 +297,8 @@ namespace IL.FMOD{
         private static void Add(hook_ctor hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         /// <summary>
         /// The constructor lookup must stay identical to Add's so the same detour is found and
         /// removed.
@@ -323,9 +306,8 @@ namespace IL.FMOD{
         private static void Remove(hook_ctor hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         ///<summary>
         /// Add a new Invoke detour to be executed.
         ///</summary>
@@ -339,9 +321,8 @@ namespace IL.FMOD{
         private static void Add(hook_Invoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), hook);
         /// <summary>
         /// Removal repeats the five-type Invoke lookup from Add; the string, int, string, string
         /// order must not change.
@@ -349,9 +330,8 @@ namespace IL.FMOD{
         private static void Remove(hook_Invoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), hook);
         ///<summary>
         /// Add a new BeginInvoke detour to be executed.
         ///</summary>
@@ -364,18 +344,16 @@ namespace IL.FMOD{
         private static void Add(hook_BeginInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         /// <summary>
         /// Must match Add's seven-type list exactly, or the BeginInvoke detour is not removed.
         /// </summary>
         private static void Remove(hook_BeginInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         ///<summary>
         /// Add a new EndInvoke detour to be executed.
         ///</summary>
@@ -388,18 +366,16 @@ namespace IL.FMOD{
         private static void Add(hook_EndInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Add<hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         /// <summary>
         /// Mirrors Add's EndInvoke lookup; keep the two in step.
         /// </summary>
         private static void Remove(hook_EndInvoke hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Remove<hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         ///<summary>
         /// The original ctor of <see cref="global::FMOD.DEBUG_CALLBACK"/>,
         /// which allows for calls to the orig method.
@@ -509,18 +485,16 @@ namespace IL.FMOD{
         private static void ModifyCtor(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.DEBUG_CALLBACK.hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         /// <summary>
         /// Same (object, nint) lookup as ModifyCtor. Pass the manipulator instance that was added.
         /// </summary>
         private static void UnmodifyCtor(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<On.FMOD.DEBUG_CALLBACK.hook_ctor>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint)}, null), hook);
         ///<summary>
         /// Add a new Invoke IL manipulator to be executed.
         ///</summary>
@@ -533,9 +507,8 @@ namespace IL.FMOD{
         private static void ModifyInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.DEBUG_CALLBACK.hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), hook);
         /// <summary>
         /// Uses global::On.FMOD.DEBUG_CALLBACK.hook_Invoke, the same type ModifyInvoke names
         /// without the prefix. The lookup must equal ModifyInvoke's.
@@ -543,9 +516,8 @@ namespace IL.FMOD{
         private static void UnmodifyInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.DEBUG_CALLBACK.hook_Invoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("Invoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string)}, null), hook);
         ///<summary>
         /// Add a new BeginInvoke IL manipulator to be executed.
         ///</summary>
@@ -558,9 +530,8 @@ namespace IL.FMOD{
         private static void ModifyBeginInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.DEBUG_CALLBACK.hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         /// <summary>
         /// This must match ModifyBeginInvoke's seven-type list and receive the same manipulator
         /// instance.
@@ -568,9 +539,8 @@ namespace IL.FMOD{
         private static void UnmodifyBeginInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.DEBUG_CALLBACK.hook_BeginInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("BeginInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.DEBUG_FLAGS), typeof(string), typeof(int), typeof(string), typeof(string), typeof(global::System.AsyncCallback), typeof(object)}, null), hook);
         ///<summary>
         /// Add a new EndInvoke IL manipulator to be executed.
         ///</summary>
@@ -583,9 +553,8 @@ namespace IL.FMOD{
         private static void ModifyEndInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Modify<On.FMOD.DEBUG_CALLBACK.hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
         /// <summary>
         /// Mirrors ModifyEndInvoke. The events keep no backing field, so this call is the only way
         /// to take the manipulator off again.
@@ -593,8 +562,7 @@ namespace IL.FMOD{
         private static void UnmodifyEndInvoke(global::MonoMod.Cil.ILContext.Manipulator hook)
             => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
             .Unmodify<global::On.FMOD.DEBUG_CALLBACK.hook_EndInvoke>
-            ((global::System.Reflection.MethodBase)
-            typeof(global::FMOD.DEBUG_CALLBACK)
-            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), (global::System.Delegate)hook);
+            (typeof(global::FMOD.DEBUG_CALLBACK)
+            .GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), hook);
     }
 }

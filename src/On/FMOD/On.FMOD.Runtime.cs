@@ -11,7 +11,7 @@ namespace On.FMOD {
                 // Inside On.FMOD.System, a bare System would name this class and a bare FMOD would
                 // name the enclosing On.FMOD namespace. Every framework and FMOD type is therefore
                 // written with global:: so it reaches the real type and not these local names.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateChannelGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateChannelGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(byte[]),
                     typeof(nint).MakeByRefType()
@@ -21,7 +21,7 @@ namespace On.FMOD {
                 // Remove repeats the lookup from add word for word. The name string, binding flags
                 // and type list must stay identical in both accessors. If they drift apart, remove
                 // targets a different method or none, and it no longer undoes what add installed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateChannelGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateChannelGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(byte[]),
                     typeof(nint).MakeByRefType()
@@ -35,14 +35,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_CreateSoundGroup FMOD_System_CreateSoundGroup {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateSoundGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateSoundGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(byte[]),
                     typeof(nint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateSoundGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateSoundGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(byte[]),
                     typeof(nint).MakeByRefType()
@@ -56,13 +56,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_CreateReverb3D FMOD_System_CreateReverb3D {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateReverb3D>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateReverb3D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateReverb3D>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateReverb3D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateReverb3D>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateReverb3D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateReverb3D>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateReverb3D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
@@ -76,7 +76,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_PlaySound FMOD_System_PlaySound {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_PlaySound>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_PlaySound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_PlaySound>(typeof(global::FMOD.System).GetMethod("FMOD_System_PlaySound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
@@ -85,7 +85,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_PlaySound>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_PlaySound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_PlaySound>(typeof(global::FMOD.System).GetMethod("FMOD_System_PlaySound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
@@ -101,7 +101,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_PlayDSP FMOD_System_PlayDSP {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_PlayDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_PlayDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_PlayDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_PlayDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
@@ -110,7 +110,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_PlayDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_PlayDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_PlayDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_PlayDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(nint),
@@ -126,14 +126,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetChannel FMOD_System_GetChannel {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetChannel>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetChannel>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetChannel>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetChannel>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetChannel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint).MakeByRefType()
@@ -147,13 +147,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetMasterChannelGroup FMOD_System_GetMasterChannelGroup {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetMasterChannelGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetMasterChannelGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetMasterChannelGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetMasterChannelGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterChannelGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
@@ -165,13 +165,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetMasterSoundGroup FMOD_System_GetMasterSoundGroup {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetMasterSoundGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetMasterSoundGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetMasterSoundGroup>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetMasterSoundGroup>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetMasterSoundGroup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint).MakeByRefType()
                 }, null), value);
@@ -185,7 +185,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_AttachChannelGroupToPort FMOD_System_AttachChannelGroupToPort {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_AttachChannelGroupToPort>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_AttachChannelGroupToPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_AttachChannelGroupToPort>(typeof(global::FMOD.System).GetMethod("FMOD_System_AttachChannelGroupToPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(uint),
                     typeof(ulong),
@@ -194,7 +194,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_AttachChannelGroupToPort>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_AttachChannelGroupToPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_AttachChannelGroupToPort>(typeof(global::FMOD.System).GetMethod("FMOD_System_AttachChannelGroupToPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(uint),
                     typeof(ulong),
@@ -210,13 +210,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_DetachChannelGroupFromPort FMOD_System_DetachChannelGroupFromPort {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_DetachChannelGroupFromPort>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_DetachChannelGroupFromPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_DetachChannelGroupFromPort>(typeof(global::FMOD.System).GetMethod("FMOD_System_DetachChannelGroupFromPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_DetachChannelGroupFromPort>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_DetachChannelGroupFromPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_DetachChannelGroupFromPort>(typeof(global::FMOD.System).GetMethod("FMOD_System_DetachChannelGroupFromPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint)
                 }, null), value);
@@ -230,14 +230,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_SetReverbProperties FMOD_System_SetReverbProperties {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetReverbProperties>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetReverbProperties>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetReverbProperties>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetReverbProperties>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()
@@ -251,14 +251,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetReverbProperties FMOD_System_GetReverbProperties {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetReverbProperties>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetReverbProperties>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetReverbProperties>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetReverbProperties>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetReverbProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(global::FMOD.REVERB_PROPERTIES).MakeByRefType()
@@ -272,12 +272,12 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_LockDSP FMOD_System_LockDSP {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_LockDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_LockDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_LockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_LockDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_LockDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_LockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint)
                 }, null), value);
             }
@@ -289,12 +289,12 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_UnlockDSP FMOD_System_UnlockDSP {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_UnlockDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_UnlockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_UnlockDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_UnlockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_UnlockDSP>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_UnlockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_UnlockDSP>(typeof(global::FMOD.System).GetMethod("FMOD_System_UnlockDSP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint)
                 }, null), value);
             }
@@ -305,14 +305,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetRecordNumDrivers FMOD_System_GetRecordNumDrivers {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordNumDrivers>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordNumDrivers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordNumDrivers>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordNumDrivers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordNumDrivers>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordNumDrivers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordNumDrivers>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordNumDrivers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
@@ -328,7 +328,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetRecordDriverInfo FMOD_System_GetRecordDriverInfo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordDriverInfo>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordDriverInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordDriverInfo>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordDriverInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint),
@@ -341,7 +341,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordDriverInfo>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordDriverInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordDriverInfo>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordDriverInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint),
@@ -360,14 +360,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetRecordPosition FMOD_System_GetRecordPosition {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordPosition>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetRecordPosition>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(uint).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordPosition>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetRecordPosition>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetRecordPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(uint).MakeByRefType()
@@ -381,7 +381,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_RecordStart FMOD_System_RecordStart {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_RecordStart>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_RecordStart>(typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint),
@@ -389,7 +389,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_RecordStart>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_RecordStart>(typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(nint),
@@ -403,13 +403,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_RecordStop FMOD_System_RecordStop {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_RecordStop>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_RecordStop>(typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_RecordStop>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_RecordStop>(typeof(global::FMOD.System).GetMethod("FMOD_System_RecordStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int)
                 }, null), value);
@@ -421,14 +421,14 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_IsRecording FMOD_System_IsRecording {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_IsRecording>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_IsRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_IsRecording>(typeof(global::FMOD.System).GetMethod("FMOD_System_IsRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(bool).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_IsRecording>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_IsRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_IsRecording>(typeof(global::FMOD.System).GetMethod("FMOD_System_IsRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(bool).MakeByRefType()
@@ -441,7 +441,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_CreateGeometry FMOD_System_CreateGeometry {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateGeometry>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_CreateGeometry>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(int),
@@ -449,7 +449,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateGeometry>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_CreateGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_CreateGeometry>(typeof(global::FMOD.System).GetMethod("FMOD_System_CreateGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(int),
                     typeof(int),
@@ -464,13 +464,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_SetGeometrySettings FMOD_System_SetGeometrySettings {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetGeometrySettings>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_SetGeometrySettings>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(float)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetGeometrySettings>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_SetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_SetGeometrySettings>(typeof(global::FMOD.System).GetMethod("FMOD_System_SetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(float)
                 }, null), value);
@@ -483,13 +483,13 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetGeometrySettings FMOD_System_GetGeometrySettings {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetGeometrySettings>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetGeometrySettings>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(float).MakeByRefType()
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetGeometrySettings>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetGeometrySettings>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometrySettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(float).MakeByRefType()
                 }, null), value);
@@ -502,7 +502,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_LoadGeometry FMOD_System_LoadGeometry {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_LoadGeometry>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LoadGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_LoadGeometry>(typeof(global::FMOD.System).GetMethod("FMOD_System_LoadGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(int),
@@ -510,7 +510,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_LoadGeometry>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_LoadGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_LoadGeometry>(typeof(global::FMOD.System).GetMethod("FMOD_System_LoadGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(nint),
                     typeof(int),
@@ -526,7 +526,7 @@ namespace On.FMOD {
         /// </summary>
         public static event hook_FMOD_System_GetGeometryOcclusion FMOD_System_GetGeometryOcclusion {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetGeometryOcclusion>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometryOcclusion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_GetGeometryOcclusion>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometryOcclusion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
@@ -535,7 +535,7 @@ namespace On.FMOD {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetGeometryOcclusion>((global::System.Reflection.MethodBase)typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometryOcclusion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_GetGeometryOcclusion>(typeof(global::FMOD.System).GetMethod("FMOD_System_GetGeometryOcclusion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(nint),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),
                     typeof(global::FMOD.VECTOR).MakeByRefType(),

@@ -49,9 +49,9 @@ namespace On.FMOD
             // Reflection sees an out parameter as a by-reference type, hence MakeByRefType. A
             // plain typeof(global::FMOD.System) would not match System_Create, and GetMethod would
             // return null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_System_Create>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory).GetMethod("System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_System_Create>(typeof(global::FMOD.Factory).GetMethod("System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
             // Must repeat the add lookup exactly, so Remove detaches from the same method.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_System_Create>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory).GetMethod("System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_System_Create>(typeof(global::FMOD.Factory).GetMethod("System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::FMOD.System).MakeByRefType() }, null), value);
         }
         /// <summary>
         /// nint is the C# alias for IntPtr, so this mirrors a method with an out IntPtr parameter.
@@ -63,8 +63,8 @@ namespace On.FMOD
         public static event hook_FMOD_System_Create FMOD_System_Create {
             // typeof(nint) is typeof(IntPtr). Together with MakeByRefType, it matches a parameter
             // declared as out IntPtr.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_Create>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_Create>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FMOD_System_Create>(typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FMOD_System_Create>(typeof(global::FMOD.Factory).GetMethod("FMOD_System_Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::FMOD.Factory self);
@@ -80,7 +80,7 @@ namespace On.FMOD
         {
             // Instance without Static matches only the parameterless instance constructor, never
             // the type initializer.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory)
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.Factory)
                                                                                                        .GetConstructor(
                                                                                                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                                                                                            null,
@@ -88,7 +88,7 @@ namespace On.FMOD
                                                                                                            null),
                  value);
             // Same constructor lookup as the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)(object)typeof(global::FMOD.Factory)
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.Factory)
                                                                                                          .GetConstructor(
                                                                                                              global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                                                                                                              null,

@@ -38,8 +38,8 @@ namespace On.FMOD {
         {
             // Add and Remove register a delegate detour, not an IL manipulator. The lookup matches
             // the IL-side event for the same method.
-            add => HookEndpointManager.Add<hook_NativeToBuilder>((MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(StringBuilder),typeof(IntPtr)}, null)), value);
-            remove => HookEndpointManager.Remove<hook_NativeToBuilder>((MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(StringBuilder),typeof(IntPtr)}, null)), value);
+            add => HookEndpointManager.Add<hook_NativeToBuilder>(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(StringBuilder),typeof(IntPtr)}, null), value);
+            remove => HookEndpointManager.Remove<hook_NativeToBuilder>(typeof(global::FMOD.StringMarshalHelper).GetMethod("NativeToBuilder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(StringBuilder),typeof(IntPtr)}, null), value);
         }
 
         /// <summary>
@@ -60,9 +60,9 @@ namespace On.FMOD {
         {
             // The empty Type array matches only the parameterless constructor, the same one the
             // IL-side ctor event targets.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null)), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::FMOD.StringMarshalHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             // Must resolve the same constructor as the add lookup.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)(typeof(global::FMOD.StringMarshalHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null)), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::FMOD.StringMarshalHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
     }

@@ -16,20 +16,20 @@ namespace On.FMOD {
             // from the target, it returns null rather than picking a near match. NonPublic is
             // included so that a private static target is still found.
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_SetNetworkProxy>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Add<System.hook_FMOD_System_SetNetworkProxy>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (byte[])
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             // Remove must resolve the same method, with the same type list as add, and be given
             // the same delegate instance that was added. Otherwise the hook that add registered is
             // not the one looked up.
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_SetNetworkProxy>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Remove<System.hook_FMOD_System_SetNetworkProxy>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (byte[])
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -38,34 +38,34 @@ namespace On.FMOD {
         /// </summary>
         public static event System.hook_FMOD_System_GetNetworkProxy FMOD_System_GetNetworkProxy {
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_GetNetworkProxy>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[3]
+                HookEndpointManager.Add<System.hook_FMOD_System_GetNetworkProxy>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[3]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr),
                     typeof (int)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_GetNetworkProxy>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[3]
+                HookEndpointManager.Remove<System.hook_FMOD_System_GetNetworkProxy>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkProxy), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[3]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr),
                     typeof (int)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         public static event System.hook_FMOD_System_SetNetworkTimeout FMOD_System_SetNetworkTimeout {
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_SetNetworkTimeout>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Add<System.hook_FMOD_System_SetNetworkTimeout>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (int)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_SetNetworkTimeout>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Remove<System.hook_FMOD_System_SetNetworkTimeout>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (int)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         public static event System.hook_FMOD_System_GetNetworkTimeout FMOD_System_GetNetworkTimeout {
@@ -73,49 +73,49 @@ namespace On.FMOD {
             // appears to reflection. A plain typeof(int) would match a by-value overload instead,
             // or nothing.
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_GetNetworkTimeout>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Add<System.hook_FMOD_System_GetNetworkTimeout>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (int).MakeByRefType()
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_GetNetworkTimeout>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Remove<System.hook_FMOD_System_GetNetworkTimeout>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetNetworkTimeout), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (int).MakeByRefType()
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         public static event System.hook_FMOD_System_SetUserData FMOD_System_SetUserData {
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_SetUserData>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Add<System.hook_FMOD_System_SetUserData>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_SetUserData>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Remove<System.hook_FMOD_System_SetUserData>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_SetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr)
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         public static event System.hook_FMOD_System_GetUserData FMOD_System_GetUserData {
             // The same by-ref rule applies as in the timeout getter: the out IntPtr user data
             // parameter has to be listed as IntPtr&.
             add =>
-                HookEndpointManager.Add<System.hook_FMOD_System_GetUserData>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Add<System.hook_FMOD_System_GetUserData>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr).MakeByRefType()
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
             remove =>
-                HookEndpointManager.Remove<System.hook_FMOD_System_GetUserData>((MethodInfo) typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
+                HookEndpointManager.Remove<System.hook_FMOD_System_GetUserData>(typeof(global::FMOD.System).GetMethod(nameof (FMOD_System_GetUserData), BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new global::System.Type[2]
                 {
                     typeof (IntPtr),
                     typeof (IntPtr).MakeByRefType()
-                }, (ParameterModifier[]) null), (Delegate) value);
+                }, (ParameterModifier[]) null), value);
         }
 
         /// <summary>
@@ -127,10 +127,10 @@ namespace On.FMOD {
             // takes no name, only the parameter list of a single IntPtr.
             add => HookEndpointManager.Add<System.hook_ctor>(typeof(global::FMOD.System).GetConstructor(
                     BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, (Binder) null,
-                    new global::System.Type[1] {typeof(IntPtr)}, (ParameterModifier[]) null), (Delegate) value);
+                    new global::System.Type[1] {typeof(IntPtr)}, (ParameterModifier[]) null), value);
             remove => HookEndpointManager.Remove<System.hook_ctor>(typeof(global::FMOD.System).GetConstructor(
                     BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, (Binder) null,
-                    new global::System.Type[1] {typeof(IntPtr)}, (ParameterModifier[]) null), (Delegate) value);
+                    new global::System.Type[1] {typeof(IntPtr)}, (ParameterModifier[]) null), value);
         }
 
         /// <summary>

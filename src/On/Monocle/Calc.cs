@@ -13,16 +13,15 @@ namespace On.Monocle {
 			add {
 				// Type.GetMethod returns null when no static AngleToVector takes two floats, for
 				// example after a rename or a parameter change. It does not throw in that case.
-				// The null binder selects the default binder. The cast only widens MethodInfo to
-				// the MethodBase parameter that Add expects, and it changes nothing at runtime.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleToVector>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleToVector", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				// The null binder selects the default binder.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleToVector>(typeof(global::Monocle.Calc).GetMethod("AngleToVector", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove {
 				// This lookup is a copy of the one in add and has to stay identical to it. If the
 				// name or type array differs, remove resolves a different method from the one the
 				// handler was attached to. The delegate passed here must also be the same instance
 				// that was added.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleToVector>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleToVector", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleToVector>(typeof(global::Monocle.Calc).GetMethod("AngleToVector", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -32,11 +31,11 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_AngleApproach AngleApproach {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleApproach>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleApproach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleApproach>(typeof(global::Monocle.Calc).GetMethod("AngleApproach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			// Mirrors the add lookup: same name, same three-float array.
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleApproach>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleApproach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleApproach>(typeof(global::Monocle.Calc).GetMethod("AngleApproach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -48,10 +47,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_AngleLerp AngleLerp {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleLerp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleLerp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleLerp>(typeof(global::Monocle.Calc).GetMethod("AngleLerp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleLerp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleLerp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleLerp>(typeof(global::Monocle.Calc).GetMethod("AngleLerp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -61,12 +60,12 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Approach_float_float_float Approach_float_float_float {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Approach_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Approach_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			// Must keep the three-float array. Passing the Vector2 array here would try to detach
 			// from the other Approach overload.
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Approach_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Approach_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -76,19 +75,19 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_AngleDiff AngleDiff {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AngleDiff>(typeof(global::Monocle.Calc).GetMethod("AngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AngleDiff>(typeof(global::Monocle.Calc).GetMethod("AngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 
 		public static event global::On.Monocle.Calc.hook_AbsAngleDiff AbsAngleDiff {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AbsAngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AbsAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_AbsAngleDiff>(typeof(global::Monocle.Calc).GetMethod("AbsAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AbsAngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("AbsAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_AbsAngleDiff>(typeof(global::Monocle.Calc).GetMethod("AbsAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -97,10 +96,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_SignAngleDiff SignAngleDiff {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_SignAngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("SignAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_SignAngleDiff>(typeof(global::Monocle.Calc).GetMethod("SignAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_SignAngleDiff>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("SignAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_SignAngleDiff>(typeof(global::Monocle.Calc).GetMethod("SignAngleDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -113,10 +112,10 @@ namespace On.Monocle {
 			add {
 				// The two-entry Vector2 array is what keeps this lookup off the single-Vector2
 				// Angle.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Angle_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Angle_Vector2_Vector2>(typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Angle_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Angle_Vector2_Vector2>(typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -126,10 +125,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_ToggleColors ToggleColors {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ToggleColors>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ToggleColors", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ToggleColors>(typeof(global::Monocle.Calc).GetMethod("ToggleColors", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ToggleColors>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ToggleColors", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ToggleColors>(typeof(global::Monocle.Calc).GetMethod("ToggleColors", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
 			}
 		}
 
@@ -142,10 +141,10 @@ namespace On.Monocle {
 			add {
 				// Three entries. Adding a fourth float turns this into the lookup for the
 				// four-float overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float>(typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float>(typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -157,10 +156,10 @@ namespace On.Monocle {
 			add {
 				// Four entries, all float. The count alone separates this from the three-float
 				// lookup above.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ShorterAngleDifference_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("ShorterAngleDifference", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -170,10 +169,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_BetweenInterval BetweenInterval {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_BetweenInterval>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("BetweenInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_BetweenInterval>(typeof(global::Monocle.Calc).GetMethod("BetweenInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_BetweenInterval>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("BetweenInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_BetweenInterval>(typeof(global::Monocle.Calc).GetMethod("BetweenInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -182,10 +181,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_OnInterval OnInterval {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_OnInterval>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("OnInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_OnInterval>(typeof(global::Monocle.Calc).GetMethod("OnInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_OnInterval>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("OnInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_OnInterval>(typeof(global::Monocle.Calc).GetMethod("OnInterval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -196,10 +195,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Toward_Vector2_Vector2_float Toward_Vector2_Vector2_float {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Toward_Vector2_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Toward_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Toward_Vector2_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Toward_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -209,10 +208,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Toward_Entity_Entity_float Toward_Entity_Entity_float {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Toward_Entity_Entity_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Entity), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Toward_Entity_Entity_float>(typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Entity), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Toward_Entity_Entity_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Entity), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Toward_Entity_Entity_float>(typeof(global::Monocle.Calc).GetMethod("Toward", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Monocle.Entity), typeof(global::Monocle.Entity), typeof(float) }, null), value);
 			}
 		}
 
@@ -223,10 +222,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Perpendicular Perpendicular {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Perpendicular>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Perpendicular", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Perpendicular>(typeof(global::Monocle.Calc).GetMethod("Perpendicular", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Perpendicular>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Perpendicular", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Perpendicular>(typeof(global::Monocle.Calc).GetMethod("Perpendicular", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -236,10 +235,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Angle_Vector2 Angle_Vector2 {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Angle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Angle_Vector2>(typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Angle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Angle_Vector2>(typeof(global::Monocle.Calc).GetMethod("Angle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -250,10 +249,10 @@ namespace On.Monocle {
 		public static event global::On.Monocle.Calc.hook_Clamp_Vector2_float_float_float_float Clamp_Vector2_float_float_float_float {
 			add {
 				// Five entries: one Vector2, then four floats.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Clamp_Vector2_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Clamp_Vector2_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Clamp_Vector2_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Clamp_Vector2_float_float_float_float>(typeof(global::Monocle.Calc).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -262,10 +261,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Floor Floor {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Floor>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Floor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Floor>(typeof(global::Monocle.Calc).GetMethod("Floor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Floor>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Floor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Floor>(typeof(global::Monocle.Calc).GetMethod("Floor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -274,10 +273,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Ceiling Ceiling {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Ceiling>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Ceiling", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Ceiling>(typeof(global::Monocle.Calc).GetMethod("Ceiling", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Ceiling>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Ceiling", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Ceiling>(typeof(global::Monocle.Calc).GetMethod("Ceiling", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -286,10 +285,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Abs Abs {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Abs>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Abs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Abs>(typeof(global::Monocle.Calc).GetMethod("Abs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Abs>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Abs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Abs>(typeof(global::Monocle.Calc).GetMethod("Abs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -301,10 +300,10 @@ namespace On.Monocle {
 			add {
 				// The trailing float must remain, or the lookup targets a two-Vector2 signature
 				// instead.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Approach_Vector2_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Approach_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Approach_Vector2_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Approach_Vector2_Vector2_float>(typeof(global::Monocle.Calc).GetMethod("Approach", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -313,10 +312,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_FourWayNormal FourWayNormal {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_FourWayNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("FourWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_FourWayNormal>(typeof(global::Monocle.Calc).GetMethod("FourWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_FourWayNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("FourWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_FourWayNormal>(typeof(global::Monocle.Calc).GetMethod("FourWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -325,10 +324,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_EightWayNormal EightWayNormal {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_EightWayNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("EightWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_EightWayNormal>(typeof(global::Monocle.Calc).GetMethod("EightWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_EightWayNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("EightWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_EightWayNormal>(typeof(global::Monocle.Calc).GetMethod("EightWayNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -338,10 +337,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_SnappedNormal SnappedNormal {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_SnappedNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("SnappedNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_SnappedNormal>(typeof(global::Monocle.Calc).GetMethod("SnappedNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_SnappedNormal>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("SnappedNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_SnappedNormal>(typeof(global::Monocle.Calc).GetMethod("SnappedNormal", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -350,10 +349,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_Snapped Snapped {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Snapped>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Snapped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_Snapped>(typeof(global::Monocle.Calc).GetMethod("Snapped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Snapped>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("Snapped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_Snapped>(typeof(global::Monocle.Calc).GetMethod("Snapped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -362,10 +361,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_XComp XComp {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_XComp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("XComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_XComp>(typeof(global::Monocle.Calc).GetMethod("XComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_XComp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("XComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_XComp>(typeof(global::Monocle.Calc).GetMethod("XComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -374,10 +373,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event global::On.Monocle.Calc.hook_YComp YComp {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_YComp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("YComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_YComp>(typeof(global::Monocle.Calc).GetMethod("YComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_YComp>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("YComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_YComp>(typeof(global::Monocle.Calc).GetMethod("YComp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 			}
 		}
 
@@ -388,11 +387,11 @@ namespace On.Monocle {
 		public static event global::On.Monocle.Calc.hook_ParseVector2List ParseVector2List {
 			add {
 				// The order is string then char. Reversing them would make GetMethod return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ParseVector2List>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ParseVector2List", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(char) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Monocle.Calc.hook_ParseVector2List>(typeof(global::Monocle.Calc).GetMethod("ParseVector2List", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(char) }, null), value);
 			}
 			remove {
 				// Must repeat the string-then-char array used in add, or remove resolves nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ParseVector2List>((global::System.Reflection.MethodBase)typeof(global::Monocle.Calc).GetMethod("ParseVector2List", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(char) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Monocle.Calc.hook_ParseVector2List>(typeof(global::Monocle.Calc).GetMethod("ParseVector2List", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(char) }, null), value);
 			}
 		}
 	}

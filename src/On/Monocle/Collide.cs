@@ -25,13 +25,13 @@ namespace On.Monocle {
                 // The flags include Static and both visibilities but not Instance, so only static
                 // methods named Check are candidates. The type array then picks the two-Entity
                 // overload among the four Check overloads this class hooks.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_Entity>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_Entity>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity), }, null), value);
             }
             remove {
                 // The lookup is repeated here rather than shared with add, so this type array must
                 // stay identical to the one in add. Any difference makes remove resolve a
                 // different overload, or none.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_Entity>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_Entity>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity), }, null), value);
             }
         }
         /// <summary>
@@ -59,12 +59,12 @@ namespace On.Monocle {
                 // Appending typeof(Vector2) is the only thing separating this lookup from the one
                 // in Check_Entity_Entity. Both name "Check", so array length and order carry the
                 // whole distinction.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_Entity_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_Entity_Vector2>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // Keep the delegate that was given to add and pass that same instance here. A
                 // second lambda with an identical body is a distinct delegate object.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_Entity_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_Entity_Vector2>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -92,12 +92,12 @@ namespace On.Monocle {
             add {
                 // The closed generic IEnumerable<Entity> built with typeof must name the parameter
                 // type exactly as the documented signature below gives it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
             remove {
                 // This uses the same three-part key as add: the name "Check", the static-only
                 // flags, and the two-element type array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
         }
         /// <summary>
@@ -125,12 +125,12 @@ namespace On.Monocle {
                 // There are three entries, in declaration order: Entity, IEnumerable<Entity>,
                 // Vector2. Reordering them would describe a different signature from the one
                 // documented below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must mirror the array in add entry for entry, or the handler attached there
                 // stays bound to a method this call does not name.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("Check", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -158,12 +158,12 @@ namespace On.Monocle {
             add {
                 // The parameter types are the same as for Check_Entity_IEnumerable1; only the
                 // string "First" separates the two lookups.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_First_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_First_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
             remove {
                 // Both the name string and the type array must match add. A misspelled "First"
                 // here would resolve nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_First_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_First_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
         }
         /// <summary>
@@ -190,11 +190,11 @@ namespace On.Monocle {
             add {
                 // typeof(Vector2) comes last in the array, matching at's position as the final
                 // parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_First_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_First_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must stay identical to the array in add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_First_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_First_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("First", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -221,10 +221,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_All_Entity_IEnumerable1_List1 All_Entity_IEnumerable1_List1 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_List1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_List1>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>), }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_List1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_List1>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>), }, null), value);
             }
         }
         /// <summary>
@@ -252,11 +252,11 @@ namespace On.Monocle {
             add {
                 // This is a four-entry array whose List<Entity> entry is a concrete closed generic
                 // type, unlike the interface type before it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_List1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_List1_Vector2>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must repeat all four entries of add in the same order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_List1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_List1_Vector2>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::System.Collections.Generic.List<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -286,12 +286,12 @@ namespace On.Monocle {
                 // The return type plays no part in this lookup; GetMethod matches on name and
                 // parameter types only. That is why this array equals the one for
                 // First_Entity_IEnumerable1 and only the string "All" tells them apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
             remove {
                 // "All" must stay in step with add, because the same type array also fits Check
                 // and First.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>), }, null), value);
             }
         }
         /// <summary>
@@ -318,11 +318,11 @@ namespace On.Monocle {
             add {
                 // The types are the same as for Check_Entity_IEnumerable1_Vector2 and
                 // First_Entity_IEnumerable1_Vector2; the string "All" alone selects this method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_All_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This mirrors the add lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_All_Entity_IEnumerable1_Vector2>(typeof(global::Monocle.Collide).GetMethod("All", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -349,11 +349,11 @@ namespace On.Monocle {
             add {
                 // A single typeof(Vector2) entry keeps this lookup apart from the at overload,
                 // whose array repeats Vector2 twice.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPoint_Entity_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPoint_Entity_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must keep exactly one Vector2 entry, as add does.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPoint_Entity_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPoint_Entity_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -379,11 +379,11 @@ namespace On.Monocle {
             add {
                 // The array has Entity, Vector2, Vector2, the same shape as CheckLine's
                 // three-parameter overload; "CheckPoint" is what resolves this one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPoint_Entity_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPoint_Entity_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add in both name and array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPoint_Entity_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPoint_Entity_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -411,11 +411,11 @@ namespace On.Monocle {
             add {
                 // This array is identical to the CheckPoint_Entity_Vector2_Vector2 lookup, so the
                 // string "CheckLine" must not change.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLine_Entity_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLine_Entity_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must repeat the add lookup exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLine_Entity_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLine_Entity_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -442,11 +442,11 @@ namespace On.Monocle {
         public static event hook_CheckLine_Entity_Vector2_Vector2_Vector2 CheckLine_Entity_Vector2_Vector2_Vector2 {
             add {
                 // The array holds Entity followed by three Vector2 entries.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLine_Entity_Vector2_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLine_Entity_Vector2_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match the four-entry array in add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLine_Entity_Vector2_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLine_Entity_Vector2_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -475,11 +475,11 @@ namespace On.Monocle {
             add {
                 // typeof(Rectangle) here is the Microsoft.Xna.Framework type, not any other
                 // Rectangle.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRect_Entity_Rectangle>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRect_Entity_Rectangle>(typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
             }
             remove {
                 // This must mirror add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRect_Entity_Rectangle>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRect_Entity_Rectangle>(typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
             }
         }
         /// <summary>
@@ -505,11 +505,11 @@ namespace On.Monocle {
             add {
                 // The order is Entity, Rectangle, Vector2, and at is last as in every at overload
                 // here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRect_Entity_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRect_Entity_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRect_Entity_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRect_Entity_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("CheckRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -537,11 +537,11 @@ namespace On.Monocle {
             add {
                 // Four by-value Vector2 entries. Adding MakeByRefType to a fifth entry would
                 // select the other LineCheck.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LineCheck_Vector2_Vector2_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LineCheck_Vector2_Vector2_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add and keep to four entries.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LineCheck_Vector2_Vector2_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LineCheck_Vector2_Vector2_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -572,13 +572,13 @@ namespace On.Monocle {
                 // MakeByRefType turns Vector2 into Vector2&. Reflection describes out and ref
                 // parameters alike as by-ref types, so a plain typeof(Vector2) in fifth place
                 // would not describe this overload's out parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LineCheck_Vector2_Vector2_Vector2_Vector2_refVector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LineCheck_Vector2_Vector2_Vector2_Vector2_refVector2>(typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), }, null), value);
             }
             remove {
                 // This must build the same by-ref array as add. Without MakeByRefType the lookup
                 // would describe a signature whose fifth parameter is passed by value, not the
                 // overload that add hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LineCheck_Vector2_Vector2_Vector2_Vector2_refVector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LineCheck_Vector2_Vector2_Vector2_Vector2_refVector2>(typeof(global::Monocle.Collide).GetMethod("LineCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), }, null), value);
             }
         }
         /// <summary>
@@ -606,11 +606,11 @@ namespace On.Monocle {
             add {
                 // typeof(float) and System.Single are the same type, so the second entry matches
                 // the Single parameter the doc comment lists.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToLine>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToLine>(typeof(global::Monocle.Collide).GetMethod("CircleToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must mirror add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToLine>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToLine>(typeof(global::Monocle.Collide).GetMethod("CircleToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -637,11 +637,11 @@ namespace On.Monocle {
         public static event hook_CircleToPoint CircleToPoint {
             add {
                 // The array is Vector2, float, Vector2, in declaration order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToPoint>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToPoint>(typeof(global::Monocle.Collide).GetMethod("CircleToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToPoint>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToPoint>(typeof(global::Monocle.Collide).GetMethod("CircleToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -668,11 +668,11 @@ namespace On.Monocle {
             add {
                 // After Vector2 come five typeof(float) entries, one for cRadius and four for the
                 // rectangle, making six elements in all.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToRect_Vector2_float_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(float),typeof(float),typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToRect_Vector2_float_float_float_float_float>(typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(float),typeof(float),typeof(float),typeof(float), }, null), value);
             }
             remove {
                 // This must repeat all six entries from add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToRect_Vector2_float_float_float_float_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(float),typeof(float),typeof(float),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToRect_Vector2_float_float_float_float_float>(typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(float),typeof(float),typeof(float),typeof(float), }, null), value);
             }
         }
         /// <summary>
@@ -702,11 +702,11 @@ namespace On.Monocle {
         public static event hook_CircleToRect_Vector2_float_Rectangle CircleToRect_Vector2_float_Rectangle {
             add {
                 // Three entries: Vector2, float, Rectangle.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToRect_Vector2_float_Rectangle>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CircleToRect_Vector2_float_Rectangle>(typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToRect_Vector2_float_Rectangle>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CircleToRect_Vector2_float_Rectangle>(typeof(global::Monocle.Collide).GetMethod("CircleToRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value);
             }
         }
         /// <summary>
@@ -734,11 +734,11 @@ namespace On.Monocle {
             add {
                 // Four floats, then Vector2, then one more float for cRadius; the position of each
                 // float entry matters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToCircle_float_float_float_float_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToCircle_float_float_float_float_Vector2_float>(typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
             }
             remove {
                 // This must repeat the same six entries as add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToCircle_float_float_float_float_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToCircle_float_float_float_float_Vector2_float>(typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
             }
         }
         /// <summary>
@@ -767,11 +767,11 @@ namespace On.Monocle {
         public static event hook_RectToCircle_Rectangle_Vector2_float RectToCircle_Rectangle_Vector2_float {
             add {
                 // Rectangle, Vector2, float, in declaration order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToCircle_Rectangle_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToCircle_Rectangle_Vector2_float>(typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToCircle_Rectangle_Vector2_float>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToCircle_Rectangle_Vector2_float>(typeof(global::Monocle.Collide).GetMethod("RectToCircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float), }, null), value);
             }
         }
         /// <summary>
@@ -796,11 +796,11 @@ namespace On.Monocle {
         public static event hook_RectToLine_float_float_float_float_Vector2_Vector2 RectToLine_float_float_float_float_Vector2_Vector2 {
             add {
                 // Four float entries, then two Vector2 entries.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToLine_float_float_float_float_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToLine_float_float_float_float_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must mirror add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToLine_float_float_float_float_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToLine_float_float_float_float_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -829,11 +829,11 @@ namespace On.Monocle {
         public static event hook_RectToLine_Rectangle_Vector2_Vector2 RectToLine_Rectangle_Vector2_Vector2 {
             add {
                 // Rectangle, Vector2, Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToLine_Rectangle_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToLine_Rectangle_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToLine_Rectangle_Vector2_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToLine_Rectangle_Vector2_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -859,11 +859,11 @@ namespace On.Monocle {
         public static event hook_RectToPoint_float_float_float_float_Vector2 RectToPoint_float_float_float_float_Vector2 {
             add {
                 // Four floats, then Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToPoint_float_float_float_float_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToPoint_float_float_float_float_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must repeat the add array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToPoint_float_float_float_float_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToPoint_float_float_float_float_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -891,11 +891,11 @@ namespace On.Monocle {
         public static event hook_RectToPoint_Rectangle_Vector2 RectToPoint_Rectangle_Vector2 {
             add {
                 // Rectangle, Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToPoint_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RectToPoint_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToPoint_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RectToPoint_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("RectToPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -922,11 +922,11 @@ namespace On.Monocle {
             add {
                 // Four floats then Vector2, the same types as RectToPoint's float overload; the
                 // string "GetSector" separates them.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSector_float_float_float_float_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSector_float_float_float_float_Vector2>(typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must mirror add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSector_float_float_float_float_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSector_float_float_float_float_Vector2>(typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(float),typeof(float),typeof(float),typeof(float),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>
@@ -954,11 +954,11 @@ namespace On.Monocle {
             add {
                 // Rectangle, Vector2, the same types as RectToPoint_Rectangle_Vector2; only the
                 // name differs.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSector_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSector_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
             remove {
                 // This must match add, including the name "GetSector".
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSector_Rectangle_Vector2>((global::System.Reflection.MethodBase)typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSector_Rectangle_Vector2>(typeof(global::Monocle.Collide).GetMethod("GetSector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle),typeof(global::Microsoft.Xna.Framework.Vector2), }, null), value);
             }
         }
         /// <summary>

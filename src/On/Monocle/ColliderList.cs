@@ -33,13 +33,13 @@ namespace On.Monocle {
 		add {
 				// The Type[] must match the declared parameters exactly. If the signature changes,
 				// GetConstructor returns null instead of picking a near match.
-				HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Monocle.ColliderList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.ColliderList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 			remove {
 				// Unhooking resolves the same constructor again and must be given the same
 				// delegate instance that was added. An inline lambda therefore has to be kept in a
 				// variable to be removable.
-				HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Monocle.ColliderList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.ColliderList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -48,10 +48,10 @@ namespace On.Monocle {
 		public delegate void hook_Add(orig_Add orig, global::Monocle.ColliderList self, global::Monocle.Collider[] toAdd);
 		public static event hook_Add Add {
 			add {
-				HookEndpointManager.Add<hook_Add>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Add<hook_Add>(typeof(global::Monocle.ColliderList).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Add>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Remove<hook_Add>(typeof(global::Monocle.ColliderList).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -60,10 +60,10 @@ namespace On.Monocle {
 		public delegate void hook_Remove(orig_Remove orig, global::Monocle.ColliderList self, global::Monocle.Collider[] toRemove);
 		public static event hook_Remove Remove {
 			add {
-				HookEndpointManager.Add<hook_Remove>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Add<hook_Remove>(typeof(global::Monocle.ColliderList).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Remove>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
+				HookEndpointManager.Remove<hook_Remove>(typeof(global::Monocle.ColliderList).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Collider[]) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -79,10 +79,10 @@ namespace On.Monocle {
 				// Several overloads share the name "Collide", so the Type[] alone decides which
 				// one is detoured. Copying this line with the wrong type array hooks a different
 				// overload.
-				HookEndpointManager.Add<hook_Collide_Vector2>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Vector2>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Vector2>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Vector2>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2) }, null), value);
 			}
 		}
 		/// <summary>
@@ -95,10 +95,10 @@ namespace On.Monocle {
 		public delegate bool hook_Collide_Rectangle(orig_Collide_Rectangle orig, global::Monocle.ColliderList self, Rectangle rect);
 		public static event hook_Collide_Rectangle Collide_Rectangle {
 			add {
-				HookEndpointManager.Add<hook_Collide_Rectangle>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Rectangle>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Rectangle>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Rectangle>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -113,10 +113,10 @@ namespace On.Monocle {
 			add {
 				// Public | NonPublic | Instance lets the lookup find the method whatever its
 				// visibility, but never a static method of the same name.
-				HookEndpointManager.Add<hook_Collide_Vector2_Vector2>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Vector2_Vector2>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Vector2_Vector2>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Vector2_Vector2>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -125,10 +125,10 @@ namespace On.Monocle {
 		public delegate bool hook_Collide_Hitbox(orig_Collide_Hitbox orig, global::Monocle.ColliderList self, global::Monocle.Hitbox hitbox);
 		public static event hook_Collide_Hitbox Collide_Hitbox {
 			add {
-				HookEndpointManager.Add<hook_Collide_Hitbox>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Hitbox) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Hitbox>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Hitbox) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Hitbox>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Hitbox) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Hitbox>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Hitbox) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,10 +137,10 @@ namespace On.Monocle {
 		public delegate bool hook_Collide_Grid(orig_Collide_Grid orig, global::Monocle.ColliderList self, global::Monocle.Grid grid);
 		public static event hook_Collide_Grid Collide_Grid {
 			add {
-				HookEndpointManager.Add<hook_Collide_Grid>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Grid) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Grid>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Grid) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Grid>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Grid) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Grid>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Grid) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,10 +149,10 @@ namespace On.Monocle {
 		public delegate bool hook_Collide_Circle(orig_Collide_Circle orig, global::Monocle.ColliderList self, global::Monocle.Circle circle);
 		public static event hook_Collide_Circle Collide_Circle {
 			add {
-				HookEndpointManager.Add<hook_Collide_Circle>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Circle) }, null), value);
+				HookEndpointManager.Add<hook_Collide_Circle>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Circle) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_Circle>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Circle) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_Circle>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Circle) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -161,10 +161,10 @@ namespace On.Monocle {
 		public delegate bool hook_Collide_ColliderList(orig_Collide_ColliderList orig, global::Monocle.ColliderList self, global::Monocle.ColliderList list);
 		public static event hook_Collide_ColliderList Collide_ColliderList {
 			add {
-				HookEndpointManager.Add<hook_Collide_ColliderList>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ColliderList) }, null), value);
+				HookEndpointManager.Add<hook_Collide_ColliderList>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ColliderList) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Collide_ColliderList>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ColliderList) }, null), value);
+				HookEndpointManager.Remove<hook_Collide_ColliderList>(typeof(global::Monocle.ColliderList).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ColliderList) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -177,10 +177,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event hook_Added Added {
 			add {
-				HookEndpointManager.Add<hook_Added>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
+				HookEndpointManager.Add<hook_Added>(typeof(global::Monocle.ColliderList).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Added>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
+				HookEndpointManager.Remove<hook_Added>(typeof(global::Monocle.ColliderList).GetMethod("Added", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Entity) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -191,10 +191,10 @@ namespace On.Monocle {
 			add {
 				// The empty Type[] selects the parameterless overload. Passing null instead would
 				// not express that.
-				HookEndpointManager.Add<hook_Removed>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_Removed>(typeof(global::Monocle.ColliderList).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Removed>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_Removed>(typeof(global::Monocle.ColliderList).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -210,10 +210,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event hook_Clone Clone {
 			add {
-				HookEndpointManager.Add<hook_Clone>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_Clone>(typeof(global::Monocle.ColliderList).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Clone>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_Clone>(typeof(global::Monocle.ColliderList).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -226,10 +226,10 @@ namespace On.Monocle {
 		/// </summary>
 		public static event hook_Render Render {
 			add {
-				HookEndpointManager.Add<hook_Render>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(Color) }, null), value);
+				HookEndpointManager.Add<hook_Render>(typeof(global::Monocle.ColliderList).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(Color) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Render>((MethodBase) typeof(global::Monocle.ColliderList).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(Color) }, null), value);
+				HookEndpointManager.Remove<hook_Render>(typeof(global::Monocle.ColliderList).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(Color) }, null), value);
 			}
 		}
 	}

@@ -706,20 +706,20 @@ namespace On.Monocle
         // that name accepts the listed types, GetMethod returns null, and that null is passed
         // straight to Add. Static and NonPublic are included so the lookup finds the static target
         // whether it is public or not.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Initialize>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Initialize>(typeof (global::Monocle.Draw).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.GraphicsDevice)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Remove repeats the lookup that add made, with the same name, flags and type array. The
         // two must stay word for word identical. If they drift apart, unsubscribing addresses a
         // different overload, or none, from the one the hook was added to.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Initialize>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Initialize>(typeof (global::Monocle.Draw).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[1]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.GraphicsDevice)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -733,13 +733,13 @@ namespace On.Monocle
         // An empty Type[0] is what selects the parameterless overload. This GetMethod overload
         // throws ArgumentNullException for a null types array, so null cannot stand in for "no
         // parameters".
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_UseDebugPixelTexture>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("UseDebugPixelTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_UseDebugPixelTexture>(typeof (global::Monocle.Draw).GetMethod("UseDebugPixelTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Must keep the same empty type array as add, so the hook is removed from the same
         // parameterless method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_UseDebugPixelTexture>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("UseDebugPixelTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_UseDebugPixelTexture>(typeof (global::Monocle.Draw).GetMethod("UseDebugPixelTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -752,21 +752,21 @@ namespace On.Monocle
       add
       {
         // Two-entry array, Vector2 then Color, in the target's declared order.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Point>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Point", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Point>(typeof (global::Monocle.Draw).GetMethod("Point", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Same two types as the add above. The Point hook is removed from the same overload it was
         // added to.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Point>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Point", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Point>(typeof (global::Monocle.Draw).GetMethod("Point", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -781,22 +781,22 @@ namespace On.Monocle
       {
         // Three entries: start and end are both Vector2, followed by Color. Swapping start and end
         // when forwarding to orig compiles and reverses the line's direction.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Must keep the three entries of the add, or removal addresses a different Line overload.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -808,25 +808,25 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // The trailing typeof(float) must stay here too. Without it this lookup resolves the
         // three-parameter Line instead.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_Vector2_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -838,27 +838,27 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Identical to the add's array. Since Rect, HollowRect and LineAngle share these types,
         // the name "Line" must also stay the same.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -870,7 +870,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_float_float_float_float_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Line_float_float_float_float_Color_float>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (float),
           typeof (float),
@@ -878,12 +878,12 @@ namespace On.Monocle
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Six entries as in the add, Color fifth.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_float_float_float_float_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Line_float_float_float_float_Color_float>(typeof (global::Monocle.Draw).GetMethod("Line", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (float),
           typeof (float),
@@ -891,7 +891,7 @@ namespace On.Monocle
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -903,23 +903,23 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -931,26 +931,26 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color_float>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Keeps the trailing float of the add, so the thickness overload is the one unhooked.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_Vector2_float_float_Color_float>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -963,27 +963,27 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_LineAngle_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Name "LineAngle" and all five types as in the add, since Line, Rect and HollowRect have
         // overloads with the same types.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_LineAngle_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("LineAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -995,24 +995,24 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_Vector2_float_Color_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_Vector2_float_Color_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Keeps typeof(int) last, matching the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_Vector2_float_Color_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_Vector2_float_Color_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1024,26 +1024,26 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_float_float_float_Color_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_float_float_float_Color_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Mirrors the add: three floats, Color, int.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_float_float_float_Color_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_float_float_float_Color_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1056,26 +1056,26 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_Vector2_float_Color_float_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_Vector2_float_Color_float_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Mirrors the add: Vector2, float, Color, float, int.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_Vector2_float_Color_float_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_Vector2_float_Color_float_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1088,7 +1088,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_float_float_float_Color_float_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Circle_float_float_float_Color_float_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (float),
           typeof (float),
@@ -1096,12 +1096,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Mirrors the six entries of the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_float_float_float_Color_float_int>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Circle_float_float_float_Color_float_int>(typeof (global::Monocle.Draw).GetMethod("Circle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (float),
           typeof (float),
@@ -1109,7 +1109,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (int)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1122,27 +1122,27 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // The name "Rect" must match the add as well as the types, because the HollowRect and Line
         // float overloads share these types.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1154,23 +1154,23 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1182,19 +1182,19 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Rectangle_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Rectangle_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Rectangle),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Rectangle_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Rectangle_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Rectangle),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1206,20 +1206,20 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Collider_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Rect_Collider_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Monocle.Collider),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Collider first, as in the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Collider_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Rect_Collider_Color>(typeof (global::Monocle.Draw).GetMethod("Rect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Monocle.Collider),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1234,27 +1234,27 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // The name "HollowRect" must match the add, since the type list alone is shared with three
         // other helpers.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_float_float_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_float_float_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1266,23 +1266,23 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Vector2_float_float_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Vector2_float_float_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1294,19 +1294,19 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Rectangle_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Rectangle_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Rectangle),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Rectangle_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Rectangle_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Microsoft.Xna.Framework.Rectangle),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1318,20 +1318,20 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Collider_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_HollowRect_Collider_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Monocle.Collider),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Collider first, as in the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Collider_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_HollowRect_Collider_Color>(typeof (global::Monocle.Draw).GetMethod("HollowRect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[2]
         {
           typeof (global::Monocle.Collider),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1343,25 +1343,25 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // The string "Text" must match the add, because TextCentered has an overload with these
         // same four types.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1374,7 +1374,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color_Vector2_Vector2_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color_Vector2_Vector2_float>(typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1383,12 +1383,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Seven entries in the add's order: origin before scale.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color_Vector2_Vector2_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_Text_SpriteFont_string_Vector2_Color_Vector2_Vector2_float>(typeof (global::Monocle.Draw).GetMethod("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1397,7 +1397,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1409,25 +1409,25 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1440,7 +1440,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_float_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_float_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1448,12 +1448,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // float before Vector2, matching the add and this TextJustified overload's own order.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_float_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextJustified_SpriteFont_string_Vector2_Color_float_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextJustified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1461,7 +1461,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1473,21 +1473,21 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[3]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1499,23 +1499,23 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[4]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1527,25 +1527,25 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1559,7 +1559,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float_float>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1567,12 +1567,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Both trailing floats stay, in the add's order.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextCentered_SpriteFont_string_Vector2_Color_float_float>(typeof (global::Monocle.Draw).GetMethod("TextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1580,7 +1580,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1593,27 +1593,27 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Fifth entry is float, as in the add. A Color there would detach from the Color_Color
         // overload instead.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1626,26 +1626,26 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Fifth entry is Color, as in the add. A float there would address the scale overload.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[5]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1657,7 +1657,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1665,11 +1665,11 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextCentered_SpriteFont_string_Vector2_Color_Color_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextCentered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1677,7 +1677,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1689,7 +1689,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2>(typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1697,12 +1697,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Six entries, two Colors then Vector2, as in the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2>(typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[6]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1710,7 +1710,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1723,7 +1723,7 @@ namespace On.Monocle
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1732,12 +1732,12 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // justify before scale, matching the add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2_float>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_OutlineTextJustify_SpriteFont_string_Vector2_Color_Color_Vector2_float>(typeof (global::Monocle.Draw).GetMethod("OutlineTextJustify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[7]
         {
           typeof (global::Microsoft.Xna.Framework.Graphics.SpriteFont),
           typeof (string),
@@ -1746,7 +1746,7 @@ namespace On.Monocle
           typeof (global::Microsoft.Xna.Framework.Color),
           typeof (global::Microsoft.Xna.Framework.Vector2),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1763,7 +1763,7 @@ namespace On.Monocle
         // float rotation, Color, SpriteEffects, then sineCounter, amplitude, sliceSize and
         // sliceAdd. The three Vector2s in a row are another spot where a reordered forward
         // compiles unnoticed.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_SineTextureH>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("SineTextureH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_SineTextureH>(typeof (global::Monocle.Draw).GetMethod("SineTextureH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1776,12 +1776,12 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // The full eleven-entry list of the add, unchanged.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_SineTextureH>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("SineTextureH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_SineTextureH>(typeof (global::Monocle.Draw).GetMethod("SineTextureH", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1794,7 +1794,7 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1809,7 +1809,7 @@ namespace On.Monocle
         // Exactly the same type list as the SineTextureH add. Changing one of these lists without
         // the other is harmless to the other event, but it must be mirrored in this event's own
         // remove.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_SineTextureV>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("SineTextureV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_SineTextureV>(typeof (global::Monocle.Draw).GetMethod("SineTextureV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1822,12 +1822,12 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Same list as the add above it.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_SineTextureV>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("SineTextureV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_SineTextureV>(typeof (global::Monocle.Draw).GetMethod("SineTextureV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1840,7 +1840,7 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
 
@@ -1854,7 +1854,7 @@ namespace On.Monocle
       {
         // Same list as the SineTexture events. Keep it identical to the remove below so the hook
         // is detached from the overload it was attached to.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextureBannerV>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextureBannerV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.Draw.hook_TextureBannerV>(typeof (global::Monocle.Draw).GetMethod("TextureBannerV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1867,12 +1867,12 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
       remove
       {
         // Mirrors the TextureBannerV add exactly, including the eleven-entry count.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextureBannerV>((System.Reflection.MethodBase) typeof (global::Monocle.Draw).GetMethod("TextureBannerV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.Draw.hook_TextureBannerV>(typeof (global::Monocle.Draw).GetMethod("TextureBannerV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder) null, new global::System.Type[11]
         {
           typeof (global::Monocle.MTexture),
           typeof (global::Microsoft.Xna.Framework.Vector2),
@@ -1885,7 +1885,7 @@ namespace On.Monocle
           typeof (float),
           typeof (int),
           typeof (float)
-        }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+        }, (global::System.Reflection.ParameterModifier[]) null), value);
       }
     }
   }

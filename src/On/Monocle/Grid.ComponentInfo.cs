@@ -18,17 +18,16 @@ namespace On.Monocle {
                 // GetConstructor returns null when no constructor has exactly these parameter
                 // types in this order. A change to Grid's signature therefore shows up when a
                 // handler is registered, not when this file compiles. The generic argument must
-                // match the event's delegate type, because the value is cast to Delegate before it
-                // is passed on.
+                // match the event's delegate type.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_int_float_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(float)), (typeof(float))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(float)), (typeof(float))}, null), value);
             }
             remove {
                 // Removal repeats the lookup and passes the handler back unchanged. Keep the
                 // delegate instance that was added: a new lambda with the same body is a different
                 // delegate.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_int_float_float>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(float)), (typeof(float))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(float)), (typeof(float))}, null), value);
             }
         }
 
@@ -39,11 +38,11 @@ namespace On.Monocle {
         public static event hook_ctor_float_float_string ctor_float_float_string {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_float_float_string>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(string))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_float_float_string>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(string))}, null), value);
             }
         }
 
@@ -54,11 +53,11 @@ namespace On.Monocle {
         public static event hook_ctor_float_float_BooleanArray ctor_float_float_BooleanArray {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_float_float_BooleanArray>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(bool[,]))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(bool[,]))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_float_float_BooleanArray>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(bool[,]))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(bool[,]))}, null), value);
             }
         }
 
@@ -69,11 +68,11 @@ namespace On.Monocle {
         public static event hook_ctor_float_float_VirtualMap1 ctor_float_float_VirtualMap1 {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_float_float_VirtualMap1>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(global::Monocle.VirtualMap<bool>))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(global::Monocle.VirtualMap<bool>))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_float_float_VirtualMap1>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(global::Monocle.VirtualMap<bool>))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(float)), (typeof(float)), (typeof(global::Monocle.VirtualMap<bool>))}, null), value);
             }
         }
 
@@ -85,11 +84,11 @@ namespace On.Monocle {
         public static event hook_Extend Extend {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Extend>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Extend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Extend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Extend>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Extend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Extend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), value);
             }
         }
 
@@ -99,11 +98,11 @@ namespace On.Monocle {
         public static event hook_LoadBitstring LoadBitstring {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadBitstring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("LoadBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("LoadBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(string))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBitstring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("LoadBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("LoadBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(string))}, null), value);
             }
         }
 
@@ -113,11 +112,11 @@ namespace On.Monocle {
         public static event hook_GetBitstring GetBitstring {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBitstring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("GetBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("GetBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBitstring>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("GetBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("GetBitstring", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -127,11 +126,11 @@ namespace On.Monocle {
         public static event hook_Clear Clear {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(bool))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(bool))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(bool))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(bool))}, null), value);
             }
         }
 
@@ -142,11 +141,11 @@ namespace On.Monocle {
         public static event hook_SetRect SetRect {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetRect>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("SetRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(bool))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("SetRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(bool))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetRect>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("SetRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(bool))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("SetRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(bool))}, null), value);
             }
         }
 
@@ -157,11 +156,11 @@ namespace On.Monocle {
         public static event hook_CheckRect CheckRect {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRect>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRect>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckRect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int)), (typeof(int)), (typeof(int)), (typeof(int))}, null), value);
             }
         }
 
@@ -172,11 +171,11 @@ namespace On.Monocle {
         public static event hook_CheckColumn CheckColumn {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckColumn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckColumn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckColumn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckColumn>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckColumn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckColumn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), value);
             }
         }
 
@@ -186,11 +185,11 @@ namespace On.Monocle {
         public static event hook_CheckRow CheckRow {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckRow>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckRow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckRow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckRow>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("CheckRow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("CheckRow", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(int))}, null), value);
             }
         }
 
@@ -201,11 +200,11 @@ namespace On.Monocle {
         public static event hook_Clone Clone {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Clone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Clone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Clone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Clone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -216,11 +215,11 @@ namespace On.Monocle {
         public static event hook_Render Render {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Camera)), (typeof(global::Microsoft.Xna.Framework.Color))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Camera)), (typeof(global::Microsoft.Xna.Framework.Color))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Camera)), (typeof(global::Microsoft.Xna.Framework.Color))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Camera)), (typeof(global::Microsoft.Xna.Framework.Color))}, null), value);
             }
         }
 
@@ -232,11 +231,11 @@ namespace On.Monocle {
         public static event hook_Collide_Vector2 Collide_Vector2 {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2))}, null), value);
             }
         }
 
@@ -247,11 +246,11 @@ namespace On.Monocle {
         public static event hook_Collide_Rectangle Collide_Rectangle {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Rectangle>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Rectangle))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Rectangle))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Rectangle>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Rectangle))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Rectangle))}, null), value);
             }
         }
 
@@ -262,11 +261,11 @@ namespace On.Monocle {
         public static event hook_Collide_Vector2_Vector2 Collide_Vector2_Vector2 {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Vector2_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2)), (typeof(global::Microsoft.Xna.Framework.Vector2))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2)), (typeof(global::Microsoft.Xna.Framework.Vector2))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Vector2_Vector2>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2)), (typeof(global::Microsoft.Xna.Framework.Vector2))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Microsoft.Xna.Framework.Vector2)), (typeof(global::Microsoft.Xna.Framework.Vector2))}, null), value);
             }
         }
 
@@ -276,11 +275,11 @@ namespace On.Monocle {
         public static event hook_Collide_Hitbox Collide_Hitbox {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Hitbox>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Hitbox))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Hitbox))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Hitbox>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Hitbox))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Hitbox))}, null), value);
             }
         }
 
@@ -291,11 +290,11 @@ namespace On.Monocle {
         public static event hook_Collide_Grid Collide_Grid {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Grid>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Grid))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Grid))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Grid>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Grid))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Grid))}, null), value);
             }
         }
 
@@ -305,11 +304,11 @@ namespace On.Monocle {
         public static event hook_Collide_Circle Collide_Circle {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_Circle>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Circle))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Circle))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_Circle>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Circle))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.Circle))}, null), value);
             }
         }
 
@@ -319,11 +318,11 @@ namespace On.Monocle {
         public static event hook_Collide_ColliderList Collide_ColliderList {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide_ColliderList>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.ColliderList))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.ColliderList))}, null), value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide_ColliderList>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.ColliderList))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("Collide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{(typeof(global::Monocle.ColliderList))}, null), value);
             }
         }
 
@@ -337,13 +336,13 @@ namespace On.Monocle {
                 // The handler is passed on as an untyped Delegate, so the generic argument is the
                 // only thing tying it to hook_IsBitstringEmpty. Keep both the same.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsBitstringEmpty>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("IsBitstringEmpty", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{(typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("IsBitstringEmpty", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{(typeof(string))}, null), value);
             }
             remove {
                 // Removal must repeat the Static flag as well. Otherwise the lookup finds nothing,
                 // and the handler added above stays attached.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsBitstringEmpty>(
-                    (global::System.Reflection.MethodBase)typeof(global::Monocle.Grid).GetMethod("IsBitstringEmpty", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{(typeof(string))}, null), (global::System.Delegate)value);
+                    typeof(global::Monocle.Grid).GetMethod("IsBitstringEmpty", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{(typeof(string))}, null), value);
             }
         }
 

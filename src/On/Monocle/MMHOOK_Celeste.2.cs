@@ -29,14 +29,14 @@ namespace On.Monocle {
             add {
                 // NonPublic is included so private or internal members are still found. The empty
                 // Type array selects the parameterless constructor.
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_ctor>((MethodBase)typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_ctor>(typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // Removal looks the method up again with exactly the same name, flags and types as
                 // the add accessor. Both lookups must stay identical, or Remove targets a
                 // different method than Add did. Unsubscribe with the same delegate instance that
                 // was subscribed; a new lambda with the same body is a different delegate.
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_ctor>((MethodBase)typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_ctor>(typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -45,7 +45,7 @@ namespace On.Monocle {
                 // The types must follow Set's own parameter order (Entity, float, Action,
                 // AlarmMode). If the game renames Set or changes a parameter type, GetMethod
                 // returns null, and that null is passed to HookEndpointManager.
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Set>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Set>(typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Entity),
                     typeof(float),
@@ -54,7 +54,7 @@ namespace On.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Set>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Set>(typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Entity),
                     typeof(float),
@@ -68,7 +68,7 @@ namespace On.Monocle {
             add {
                 // Create takes the same types as Set in a different order (AlarmMode, Action,
                 // float, bool). Copying one array into the other's lookup would fail to match.
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Create>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Create>(typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -77,7 +77,7 @@ namespace On.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Create>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Create>(typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -92,7 +92,7 @@ namespace On.Monocle {
                 // Init takes the same four parameter types as Create. Only the Instance flag,
                 // instead of Static, keeps this lookup on Init's signature and off a static
                 // method.
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Init>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Init>(typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -101,7 +101,7 @@ namespace On.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Init>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Init>(typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -113,10 +113,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Alarm.hook_Update Update {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Update>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Update>(typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Update>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Update>(typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -126,13 +126,13 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Alarm.hook_Removed Removed {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Removed>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Removed>(typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Removed>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Removed>(typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Entity)
                 }, null), value);
@@ -141,10 +141,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Alarm.hook_Start Start {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Start>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Start>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Start>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Start>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -158,13 +158,13 @@ namespace On.Monocle {
                 // Passing parameter types lets GetMethod pick one overload. Calling
                 // GetMethod("Start") by name alone would throw AmbiguousMatchException because two
                 // Start methods exist.
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Start_float>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Start_float>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Start_float>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Start_float>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -177,10 +177,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Alarm.hook_Stop Stop {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Stop>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Alarm.hook_Stop>(typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Stop>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Alarm.hook_Stop>(typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -255,18 +255,18 @@ namespace IL.Monocle {
                 // The generic argument is the On-side hook_ delegate for the same method. Keep it
                 // paired with the lookup below, so the IL edit and any On hooks describe one
                 // signature.
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_ctor>((MethodBase)typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_ctor>(typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that was passed to Modify, and the
                 // same lookup as the add accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_ctor>((MethodBase)typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_ctor>(typeof(global::Monocle.Alarm).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Set {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Set>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Set>(typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Entity),
                     typeof(float),
@@ -275,7 +275,7 @@ namespace IL.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Set>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Set>(typeof(global::Monocle.Alarm).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Entity),
                     typeof(float),
@@ -287,7 +287,7 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Create {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Create>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Create>(typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -296,7 +296,7 @@ namespace IL.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Create>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Create>(typeof(global::Monocle.Alarm).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -308,7 +308,7 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Init {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Init>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Init>(typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -317,7 +317,7 @@ namespace IL.Monocle {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Init>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Init>(typeof(global::Monocle.Alarm).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Alarm.AlarmMode),
                     typeof(Action),
@@ -329,22 +329,22 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Update>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Update>(typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Update>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Update>(typeof(global::Monocle.Alarm).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Removed {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Removed>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Removed>(typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Removed>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Removed>(typeof(global::Monocle.Alarm).GetMethod("Removed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::Monocle.Entity)
                 }, null), value);
@@ -353,10 +353,10 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Start {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Start>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Start>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Start>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Start>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -365,13 +365,13 @@ namespace IL.Monocle {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Start_float {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Start_float>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Start_float>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Start_float>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Start_float>(typeof(global::Monocle.Alarm).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -380,10 +380,10 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Stop {
             add {
-                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Stop>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify<global::On.Monocle.Alarm.hook_Stop>(typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Stop>((MethodBase)typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<global::On.Monocle.Alarm.hook_Stop>(typeof(global::Monocle.Alarm).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -409,13 +409,13 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Coroutine.hook_ctor_bool ctor_bool {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_ctor_bool>((MethodBase)typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_ctor_bool>(typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_ctor_bool>((MethodBase)typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_ctor_bool>(typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -433,14 +433,14 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Coroutine.hook_ctor_IEnumerator_bool ctor_IEnumerator_bool {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_ctor_IEnumerator_bool>((MethodBase)typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_ctor_IEnumerator_bool>(typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IEnumerator),
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_ctor_IEnumerator_bool>((MethodBase)typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_ctor_IEnumerator_bool>(typeof(global::Monocle.Coroutine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IEnumerator),
                     typeof(bool)
@@ -455,10 +455,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Coroutine.hook_Update Update {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Update>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Update>(typeof(global::Monocle.Coroutine).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Update>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Update>(typeof(global::Monocle.Coroutine).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -473,13 +473,13 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Coroutine.hook_Replace Replace {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Replace>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Replace", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Replace>(typeof(global::Monocle.Coroutine).GetMethod("Replace", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IEnumerator)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Replace>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Replace", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Replace>(typeof(global::Monocle.Coroutine).GetMethod("Replace", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
                     typeof(IEnumerator)
                 }, null), value);
@@ -493,10 +493,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Coroutine.hook_Jump Jump {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Jump>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Jump>(typeof(global::Monocle.Coroutine).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Jump>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Jump>(typeof(global::Monocle.Coroutine).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -506,10 +506,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Coroutine.hook_Cancel Cancel {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Cancel>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<global::On.Monocle.Coroutine.hook_Cancel>(typeof(global::Monocle.Coroutine).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Cancel>((MethodBase)typeof(global::Monocle.Coroutine).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Monocle.Coroutine.hook_Cancel>(typeof(global::Monocle.Coroutine).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 

@@ -19,13 +19,13 @@ namespace On.Monocle {
                 // Public and NonPublic let the lookup find the target whatever its access. Static
                 // must match how Initialize is declared, because an Instance-only search would not
                 // find a static method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Remove repeats the lookup from add and must stay identical to it. If the name,
                 // flags or type array drift apart, removal targets another method and the hook
                 // stays installed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -40,12 +40,12 @@ namespace On.Monocle {
             add {
                 // The single typeof(Type) entry picks the overload that takes one Type. An
                 // overload with another parameter list would need its own array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSubclasses>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSubclasses>(typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Type)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSubclasses>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSubclasses>(typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Type)
                 }, null), value);
             }
@@ -62,10 +62,10 @@ namespace On.Monocle {
                 // The Instance flag with an empty type array selects only the parameterless
                 // instance constructor. A static constructor is never matched because it needs the
                 // Static flag.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EntityAdded(global::Monocle.Tracker self, global::Monocle.Entity entity);
@@ -78,12 +78,12 @@ namespace On.Monocle {
             add {
                 // The Entity entry in the type array restricts the lookup to the overload taking
                 // an Entity. It must match the parameter type of orig_EntityAdded.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EntityAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EntityAdded>(typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EntityAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EntityAdded>(typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
@@ -97,12 +97,12 @@ namespace On.Monocle {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EntityRemoved(orig_EntityRemoved orig, global::Monocle.Tracker self, global::Monocle.Entity entity);
         public static event hook_EntityRemoved EntityRemoved {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EntityRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EntityRemoved>(typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EntityRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EntityRemoved>(typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
@@ -117,12 +117,12 @@ namespace On.Monocle {
             add {
                 // Instance is needed because ComponentAdded is called on a tracker object. The
                 // Component entry selects the overload taking a component.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComponentAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComponentAdded>(typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComponentAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComponentAdded>(typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
@@ -136,12 +136,12 @@ namespace On.Monocle {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ComponentRemoved(orig_ComponentRemoved orig, global::Monocle.Tracker self, global::Monocle.Component component);
         public static event hook_ComponentRemoved ComponentRemoved {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComponentRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComponentRemoved>(typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComponentRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComponentRemoved>(typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
@@ -155,10 +155,10 @@ namespace On.Monocle {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_LogEntities(orig_LogEntities orig, global::Monocle.Tracker self);
         public static event hook_LogEntities LogEntities {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEntities>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEntities>(typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEntities>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEntities>(typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -171,10 +171,10 @@ namespace On.Monocle {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_LogComponents(orig_LogComponents orig, global::Monocle.Tracker self);
         public static event hook_LogComponents LogComponents {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogComponents>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogComponents>(typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogComponents>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogComponents>(typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -197,13 +197,13 @@ namespace IL.Monocle {
                 // value is an IL manipulator. The method lookup here must match the one in
                 // On.Monocle.Tracker.Initialize exactly, or the rewrite lands on a different
                 // method or on none.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_Initialize>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_Initialize>(typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Unmodify matches on the manipulator instance passed to add. A new lambda with
                 // the same body is a different delegate and will not undo the earlier rewrite, so
                 // callers must keep the original reference.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_Initialize>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_Initialize>(typeof(global::Monocle.Tracker).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -211,12 +211,12 @@ namespace IL.Monocle {
             add {
                 // The Static flag and the typeof(Type) entry must match
                 // On.Monocle.Tracker.GetSubclasses so both events address one method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_GetSubclasses>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_GetSubclasses>(typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Type)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_GetSubclasses>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_GetSubclasses>(typeof(global::Monocle.Tracker).GetMethod("GetSubclasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Type)
                 }, null), value);
             }
@@ -225,20 +225,20 @@ namespace IL.Monocle {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // Parameterless instance constructor lookup, identical to On.Monocle.Tracker.ctor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ctor>(typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ctor>(typeof(global::Monocle.Tracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator EntityAdded {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_EntityAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_EntityAdded>(typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_EntityAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_EntityAdded>(typeof(global::Monocle.Tracker).GetMethod("EntityAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
@@ -246,12 +246,12 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator EntityRemoved {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_EntityRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_EntityRemoved>(typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_EntityRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_EntityRemoved>(typeof(global::Monocle.Tracker).GetMethod("EntityRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Entity)
                 }, null), value);
             }
@@ -259,12 +259,12 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ComponentAdded {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ComponentAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ComponentAdded>(typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ComponentAdded>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ComponentAdded>(typeof(global::Monocle.Tracker).GetMethod("ComponentAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
@@ -272,12 +272,12 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator ComponentRemoved {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ComponentRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_ComponentRemoved>(typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ComponentRemoved>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_ComponentRemoved>(typeof(global::Monocle.Tracker).GetMethod("ComponentRemoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Monocle.Component)
                 }, null), value);
             }
@@ -285,19 +285,19 @@ namespace IL.Monocle {
 
         public static event global::MonoMod.Cil.ILContext.Manipulator LogEntities {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_LogEntities>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_LogEntities>(typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_LogEntities>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_LogEntities>(typeof(global::Monocle.Tracker).GetMethod("LogEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator LogComponents {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_LogComponents>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracker.hook_LogComponents>(typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_LogComponents>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracker.hook_LogComponents>(typeof(global::Monocle.Tracker).GetMethod("LogComponents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -317,10 +317,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_Reload Reload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reload>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reload>(typeof(global::Monocle.VirtualAsset).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reload>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reload>(typeof(global::Monocle.VirtualAsset).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -333,10 +333,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_Unload Unload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Unload>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Unload>(typeof(global::Monocle.VirtualAsset).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Unload>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Unload>(typeof(global::Monocle.VirtualAsset).GetMethod("Unload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Dispose(global::Monocle.VirtualAsset self);
@@ -348,10 +348,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_Dispose Dispose {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::Monocle.VirtualAsset).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Monocle.VirtualAsset).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -364,10 +364,10 @@ namespace On.Monocle {
         public static event hook_ctor ctor {
             add {
                 // Only the parameterless instance constructor matches this lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.VirtualAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.VirtualAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.VirtualAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -389,12 +389,12 @@ namespace On.Monocle {
                 // The type array holds only bool, so this resolves the constructor taking a single
                 // bool, not a parameterless one. The same array is repeated in remove and in the
                 // IL counterpart so all three resolve the same constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }
@@ -411,12 +411,12 @@ namespace IL.Monocle {
             add {
                 // Keyed by On.Monocle.Tracked.hook_ctor, so the delegate type and the bool-only
                 // lookup must both agree with the On version of this event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracked.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.Tracked.hook_ctor>(typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracked.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.Tracked.hook_ctor>(typeof(global::Monocle.Tracked).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }

@@ -18,7 +18,7 @@ namespace On.Monocle {
                 // SpriteFont, string, int, bool. Here int is System.Int32, matching the int32 in
                 // the signature. This order also fixes the order of the arguments that follow orig
                 // and self in hook_ctor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>((typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
             }
             // Remove resolves the constructor the same way as add, again without a cache. Both
             // accessors depend on the engine still exposing this exact four-parameter signature
@@ -27,7 +27,7 @@ namespace On.Monocle {
                 // Remove gets only the resolved constructor and the handler. Keep the handler
                 // instance passed to += and pass that one back; a newly created delegate with
                 // equal code does not compare equal to it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>((typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
             }
         }
         
@@ -53,13 +53,13 @@ namespace On.Monocle {
                 // The empty Type array selects only a parameterless UpdateString, so an overload
                 // that takes arguments is never matched. If no parameterless one exists, GetMethod
                 // yields null before the manager is reached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateString>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateString>((typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
                 // Removal resolves UpdateString by name and an empty parameter list, matching add.
                 // A handler attached there is removed only when both the member and the delegate
                 // agree.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateString>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateString>((typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
         
@@ -82,12 +82,12 @@ namespace On.Monocle {
             add {
                 // Render is resolved on typeof(NumberText) without DeclaredOnly. A Render
                 // inherited from a base type is matched when NumberText declares none of its own.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
                 // Removal resolves NumberText.Render exactly as add does. Pass back the handler
                 // instance that was attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
         
@@ -120,14 +120,14 @@ namespace IL.Monocle {
                 // manipulators and detours here are addressed by the same member and delegate
                 // type. Changing only the type argument or only the Type list makes the two
                 // describe different overloads.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_ctor>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_ctor>(typeof (global::Monocle.NumberText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null), value);
             }
             remove {
                 // Unmodify resolves the constructor again and receives only that member and the
                 // manipulator. The manipulator given to -= must therefore be the same delegate
                 // instance given to +=, because a new lambda with the same body is a different
                 // delegate.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_ctor>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_ctor>(typeof (global::Monocle.NumberText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null), value);
             }
         }
         
@@ -139,10 +139,10 @@ namespace IL.Monocle {
             add {
                 // The manipulator type is ILContext.Manipulator, not hook_UpdateString. The hook
                 // delegate is used only as the type argument paired with the member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_UpdateString>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_UpdateString>(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_UpdateString>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_UpdateString>(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -155,11 +155,11 @@ namespace IL.Monocle {
                 // The IL lookup for Render uses the same flags and empty Type array as the On
                 // event. IL edits and detours therefore target the same parameterless instance
                 // method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_Render>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.NumberText.hook_Render>(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             // IL removal repeats the parameterless lookup used by add, so both address one Render.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_Render>((System.Reflection.MethodBase)(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.NumberText.hook_Render>(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -181,13 +181,13 @@ namespace On.Monocle {
                 // Each OutlineText constructor event binds to exactly one constructor through its
                 // full Type list. A handler attached here is not attached to the five-entry or
                 // two-entry constructors.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
             remove {
                 // This builds the same six-entry list as add. If the two lists diverged, the
                 // removal would be addressed to a different constructor than the one the handler
                 // was added to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
         }
 
@@ -199,12 +199,12 @@ namespace On.Monocle {
             add {
                 // This list differs from the six-entry form only by leaving out Color. Dropping or
                 // reordering an entry retargets the lookup to another overload or to none.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
             remove {
                 // This five-entry list must equal the one in add above. A mismatch addresses the
                 // removal to a different constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
         }
 
@@ -217,10 +217,10 @@ namespace On.Monocle {
                 // Two entries match only the constructor that takes exactly a SpriteFont and a
                 // string. The longer overloads are not reached by this event, even though their
                 // parameter lists start with the same two types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
             }
         }
 
@@ -233,12 +233,12 @@ namespace On.Monocle {
                 // BindingFlags.DeclaredOnly is absent. If OutlineText declares no Render of its
                 // own, this lookup also matches a public or protected Render inherited from a base
                 // type, and the member passed on is then that base declaration.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
                 // The lookup matches add, inherited members included, so the handler is removed
                 // from the same Render it was attached to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
         
@@ -300,10 +300,10 @@ namespace IL.Monocle {
                 // This Type list must stay identical to the one in the matching On event. The
                 // Modify type argument names that event's delegate, and both together must
                 // describe one constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -315,10 +315,10 @@ namespace IL.Monocle {
             add {
                 // The Color-less constructor is matched here. A manipulator meant for the overload
                 // that takes a color belongs on the six-entry event instead.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -330,10 +330,10 @@ namespace IL.Monocle {
             add {
                 // Only the two-argument constructor's IL is edited. The longer constructors are
                 // reached only through their own events.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_ctor_SpriteFont_string>(typeof (global::Monocle.OutlineText).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null), value);
             }
         }
 
@@ -345,12 +345,12 @@ namespace IL.Monocle {
             add {
                 // The lookup matches the same Render as the On.Monocle.OutlineText.Render event,
                 // inherited members included, so IL edits and detours land on one method body.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_Render>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Monocle.OutlineText.hook_Render>(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that Modify received for
                 // this Render.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_Render>((System.Reflection.MethodBase)(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Monocle.OutlineText.hook_Render>(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -372,10 +372,10 @@ namespace On.Monocle {
                 // This event is typed with the delegate declared in On.Monocle.Text, not the
                 // OutlineText delegate of the same name. The self parameters differ, Monocle.Text
                 // versus Monocle.OutlineText.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
         }
 
@@ -388,10 +388,10 @@ namespace On.Monocle {
                 // Text's five-argument constructor takes HorizontalAlign and VerticalAlign, the
                 // enum types nested in Monocle.Text. They are the same enum types that
                 // OutlineText's constructors use in their Type lists.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
             }
         }
 
@@ -404,12 +404,12 @@ namespace On.Monocle {
                 // UpdateSize is found by name with no parameters. Public|NonPublic lets the lookup
                 // reach it at any access level, and because Static is not set, a static method of
                 // that name is never matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateSize>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateSize>((typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
                 // The lookup matches add, so removal targets the same parameterless instance
                 // UpdateSize.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateSize>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateSize>((typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
         
@@ -421,10 +421,10 @@ namespace On.Monocle {
             add {
                 // UpdateCentering is resolved on its own, so a detour here wraps only
                 // UpdateCentering and not UpdateSize.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateCentering>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateCentering>((typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateCentering>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateCentering>((typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
 
@@ -435,14 +435,13 @@ namespace On.Monocle {
         public static event hook_Render Render {
             add {
                 // GetMethod returns a MethodInfo and GetConstructor a ConstructorInfo. Both are
-                // cast to MethodBase so that one Add signature serves constructors and methods
-                // alike.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                // MethodBase, so one Add signature serves constructors and methods alike.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
             remove {
                 // Removal resolves Text.Render on typeof(Text), not on OutlineText or NumberText.
                 // A handler added through another class's Render event is not removed here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((System.Reflection.MethodBase)(((System.Reflection.MethodBase)typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
             }
         }
         

@@ -12,25 +12,25 @@ namespace On.Monocle {
                 // NonPublic and Instance together let the lookup find a constructor of any access
                 // level, but never a static one. If no constructor matches these exact types,
                 // GetConstructor returns null instead of throwing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_float>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             // Remove must resolve the same constructor, with the same type array and the same
             // generic delegate type, as add does. It should be given the same handler delegate
             // that was added, because removal is matched against that delegate.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_float>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -39,22 +39,22 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -64,22 +64,22 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_ctor_float_NodeArray ctor_float_NodeArray {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_float_NodeArray>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_float_NodeArray>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(float), typeof(global::Monocle.VirtualButton.Node[]) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_float_NodeArray>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_float_NodeArray>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(float), typeof(global::Monocle.VirtualButton.Node[]) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -89,22 +89,22 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_ctor_NodeArray ctor_NodeArray {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_NodeArray>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ctor_NodeArray>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(global::Monocle.VirtualButton.Node[]) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_NodeArray>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ctor_NodeArray>(typeof(global::Monocle.VirtualButton).GetConstructor(
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null, new System.Type[] { typeof(global::Monocle.VirtualButton.Node[]) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -115,24 +115,24 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_SetRepeat_float SetRepeat_float {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_SetRepeat_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_SetRepeat_float>(typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_SetRepeat_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_SetRepeat_float>(typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -142,24 +142,24 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_SetRepeat_float_float SetRepeat_float_float {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_SetRepeat_float_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_SetRepeat_float_float>(typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ typeof(float), typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_SetRepeat_float_float>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_SetRepeat_float_float>(typeof(global::Monocle.VirtualButton).GetMethod("SetRepeat",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ typeof(float), typeof(float) },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -170,24 +170,24 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_Update Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_Update>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("Update",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_Update>(typeof(global::Monocle.VirtualButton).GetMethod("Update",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_Update>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("Update",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_Update>(typeof(global::Monocle.VirtualButton).GetMethod("Update",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -197,24 +197,24 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_ConsumeBuffer ConsumeBuffer {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ConsumeBuffer>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("ConsumeBuffer",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ConsumeBuffer>(typeof(global::Monocle.VirtualButton).GetMethod("ConsumeBuffer",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ConsumeBuffer>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("ConsumeBuffer",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ConsumeBuffer>(typeof(global::Monocle.VirtualButton).GetMethod("ConsumeBuffer",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -224,24 +224,24 @@ namespace On.Monocle {
         /// </summary>
         public static event On.Monocle.VirtualButton.hook_ConsumePress ConsumePress {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ConsumePress>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("ConsumePress",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.hook_ConsumePress>(typeof(global::Monocle.VirtualButton).GetMethod("ConsumePress",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ConsumePress>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton).GetMethod("ConsumePress",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.hook_ConsumePress>(typeof(global::Monocle.VirtualButton).GetMethod("ConsumePress",
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[]{ },
                     null),
-                    (System.Delegate) value);
+                    value);
             }
         }
 
@@ -252,22 +252,22 @@ namespace On.Monocle {
         public static class Node {
             public static event On.Monocle.VirtualButton.Node.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.Node.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.Node).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.Node.hook_ctor>(typeof(global::Monocle.VirtualButton.Node).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.Node.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.Node).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.Node.hook_ctor>(typeof(global::Monocle.VirtualButton.Node).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -293,22 +293,22 @@ namespace On.Monocle {
                     // typeof(Keys) is the key enum from the Microsoft.Xna.Framework.Input
                     // namespace that FNA supplies. The lookup needs that exact type; an int or
                     // another Keys enum would not match.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.KeyboardKey.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.KeyboardKey).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.KeyboardKey.hook_ctor>(typeof(global::Monocle.VirtualButton.KeyboardKey).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Keys) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.KeyboardKey.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.KeyboardKey).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.KeyboardKey.hook_ctor>(typeof(global::Monocle.VirtualButton.KeyboardKey).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Keys) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -324,22 +324,22 @@ namespace On.Monocle {
                 add {
                     // gamepadIndex comes first, then button. Both the types and their order must
                     // match the constructor's declared parameters.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadButton.hook_ctor>(typeof(global::Monocle.VirtualButton.PadButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Input.Buttons) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadButton.hook_ctor>(typeof(global::Monocle.VirtualButton.PadButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Input.Buttons) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -356,22 +356,22 @@ namespace On.Monocle {
                     // The stick and trigger classes from here on all take (int, float). They are
                     // told apart only by the declaring type in typeof and the generic argument. A
                     // block copied without changing both of these hooks the wrong class.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -389,22 +389,22 @@ namespace On.Monocle {
         public static class PadLeftStickLeft {
             public static event On.Monocle.VirtualButton.PadLeftStickLeft.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -418,22 +418,22 @@ namespace On.Monocle {
         public static class PadLeftStickUp {
             public static event On.Monocle.VirtualButton.PadLeftStickUp.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -447,22 +447,22 @@ namespace On.Monocle {
         public static class PadLeftStickDown {
             public static event On.Monocle.VirtualButton.PadLeftStickDown.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftStickDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftStickDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftStickDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftStickDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -476,22 +476,22 @@ namespace On.Monocle {
         public static class PadRightStickRight {
             public static event On.Monocle.VirtualButton.PadRightStickRight.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -505,22 +505,22 @@ namespace On.Monocle {
         public static class PadRightStickLeft {
             public static event On.Monocle.VirtualButton.PadRightStickLeft.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -534,22 +534,22 @@ namespace On.Monocle {
         public static class PadRightStickUp {
             public static event On.Monocle.VirtualButton.PadRightStickUp.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -563,22 +563,22 @@ namespace On.Monocle {
         public static class PadRightStickDown {
             public static event On.Monocle.VirtualButton.PadRightStickDown.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightStickDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightStickDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightStickDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightStickDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -592,22 +592,22 @@ namespace On.Monocle {
         public static class PadLeftTrigger {
             public static event On.Monocle.VirtualButton.PadLeftTrigger.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadLeftTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadLeftTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadLeftTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.PadLeftTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -625,22 +625,22 @@ namespace On.Monocle {
         public static class PadRightTrigger {
             public static event On.Monocle.VirtualButton.PadRightTrigger.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadRightTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadRightTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadRightTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.PadRightTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -655,22 +655,22 @@ namespace On.Monocle {
             public static event On.Monocle.VirtualButton.PadDPadRight.hook_ctor ctor {
                 add {
                     // D-pad sources take only the gamepad index, so the array holds a single int.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadRight.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadRight).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadRight.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadRight).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -684,22 +684,22 @@ namespace On.Monocle {
         public static class PadDPadLeft {
             public static event On.Monocle.VirtualButton.PadDPadLeft.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadLeft.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadLeft).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadLeft.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadLeft).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -713,22 +713,22 @@ namespace On.Monocle {
         public static class PadDPadUp {
             public static event On.Monocle.VirtualButton.PadDPadUp.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadUp.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadUp).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadUp.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadUp).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -742,22 +742,22 @@ namespace On.Monocle {
         public static class PadDPadDown {
             public static event On.Monocle.VirtualButton.PadDPadDown.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.PadDPadDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadDown.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.PadDPadDown).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.PadDPadDown.hook_ctor>(typeof(global::Monocle.VirtualButton.PadDPadDown).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -773,22 +773,22 @@ namespace On.Monocle {
                 add {
                     // Mouse sources have parameterless constructors, so an empty type array is
                     // used.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseLeftButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseLeftButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseLeftButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseLeftButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseLeftButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseLeftButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseLeftButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseLeftButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -802,22 +802,22 @@ namespace On.Monocle {
         public static class MouseRightButton {
             public static event On.Monocle.VirtualButton.MouseRightButton.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseRightButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseRightButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseRightButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseRightButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseRightButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseRightButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseRightButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseRightButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -831,22 +831,22 @@ namespace On.Monocle {
         public static class MouseMiddleButton {
             public static event On.Monocle.VirtualButton.MouseMiddleButton.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseMiddleButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseMiddleButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.MouseMiddleButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseMiddleButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseMiddleButton.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.MouseMiddleButton).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.MouseMiddleButton.hook_ctor>(typeof(global::Monocle.VirtualButton.MouseMiddleButton).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -862,22 +862,22 @@ namespace On.Monocle {
                 add {
                     // ThresholdModes is nested in VirtualInput, not in VirtualButton. typeof has
                     // to name it there, or no constructor matches.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualAxisTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualAxisTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualAxisTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualAxisTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualAxis), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualAxisTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualAxisTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualAxisTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualAxisTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualAxis), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -893,22 +893,22 @@ namespace On.Monocle {
                 add {
                     // The threshold here is int, to go with VirtualIntegerAxis. A typeof(float) in
                     // this array would find no constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualIntegerAxisTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualIntegerAxisTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualIntegerAxisTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualIntegerAxisTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualIntegerAxis), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualIntegerAxisTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualIntegerAxisTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualIntegerAxisTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualIntegerAxisTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualIntegerAxis), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(int) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -924,22 +924,22 @@ namespace On.Monocle {
                 add {
                     // The X and Y joystick triggers have identical parameter lists. Only the
                     // declaring type separates them.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualJoystickXTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualJoystickXTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualJoystickXTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualJoystickXTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualJoystick), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualJoystickXTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualJoystickXTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualJoystickXTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualJoystickXTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualJoystick), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 
@@ -957,22 +957,22 @@ namespace On.Monocle {
         public static class VirtualJoystickYTrigger {
             public static event On.Monocle.VirtualButton.VirtualJoystickYTrigger.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualJoystickYTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualJoystickYTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Monocle.VirtualButton.VirtualJoystickYTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualJoystickYTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualJoystick), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualJoystickYTrigger.hook_ctor>((System.Reflection.MethodBase) typeof(global::Monocle.VirtualButton.VirtualJoystickYTrigger).GetConstructor(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Monocle.VirtualButton.VirtualJoystickYTrigger.hook_ctor>(typeof(global::Monocle.VirtualButton.VirtualJoystickYTrigger).GetConstructor(
                         System.Reflection.BindingFlags.Public |
                         System.Reflection.BindingFlags.NonPublic |
                         System.Reflection.BindingFlags.Instance,
                         null, new System.Type[] { typeof(global::Monocle.VirtualJoystick), typeof(global::Monocle.VirtualInput.ThresholdModes), typeof(float) },
                         null),
-                        (System.Delegate) value);
+                        value);
                 }
             }
 

@@ -30,14 +30,14 @@ namespace On.Monocle {
                 // GetConstructor with an empty Type array matches only a constructor that takes no
                 // arguments. A Scene constructor with parameters is not reached through this
                 // event.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Monocle.Scene).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Scene).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             // This lookup must stay identical to the one in add. Otherwise removal would look for
             // the hook on a different method than the one it was attached to.
             remove {
                 // Pass the same delegate instance that was added. A lambda written a second time
                 // elsewhere is a different delegate and will not match the subscription.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Monocle.Scene).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Scene).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -65,10 +65,10 @@ namespace On.Monocle {
                 // The name string is matched exactly and is case-sensitive. If the target is
                 // renamed or its parameters change, GetMethod returns null here instead of failing
                 // at compile time.
-                HookEndpointManager.Add<hook_Begin>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Begin>(typeof(global::Monocle.Scene).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Begin>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Begin>(typeof(global::Monocle.Scene).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -86,10 +86,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_End End {
             add {
-                HookEndpointManager.Add<hook_End>((MethodBase)typeof(global::Monocle.Scene).GetMethod("End", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_End>(typeof(global::Monocle.Scene).GetMethod("End", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_End>((MethodBase)typeof(global::Monocle.Scene).GetMethod("End", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_End>(typeof(global::Monocle.Scene).GetMethod("End", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -104,10 +104,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_BeforeUpdate BeforeUpdate {
             add {
-                HookEndpointManager.Add<hook_BeforeUpdate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BeforeUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_BeforeUpdate>(typeof(global::Monocle.Scene).GetMethod("BeforeUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeforeUpdate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BeforeUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_BeforeUpdate>(typeof(global::Monocle.Scene).GetMethod("BeforeUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -121,10 +121,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Monocle.Scene).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Monocle.Scene).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -138,10 +138,10 @@ namespace On.Monocle {
         public delegate void orig_AfterUpdate(global::Monocle.Scene self);
         public static event hook_AfterUpdate AfterUpdate {
             add {
-                HookEndpointManager.Add<hook_AfterUpdate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("AfterUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_AfterUpdate>(typeof(global::Monocle.Scene).GetMethod("AfterUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AfterUpdate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("AfterUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_AfterUpdate>(typeof(global::Monocle.Scene).GetMethod("AfterUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -155,10 +155,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_BeforeRender BeforeRender {
             add {
-                HookEndpointManager.Add<hook_BeforeRender>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_BeforeRender>(typeof(global::Monocle.Scene).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeforeRender>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_BeforeRender>(typeof(global::Monocle.Scene).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -172,10 +172,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_Render Render {
             add {
-                HookEndpointManager.Add<hook_Render>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Monocle.Scene).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Monocle.Scene).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -185,10 +185,10 @@ namespace On.Monocle {
         public delegate void orig_AfterRender(global::Monocle.Scene self);
         public static event hook_AfterRender AfterRender {
             add {
-                HookEndpointManager.Add<hook_AfterRender>((MethodBase)typeof(global::Monocle.Scene).GetMethod("AfterRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_AfterRender>(typeof(global::Monocle.Scene).GetMethod("AfterRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AfterRender>((MethodBase)typeof(global::Monocle.Scene).GetMethod("AfterRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_AfterRender>(typeof(global::Monocle.Scene).GetMethod("AfterRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -203,10 +203,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_HandleGraphicsReset HandleGraphicsReset {
             add {
-                HookEndpointManager.Add<hook_HandleGraphicsReset>((MethodBase)typeof(global::Monocle.Scene).GetMethod("HandleGraphicsReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_HandleGraphicsReset>(typeof(global::Monocle.Scene).GetMethod("HandleGraphicsReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_HandleGraphicsReset>((MethodBase)typeof(global::Monocle.Scene).GetMethod("HandleGraphicsReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_HandleGraphicsReset>(typeof(global::Monocle.Scene).GetMethod("HandleGraphicsReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -216,10 +216,10 @@ namespace On.Monocle {
         public delegate void orig_HandleGraphicsCreate(global::Monocle.Scene self);
         public static event hook_HandleGraphicsCreate HandleGraphicsCreate {
             add {
-                HookEndpointManager.Add<hook_HandleGraphicsCreate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("HandleGraphicsCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_HandleGraphicsCreate>(typeof(global::Monocle.Scene).GetMethod("HandleGraphicsCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_HandleGraphicsCreate>((MethodBase)typeof(global::Monocle.Scene).GetMethod("HandleGraphicsCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_HandleGraphicsCreate>(typeof(global::Monocle.Scene).GetMethod("HandleGraphicsCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -233,10 +233,10 @@ namespace On.Monocle {
         /// </summary>
         public static event hook_GainFocus GainFocus {
             add {
-                HookEndpointManager.Add<hook_GainFocus>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GainFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_GainFocus>(typeof(global::Monocle.Scene).GetMethod("GainFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GainFocus>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GainFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_GainFocus>(typeof(global::Monocle.Scene).GetMethod("GainFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -246,10 +246,10 @@ namespace On.Monocle {
         public delegate void orig_LoseFocus(global::Monocle.Scene self);
         public static event hook_LoseFocus LoseFocus {
             add {
-                HookEndpointManager.Add<hook_LoseFocus>((MethodBase)typeof(global::Monocle.Scene).GetMethod("LoseFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_LoseFocus>(typeof(global::Monocle.Scene).GetMethod("LoseFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LoseFocus>((MethodBase)typeof(global::Monocle.Scene).GetMethod("LoseFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_LoseFocus>(typeof(global::Monocle.Scene).GetMethod("LoseFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -266,10 +266,10 @@ namespace On.Monocle {
             add {
                 // new Type[] { typeof(float) } is what selects the single-argument overload.
                 // Adding typeof(float) here would move the subscription onto the other overload.
-                HookEndpointManager.Add<hook_OnInterval_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_OnInterval_float>(typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnInterval_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_OnInterval_float>(typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
         
@@ -291,10 +291,10 @@ namespace On.Monocle {
                 // The order of types in the array must follow the order of the target's
                 // parameters. Here the order is float, float, which matches either reading of the
                 // two values.
-                HookEndpointManager.Add<hook_OnInterval_float_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_OnInterval_float_float>(typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnInterval_float_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_OnInterval_float_float>(typeof(global::Monocle.Scene).GetMethod("OnInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
         
@@ -308,10 +308,10 @@ namespace On.Monocle {
         public delegate bool orig_BetweenInterval(global::Monocle.Scene self, float interval);
         public static event hook_BetweenInterval BetweenInterval {
             add {
-                HookEndpointManager.Add<hook_BetweenInterval>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BetweenInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_BetweenInterval>(typeof(global::Monocle.Scene).GetMethod("BetweenInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BetweenInterval>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BetweenInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_BetweenInterval>(typeof(global::Monocle.Scene).GetMethod("BetweenInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
         
@@ -325,10 +325,10 @@ namespace On.Monocle {
         public delegate bool orig_OnRawInterval_float(global::Monocle.Scene self, float interval);
         public static event hook_OnRawInterval_float OnRawInterval_float {
             add {
-                HookEndpointManager.Add<hook_OnRawInterval_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_OnRawInterval_float>(typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnRawInterval_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_OnRawInterval_float>(typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
         
@@ -342,10 +342,10 @@ namespace On.Monocle {
         public delegate bool orig_OnRawInterval_float_float(global::Monocle.Scene self, float interval, float offset);
         public static event hook_OnRawInterval_float_float OnRawInterval_float_float {
             add {
-                HookEndpointManager.Add<hook_OnRawInterval_float_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_OnRawInterval_float_float>(typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnRawInterval_float_float>((MethodBase)typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_OnRawInterval_float_float>(typeof(global::Monocle.Scene).GetMethod("OnRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
         
@@ -359,10 +359,10 @@ namespace On.Monocle {
         public delegate bool orig_BetweenRawInterval(global::Monocle.Scene self, float interval);
         public static event hook_BetweenRawInterval BetweenRawInterval {
             add {
-                HookEndpointManager.Add<hook_BetweenRawInterval>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BetweenRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_BetweenRawInterval>(typeof(global::Monocle.Scene).GetMethod("BetweenRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BetweenRawInterval>((MethodBase)typeof(global::Monocle.Scene).GetMethod("BetweenRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_BetweenRawInterval>(typeof(global::Monocle.Scene).GetMethod("BetweenRawInterval", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
         
@@ -379,10 +379,10 @@ namespace On.Monocle {
             add {
                 // Vector2 is a struct and is passed by value. Changing point inside a hook before
                 // calling orig affects only what orig sees, not the caller's variable.
-                HookEndpointManager.Add<hook_CollideCheck_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideCheck_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideCheck_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideCheck_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -396,10 +396,10 @@ namespace On.Monocle {
         public delegate bool orig_CollideCheck_Vector2_Vector2_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag);
         public static event hook_CollideCheck_Vector2_Vector2_int CollideCheck_Vector2_Vector2_int {
             add {
-                HookEndpointManager.Add<hook_CollideCheck_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideCheck_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideCheck_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideCheck_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -413,10 +413,10 @@ namespace On.Monocle {
         public delegate bool orig_CollideCheck_Rectangle_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, int tag);
         public static event hook_CollideCheck_Rectangle_int CollideCheck_Rectangle_int {
             add {
-                HookEndpointManager.Add<hook_CollideCheck_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideCheck_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideCheck_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideCheck_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
         }
         
@@ -430,10 +430,10 @@ namespace On.Monocle {
         public delegate bool orig_CollideCheck_Rectangle_Entity(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, global::Monocle.Entity entity);
         public static event hook_CollideCheck_Rectangle_Entity CollideCheck_Rectangle_Entity {
             add {
-                HookEndpointManager.Add<hook_CollideCheck_Rectangle_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Add<hook_CollideCheck_Rectangle_Entity>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Monocle.Entity) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideCheck_Rectangle_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Remove<hook_CollideCheck_Rectangle_Entity>(typeof(global::Monocle.Scene).GetMethod("CollideCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Monocle.Entity) }, null), value);
             }
         }
         
@@ -447,10 +447,10 @@ namespace On.Monocle {
         public delegate global::Monocle.Entity orig_CollideFirst_Vector2_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 point, int tag);
         public static event hook_CollideFirst_Vector2_int CollideFirst_Vector2_int {
             add {
-                HookEndpointManager.Add<hook_CollideFirst_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideFirst_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideFirst_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideFirst_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -464,10 +464,10 @@ namespace On.Monocle {
         public delegate global::Monocle.Entity orig_CollideFirst_Vector2_Vector2_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag);
         public static event hook_CollideFirst_Vector2_Vector2_int CollideFirst_Vector2_Vector2_int {
             add {
-                HookEndpointManager.Add<hook_CollideFirst_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideFirst_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideFirst_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideFirst_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -477,10 +477,10 @@ namespace On.Monocle {
         public delegate global::Monocle.Entity orig_CollideFirst_Rectangle_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, int tag);
         public static event hook_CollideFirst_Rectangle_int CollideFirst_Rectangle_int {
             add {
-                HookEndpointManager.Add<hook_CollideFirst_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideFirst_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideFirst_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideFirst_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideFirst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
         }
         
@@ -496,10 +496,10 @@ namespace On.Monocle {
         public delegate void orig_CollideInto_Vector2_int_List1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 point, int tag, global::System.Collections.Generic.List<global::Monocle.Entity> hits);
         public static event hook_CollideInto_Vector2_int_List1 CollideInto_Vector2_int_List1 {
             add {
-                HookEndpointManager.Add<hook_CollideInto_Vector2_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideInto_Vector2_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideInto_Vector2_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideInto_Vector2_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -514,10 +514,10 @@ namespace On.Monocle {
         public delegate void orig_CollideInto_Vector2_Vector2_int_List1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag, global::System.Collections.Generic.List<global::Monocle.Entity> hits);
         public static event hook_CollideInto_Vector2_Vector2_int_List1 CollideInto_Vector2_Vector2_int_List1 {
             add {
-                HookEndpointManager.Add<hook_CollideInto_Vector2_Vector2_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideInto_Vector2_Vector2_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideInto_Vector2_Vector2_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideInto_Vector2_Vector2_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -527,10 +527,10 @@ namespace On.Monocle {
         public delegate void orig_CollideInto_Rectangle_int_List1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, int tag, global::System.Collections.Generic.List<global::Monocle.Entity> hits);
         public static event hook_CollideInto_Rectangle_int_List1 CollideInto_Rectangle_int_List1 {
             add {
-                HookEndpointManager.Add<hook_CollideInto_Rectangle_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideInto_Rectangle_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideInto_Rectangle_int_List1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideInto_Rectangle_int_List1>(typeof(global::Monocle.Scene).GetMethod("CollideInto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Collections.Generic.List<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -544,10 +544,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.List<global::Monocle.Entity> orig_CollideAll_Vector2_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 point, int tag);
         public static event hook_CollideAll_Vector2_int CollideAll_Vector2_int {
             add {
-                HookEndpointManager.Add<hook_CollideAll_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideAll_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideAll_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideAll_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -561,10 +561,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.List<global::Monocle.Entity> orig_CollideAll_Vector2_Vector2_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag);
         public static event hook_CollideAll_Vector2_Vector2_int CollideAll_Vector2_Vector2_int {
             add {
-                HookEndpointManager.Add<hook_CollideAll_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideAll_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideAll_Vector2_Vector2_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideAll_Vector2_Vector2_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             }
         }
         
@@ -578,10 +578,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.List<global::Monocle.Entity> orig_CollideAll_Rectangle_int(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, int tag);
         public static event hook_CollideAll_Rectangle_int CollideAll_Rectangle_int {
             add {
-                HookEndpointManager.Add<hook_CollideAll_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_CollideAll_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideAll_Rectangle_int>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_CollideAll_Rectangle_int>(typeof(global::Monocle.Scene).GetMethod("CollideAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int) }, null), value);
             }
         }
         
@@ -596,10 +596,10 @@ namespace On.Monocle {
         public delegate void orig_CollideDo_Vector2_int_Action1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 point, int tag, global::System.Action<global::Monocle.Entity> action);
         public static event hook_CollideDo_Vector2_int_Action1 CollideDo_Vector2_int_Action1 {
             add {
-                HookEndpointManager.Add<hook_CollideDo_Vector2_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideDo_Vector2_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideDo_Vector2_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideDo_Vector2_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -613,10 +613,10 @@ namespace On.Monocle {
         public delegate void orig_CollideDo_Vector2_Vector2_int_Action1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag, global::System.Action<global::Monocle.Entity> action);
         public static event hook_CollideDo_Vector2_Vector2_int_Action1 CollideDo_Vector2_Vector2_int_Action1 {
             add {
-                HookEndpointManager.Add<hook_CollideDo_Vector2_Vector2_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideDo_Vector2_Vector2_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideDo_Vector2_Vector2_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideDo_Vector2_Vector2_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -626,10 +626,10 @@ namespace On.Monocle {
         public delegate void orig_CollideDo_Rectangle_int_Action1(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Rectangle rect, int tag, global::System.Action<global::Monocle.Entity> action);
         public static event hook_CollideDo_Rectangle_int_Action1 CollideDo_Rectangle_int_Action1 {
             add {
-                HookEndpointManager.Add<hook_CollideDo_Rectangle_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_CollideDo_Rectangle_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CollideDo_Rectangle_int_Action1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_CollideDo_Rectangle_int_Action1>(typeof(global::Monocle.Scene).GetMethod("CollideDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(global::System.Action<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -644,10 +644,10 @@ namespace On.Monocle {
         public delegate global::Microsoft.Xna.Framework.Vector2 orig_LineWalkCheck(global::Monocle.Scene self, global::Microsoft.Xna.Framework.Vector2 from, global::Microsoft.Xna.Framework.Vector2 to, int tag, float precision);
         public static event hook_LineWalkCheck LineWalkCheck {
             add {
-                HookEndpointManager.Add<hook_LineWalkCheck>((MethodBase)typeof(global::Monocle.Scene).GetMethod("LineWalkCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_LineWalkCheck>(typeof(global::Monocle.Scene).GetMethod("LineWalkCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LineWalkCheck>((MethodBase)typeof(global::Monocle.Scene).GetMethod("LineWalkCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_LineWalkCheck>(typeof(global::Monocle.Scene).GetMethod("LineWalkCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(float) }, null), value);
             }
         }
         
@@ -661,10 +661,10 @@ namespace On.Monocle {
         public delegate void orig_SetActualDepth(global::Monocle.Scene self, global::Monocle.Entity entity);
         public static event hook_SetActualDepth SetActualDepth {
             add {
-                HookEndpointManager.Add<hook_SetActualDepth>((MethodBase)typeof(global::Monocle.Scene).GetMethod("SetActualDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Add<hook_SetActualDepth>(typeof(global::Monocle.Scene).GetMethod("SetActualDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetActualDepth>((MethodBase)typeof(global::Monocle.Scene).GetMethod("SetActualDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Remove<hook_SetActualDepth>(typeof(global::Monocle.Scene).GetMethod("SetActualDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
         }
         
@@ -680,10 +680,10 @@ namespace On.Monocle {
         public delegate void orig_Add_Entity(global::Monocle.Scene self, global::Monocle.Entity entity);
         public static event hook_Add_Entity Add_Entity {
             add {
-                HookEndpointManager.Add<hook_Add_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Add<hook_Add_Entity>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Add_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Remove<hook_Add_Entity>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
         }
         
@@ -697,10 +697,10 @@ namespace On.Monocle {
         public delegate void orig_Remove_Entity(global::Monocle.Scene self, global::Monocle.Entity entity);
         public static event hook_Remove_Entity Remove_Entity {
             add {
-                HookEndpointManager.Add<hook_Remove_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Add<hook_Remove_Entity>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remove_Entity>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
+                HookEndpointManager.Remove<hook_Remove_Entity>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value);
             }
         }
         
@@ -718,10 +718,10 @@ namespace On.Monocle {
                 // The generic argument in typeof must match the target's parameter exactly.
                 // typeof(IEnumerable<Entity>) and an IEnumerable of another element type are
                 // different types to GetMethod.
-                HookEndpointManager.Add<hook_Add_IEnumerable1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_Add_IEnumerable1>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Add_IEnumerable1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_Add_IEnumerable1>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -736,10 +736,10 @@ namespace On.Monocle {
         public delegate void orig_Remove_IEnumerable1(global::Monocle.Scene self, global::System.Collections.Generic.IEnumerable<global::Monocle.Entity> entities);
         public static event hook_Remove_IEnumerable1 Remove_IEnumerable1 {
             add {
-                HookEndpointManager.Add<hook_Remove_IEnumerable1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Add<hook_Remove_IEnumerable1>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remove_IEnumerable1>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
+                HookEndpointManager.Remove<hook_Remove_IEnumerable1>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Monocle.Entity>) }, null), value);
             }
         }
         
@@ -755,10 +755,10 @@ namespace On.Monocle {
             add {
                 // The array is passed by reference. Writing into its elements in a hook before
                 // calling orig changes what orig and the caller see.
-                HookEndpointManager.Add<hook_Add_EntityArray>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
+                HookEndpointManager.Add<hook_Add_EntityArray>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Add_EntityArray>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
+                HookEndpointManager.Remove<hook_Add_EntityArray>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
             }
         }
         
@@ -772,10 +772,10 @@ namespace On.Monocle {
         public delegate void orig_Remove_EntityArray(global::Monocle.Scene self, global::Monocle.Entity[] entities);
         public static event hook_Remove_EntityArray Remove_EntityArray {
             add {
-                HookEndpointManager.Add<hook_Remove_EntityArray>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
+                HookEndpointManager.Add<hook_Remove_EntityArray>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remove_EntityArray>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
+                HookEndpointManager.Remove<hook_Remove_EntityArray>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity[]) }, null), value);
             }
         }
         
@@ -789,10 +789,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.IEnumerator<global::Monocle.Entity> orig_GetEnumerator(global::Monocle.Scene self);
         public static event hook_GetEnumerator GetEnumerator {
             add {
-                HookEndpointManager.Add<hook_GetEnumerator>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetEnumerator>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -813,10 +813,10 @@ namespace On.Monocle {
                 // An explicit interface implementation is private, so it resolves only because
                 // NonPublic is in the flags. The full string
                 // System.Collections.IEnumerable.GetEnumerator must match exactly.
-                HookEndpointManager.Add<hook_IEnumerable_GetEnumerator>((MethodBase)typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IEnumerable_GetEnumerator>((MethodBase)typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_IEnumerable_GetEnumerator>(typeof(global::Monocle.Scene).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -830,10 +830,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.List<global::Monocle.Entity> orig_GetEntitiesByTagMask(global::Monocle.Scene self, int mask);
         public static event hook_GetEntitiesByTagMask GetEntitiesByTagMask {
             add {
-                HookEndpointManager.Add<hook_GetEntitiesByTagMask>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEntitiesByTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_GetEntitiesByTagMask>(typeof(global::Monocle.Scene).GetMethod("GetEntitiesByTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetEntitiesByTagMask>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEntitiesByTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_GetEntitiesByTagMask>(typeof(global::Monocle.Scene).GetMethod("GetEntitiesByTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         
@@ -847,10 +847,10 @@ namespace On.Monocle {
         public delegate global::System.Collections.Generic.List<global::Monocle.Entity> orig_GetEntitiesExcludingTagMask(global::Monocle.Scene self, int mask);
         public static event hook_GetEntitiesExcludingTagMask GetEntitiesExcludingTagMask {
             add {
-                HookEndpointManager.Add<hook_GetEntitiesExcludingTagMask>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEntitiesExcludingTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_GetEntitiesExcludingTagMask>(typeof(global::Monocle.Scene).GetMethod("GetEntitiesExcludingTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetEntitiesExcludingTagMask>((MethodBase)typeof(global::Monocle.Scene).GetMethod("GetEntitiesExcludingTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_GetEntitiesExcludingTagMask>(typeof(global::Monocle.Scene).GetMethod("GetEntitiesExcludingTagMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         
@@ -864,10 +864,10 @@ namespace On.Monocle {
         public delegate void orig_Add_Renderer(global::Monocle.Scene self, global::Monocle.Renderer renderer);
         public static event hook_Add_Renderer Add_Renderer {
             add {
-                HookEndpointManager.Add<hook_Add_Renderer>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
+                HookEndpointManager.Add<hook_Add_Renderer>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Add_Renderer>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
+                HookEndpointManager.Remove<hook_Add_Renderer>(typeof(global::Monocle.Scene).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
             }
         }
         
@@ -881,10 +881,10 @@ namespace On.Monocle {
         public delegate void orig_Remove_Renderer(global::Monocle.Scene self, global::Monocle.Renderer renderer);
         public static event hook_Remove_Renderer Remove_Renderer {
             add {
-                HookEndpointManager.Add<hook_Remove_Renderer>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
+                HookEndpointManager.Add<hook_Remove_Renderer>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remove_Renderer>((MethodBase)typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
+                HookEndpointManager.Remove<hook_Remove_Renderer>(typeof(global::Monocle.Scene).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Renderer) }, null), value);
             }
         }
         

@@ -14,7 +14,7 @@ namespace On.Monocle {
                 // to MethodBase lets the constructor go through the same Add call as the ordinary
                 // methods.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetConstructor(
+                    typeof(global::Monocle.PixelFont).GetConstructor(
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String) },
@@ -28,7 +28,7 @@ namespace On.Monocle {
                 // stays in place. Pass the same delegate instance that was added, because a newly
                 // written lambda with the same body is a separate delegate.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetConstructor(
+                    typeof(global::Monocle.PixelFont).GetConstructor(
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String) },
@@ -65,7 +65,7 @@ namespace On.Monocle {
                 // leaves out static members, so a static method with this name and these
                 // parameters would not be found.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddFontSize_string_Atlas_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
+                    typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String), typeof(global::Monocle.Atlas), typeof(System.Boolean) },
@@ -75,7 +75,7 @@ namespace On.Monocle {
             // AddFontSize overload.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddFontSize_string_Atlas_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
+                    typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String), typeof(global::Monocle.Atlas), typeof(System.Boolean) },
@@ -107,7 +107,7 @@ namespace On.Monocle {
                 // The XmlElement in second place is all that separates this lookup from the other
                 // AddFontSize. Keep it in the same position as in the target's declaration.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddFontSize_string_XmlElement_Atlas_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
+                    typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String), typeof(System.Xml.XmlElement), typeof(global::Monocle.Atlas), typeof(System.Boolean) },
@@ -116,7 +116,7 @@ namespace On.Monocle {
             // The four-type list here must match add exactly, including the XmlElement position.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddFontSize_string_XmlElement_Atlas_bool>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
+                    typeof(global::Monocle.PixelFont).GetMethod("AddFontSize",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.String), typeof(System.Xml.XmlElement), typeof(global::Monocle.Atlas), typeof(System.Boolean) },
@@ -148,7 +148,7 @@ namespace On.Monocle {
                 // Get is looked up by its single float parameter, with the same flags as the other
                 // lookups so that private or public instance members are found alike.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Get>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Get",
+                    typeof(global::Monocle.PixelFont).GetMethod("Get",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single) },
@@ -157,7 +157,7 @@ namespace On.Monocle {
             // Removal for Get repeats the single-float lookup from add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Get>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Get",
+                    typeof(global::Monocle.PixelFont).GetMethod("Get",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single) },
@@ -189,7 +189,7 @@ namespace On.Monocle {
                 // Has takes the same single float parameter as Get. The method name is what tells
                 // the two lookups apart.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Has>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Has",
+                    typeof(global::Monocle.PixelFont).GetMethod("Has",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single) },
@@ -198,7 +198,7 @@ namespace On.Monocle {
             // Removal for Has repeats the single-float lookup from add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Has>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Has",
+                    typeof(global::Monocle.PixelFont).GetMethod("Has",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single) },
@@ -230,7 +230,7 @@ namespace On.Monocle {
                 // not pick one. The type array is what selects the char variant. If nothing
                 // matches, GetMethod returns null instead of the closest overload.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw_float_char_Vector2_Vector2_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.Char), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -240,7 +240,7 @@ namespace On.Monocle {
             // target a different Draw.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw_float_char_Vector2_Vector2_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.Char), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -273,7 +273,7 @@ namespace On.Monocle {
                 // float, Color tell the two overloads apart. Dropping or reordering any of them
                 // selects another overload or nothing.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw_float_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -283,7 +283,7 @@ namespace On.Monocle {
             // removed.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw_float_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -315,7 +315,7 @@ namespace On.Monocle {
                 // This is the four-parameter Draw without justify or scale. Its type array is the
                 // shortest of the string overloads and must not gain the extra Vector2 entries.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw_float_string_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -324,7 +324,7 @@ namespace On.Monocle {
             // The four-type list here must stay the same as in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw_float_string_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -355,7 +355,7 @@ namespace On.Monocle {
                 // Unlike the ten-parameter variant, this list stops at color. Adding the edge or
                 // stroke types here would retarget the hook.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw_float_string_Vector2_Vector2_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -364,7 +364,7 @@ namespace On.Monocle {
             // The six-type list here must stay the same as in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw_float_string_Vector2_Vector2_Vector2_Color>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Draw",
+                    typeof(global::Monocle.PixelFont).GetMethod("Draw",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -396,7 +396,7 @@ namespace On.Monocle {
                 // DrawEdgeOutline it lacks the edge pair, which is why its list has eight entries
                 // instead of ten.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawOutline>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("DrawOutline",
+                    typeof(global::Monocle.PixelFont).GetMethod("DrawOutline",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -405,7 +405,7 @@ namespace On.Monocle {
             // The eight-type list here must stay the same as in add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawOutline>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("DrawOutline",
+                    typeof(global::Monocle.PixelFont).GetMethod("DrawOutline",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -436,7 +436,7 @@ namespace On.Monocle {
                 // The type list is the same as in the ten-parameter string Draw. Only the method
                 // name passed to GetMethod makes this a different target.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawEdgeOutline>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("DrawEdgeOutline",
+                    typeof(global::Monocle.PixelFont).GetMethod("DrawEdgeOutline",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -446,7 +446,7 @@ namespace On.Monocle {
             // DrawEdgeOutline.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawEdgeOutline>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("DrawEdgeOutline",
+                    typeof(global::Monocle.PixelFont).GetMethod("DrawEdgeOutline",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { typeof(System.Single), typeof(System.String), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color), typeof(System.Single), typeof(global::Microsoft.Xna.Framework.Color) },
@@ -478,7 +478,7 @@ namespace On.Monocle {
                 // given, the lookup does not fail as ambiguous if another Dispose overload is
                 // declared alongside it.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Dispose",
+                    typeof(global::Monocle.PixelFont).GetMethod("Dispose",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { },
@@ -488,7 +488,7 @@ namespace On.Monocle {
             // Dispose as add.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(
-                    (System.Reflection.MethodBase)typeof(global::Monocle.PixelFont).GetMethod("Dispose",
+                    typeof(global::Monocle.PixelFont).GetMethod("Dispose",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                     null,
                     new System.Type[] { },

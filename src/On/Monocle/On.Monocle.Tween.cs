@@ -93,10 +93,9 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::Monocle.Tween).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
             // Detaching repeats the same lookup as attaching. Name, flags and type array must stay
-            // identical on both sides, or remove would resolve a different method than add. The
-            // cast only widens MethodInfo to MethodBase; it does not change which method is found.
+            // identical on both sides, or remove would resolve a different method than add.
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::Monocle.Tween).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
         }
         /// <summary>
         /// Set has two Action&lt;Tween&gt; parameters of the same type. The lookup cannot tell them
@@ -106,7 +105,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Set>(typeof(global::Monocle.Tween).GetMethod("Set", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Monocle.Tween.TweenMode),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::System.Action<global::Monocle.Tween>),typeof(global::System.Action<global::Monocle.Tween>) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Set>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Set", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Monocle.Tween.TweenMode),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::System.Action<global::Monocle.Tween>),typeof(global::System.Action<global::Monocle.Tween>) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Set>(typeof(global::Monocle.Tween).GetMethod("Set", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Monocle.Tween.TweenMode),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::System.Action<global::Monocle.Tween>),typeof(global::System.Action<global::Monocle.Tween>) }, null), value); }
         }
         /// <summary>
         /// Position looks up the static method. The Vector2 is the target position, passed by
@@ -116,7 +115,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Position>(typeof(global::Monocle.Tween).GetMethod("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::Monocle.Tween.TweenMode) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Position>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::Monocle.Tween.TweenMode) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Position>(typeof(global::Monocle.Tween).GetMethod("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Monocle.Entity),typeof(global::Microsoft.Xna.Framework.Vector2),typeof(float),typeof(global::Monocle.Ease.Easer),typeof(global::Monocle.Tween.TweenMode) }, null), value); }
         }
         /// <summary>
         /// GetConstructor with Instance flags and an empty type array matches only the
@@ -126,7 +125,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Tween).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Tween).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
         /// <summary>
         /// Init takes the same parameter types as Create. Only the Instance flag, versus Static for
@@ -136,7 +135,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Init>(typeof(global::Monocle.Tween).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>(typeof(global::Monocle.Tween).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tween.TweenMode),typeof(global::Monocle.Ease.Easer),typeof(float),typeof(bool) }, null), value); }
         }
         /// <summary>
         /// The entity argument is the one the original Removed receives. A handler that skips orig
@@ -146,7 +145,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Removed>(typeof(global::Monocle.Tween).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Removed>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Removed>(typeof(global::Monocle.Tween).GetMethod("Removed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Entity) }, null), value); }
         }
         /// <summary>
         /// Update is looked up with no parameters. A handler that does not call orig replaces the
@@ -156,7 +155,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Monocle.Tween).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Monocle.Tween).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
         /// <summary>
         /// Start is overloaded. Passing the type array is what picks one overload: an empty array
@@ -167,7 +166,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
         /// <summary>
         /// The type array { bool } matches only Start(bool reverse). The event name carries the
@@ -177,7 +176,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start_bool>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start_bool>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start_bool>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value); }
         }
         /// <summary>
         /// The type array { float, bool } matches only Start(float duration, bool reverse). The
@@ -187,13 +186,13 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start_float_bool>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool) }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start_float_bool>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool) }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start_float_bool>(typeof(global::Monocle.Tween).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float),typeof(bool) }, null), value); }
         }
         public static event hook_Stop Stop {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::Monocle.Tween).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::Monocle.Tween).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
         /// <summary>
         /// Reset is looked up with no parameters, like Stop. Each event detours exactly one method,
@@ -203,7 +202,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::Monocle.Tween).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::Monocle.Tween).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
         /// <summary>
         /// Wait is looked up as an instance method with no parameters. The hook must return the
@@ -213,7 +212,7 @@ namespace On.Monocle {
             add {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Wait>(typeof(global::Monocle.Tween).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Wait>((global::System.Reflection.MethodBase)typeof(global::Monocle.Tween).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Wait>(typeof(global::Monocle.Tween).GetMethod("Wait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); }
         }
     }
 }

@@ -38,7 +38,7 @@ namespace On.Monocle {
                 // NonPublic lets the lookup match the method whatever its access. Instance
                 // excludes statics, so a static method with the same parameter types is not found.
                 // The Type array omits self, which reflection does not count as a parameter.
-                HookEndpointManager.Add<hook_AutoNewline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("AutoNewline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_AutoNewline>(typeof(global::Monocle.PixelFontSize).GetMethod("AutoNewline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(int)
                 }, null), value);
@@ -48,7 +48,7 @@ namespace On.Monocle {
                 // Removal takes both the method and the handler. It must resolve the same
                 // MethodBase as the add accessor and be given the same delegate instance that was
                 // added.
-                HookEndpointManager.Remove<hook_AutoNewline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("AutoNewline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_AutoNewline>(typeof(global::Monocle.PixelFontSize).GetMethod("AutoNewline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(int)
                 }, null), value);
@@ -72,13 +72,13 @@ namespace On.Monocle {
             add {
                 // Get is looked up with a single int. If no method matches this name and list,
                 // GetMethod returns null rather than throwing.
-                HookEndpointManager.Add<hook_Get>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Get>(typeof(global::Monocle.PixelFontSize).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(int)
                 }, null), value);
             }
 
             remove {
-                HookEndpointManager.Remove<hook_Get>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Get>(typeof(global::Monocle.PixelFontSize).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(int)
                 }, null), value);
             }
@@ -95,13 +95,13 @@ namespace On.Monocle {
 
         public static event hook_HeightOf HeightOf {
             add {
-                HookEndpointManager.Add<hook_HeightOf>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("HeightOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_HeightOf>(typeof(global::Monocle.PixelFontSize).GetMethod("HeightOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }
 
             remove {
-                HookEndpointManager.Remove<hook_HeightOf>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("HeightOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_HeightOf>(typeof(global::Monocle.PixelFontSize).GetMethod("HeightOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }
@@ -122,7 +122,7 @@ namespace On.Monocle {
                 // The list here is string, three Vector2, Color, float, Color, float, Color. It
                 // equals the long Draw overload's list, so the name string alone distinguishes
                 // them.
-                HookEndpointManager.Add<hook_DrawEdgeOutline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("DrawEdgeOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_DrawEdgeOutline>(typeof(global::Monocle.PixelFontSize).GetMethod("DrawEdgeOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -136,7 +136,7 @@ namespace On.Monocle {
             }
 
             remove {
-                HookEndpointManager.Remove<hook_DrawEdgeOutline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("DrawEdgeOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_DrawEdgeOutline>(typeof(global::Monocle.PixelFontSize).GetMethod("DrawEdgeOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -164,7 +164,7 @@ namespace On.Monocle {
             add {
                 // This is the DrawEdgeOutline list without its first float and the Color after it,
                 // leaving seven entries.
-                HookEndpointManager.Add<hook_DrawOutline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("DrawOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_DrawOutline>(typeof(global::Monocle.PixelFontSize).GetMethod("DrawOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -176,7 +176,7 @@ namespace On.Monocle {
             }
 
             remove {
-                HookEndpointManager.Remove<hook_DrawOutline>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("DrawOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_DrawOutline>(typeof(global::Monocle.PixelFontSize).GetMethod("DrawOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -203,7 +203,7 @@ namespace On.Monocle {
                 // Draw is overloaded, so only this Type array picks the overload: string, three
                 // Vector2 and Color, in declaration order. Add and remove must pass the identical
                 // list, or remove targets a different method than add did.
-                HookEndpointManager.Add<hook_Draw_string_Vector2_Vector2_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Draw_string_Vector2_Vector2_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -215,7 +215,7 @@ namespace On.Monocle {
             remove {
                 // This removal must use the same five-entry list as the matching add, so it
                 // reaches the overload that add detoured.
-                HookEndpointManager.Remove<hook_Draw_string_Vector2_Vector2_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Draw_string_Vector2_Vector2_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -235,7 +235,7 @@ namespace On.Monocle {
             add {
                 // Three entries (string, Vector2, Color) select the short Draw overload. The
                 // five-entry list would resolve to a different overload.
-                HookEndpointManager.Add<hook_Draw_string_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Draw_string_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Color)
@@ -244,7 +244,7 @@ namespace On.Monocle {
 
             remove {
                 // This removal must use the same three-entry list as the matching add.
-                HookEndpointManager.Remove<hook_Draw_string_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Draw_string_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Color)
@@ -262,7 +262,7 @@ namespace On.Monocle {
             add {
                 // These nine entries equal DrawEdgeOutline's list exactly, so only the method name
                 // string keeps the two lookups apart.
-                HookEndpointManager.Add<hook_Draw_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Draw_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -278,7 +278,7 @@ namespace On.Monocle {
             remove {
                 // This removal must use the same nine-entry list as the matching add. The name
                 // "Draw" keeps it off DrawEdgeOutline.
-                HookEndpointManager.Remove<hook_Draw_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Draw_string_Vector2_Vector2_Vector2_Color_float_Color_float_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -302,7 +302,7 @@ namespace On.Monocle {
             add {
                 // char in the first position selects this overload. With string at the same arity,
                 // the lookup would resolve to the text overload instead.
-                HookEndpointManager.Add<hook_Draw_char_Vector2_Vector2_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Draw_char_Vector2_Vector2_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(char),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -314,7 +314,7 @@ namespace On.Monocle {
             remove {
                 // char here must match the add accessor, or the string overload's detour would be
                 // targeted.
-                HookEndpointManager.Remove<hook_Draw_char_Vector2_Vector2_Vector2_Color>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Draw_char_Vector2_Vector2_Vector2_Color>(typeof(global::Monocle.PixelFontSize).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(char),
                     typeof(Microsoft.Xna.Framework.Vector2),
                     typeof(Microsoft.Xna.Framework.Vector2),
@@ -339,11 +339,11 @@ namespace On.Monocle {
                 // The empty Type array picks the parameterless instance constructor. A handler
                 // that runs code before calling orig sees self before the constructor body has
                 // run.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Monocle.PixelFontSize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.PixelFontSize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Monocle.PixelFontSize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.PixelFontSize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -360,14 +360,14 @@ namespace On.Monocle {
             add {
                 // The string-then-int list also matches AutoNewline's parameters. Only the name
                 // string separates the two lookups.
-                HookEndpointManager.Add<hook_WidthToNextLine>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("WidthToNextLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_WidthToNextLine>(typeof(global::Monocle.PixelFontSize).GetMethod("WidthToNextLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(int)
                 }, null), value);
             }
 
             remove {
-                HookEndpointManager.Remove<hook_WidthToNextLine>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("WidthToNextLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_WidthToNextLine>(typeof(global::Monocle.PixelFontSize).GetMethod("WidthToNextLine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string),
                     typeof(int)
                 }, null), value);
@@ -390,14 +390,14 @@ namespace On.Monocle {
             add {
                 // char versus string in this one-entry array is all that separates the two Measure
                 // lookups.
-                HookEndpointManager.Add<hook_Measure_char>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Measure_char>(typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(char)
                 }, null), value);
             }
 
             remove {
                 // The char entry must match the add accessor above.
-                HookEndpointManager.Remove<hook_Measure_char>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Measure_char>(typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(char)
                 }, null), value);
             }
@@ -412,14 +412,14 @@ namespace On.Monocle {
         public static event hook_Measure_string Measure_string {
             add {
                 // string selects the text overload of Measure, not the char one hooked above.
-                HookEndpointManager.Add<hook_Measure_string>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Add<hook_Measure_string>(typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }
 
             remove {
                 // The string entry must match the add accessor above.
-                HookEndpointManager.Remove<hook_Measure_string>((MethodBase)typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                HookEndpointManager.Remove<hook_Measure_string>(typeof(global::Monocle.PixelFontSize).GetMethod("Measure", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }

@@ -17,10 +17,10 @@ namespace On.Monocle {
         public delegate void hook_Clear(orig_Clear orig, global::Monocle.TileGrid self);
         public static event hook_Clear Clear {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(typeof(global::Monocle.TileGrid).GetMethod("Clear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -31,10 +31,10 @@ namespace On.Monocle {
         public delegate void hook_ctor(orig_ctor orig, global::Monocle.TileGrid self, int tileWidth, int tileHeight, int tilesX, int tilesY);
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.TileGrid).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -45,10 +45,10 @@ namespace On.Monocle {
         public delegate void hook_Extend(orig_Extend orig, global::Monocle.TileGrid self, int left, int right, int up, int down);
         public static event hook_Extend Extend {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Extend>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Extend>(typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Extend>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Extend>(typeof(global::Monocle.TileGrid).GetMethod("Extend", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace On.Monocle {
         public delegate void hook_FillRect(orig_FillRect orig, global::Monocle.TileGrid self, int x, int y, int columns, int rows, global::Monocle.MTexture tile);
         public static event hook_FillRect FillRect {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FillRect>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FillRect>(typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FillRect>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FillRect>(typeof(global::Monocle.TileGrid).GetMethod("FillRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Monocle.MTexture) }, null), value);
             }
         }
 
@@ -73,10 +73,10 @@ namespace On.Monocle {
         public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetClippedRenderTiles(orig_GetClippedRenderTiles orig, global::Monocle.TileGrid self);
         public static event hook_GetClippedRenderTiles GetClippedRenderTiles {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetClippedRenderTiles>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetClippedRenderTiles>(typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetClippedRenderTiles>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetClippedRenderTiles>(typeof(global::Monocle.TileGrid).GetMethod("GetClippedRenderTiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -87,10 +87,10 @@ namespace On.Monocle {
         public delegate void hook_Overlay(orig_Overlay orig, global::Monocle.TileGrid self, global::Monocle.Tileset tileset, int[,] tiles, int offsetX, int offsetY);
         public static event hook_Overlay Overlay {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Overlay>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Overlay>(typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Overlay>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Overlay>(typeof(global::Monocle.TileGrid).GetMethod("Overlay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -101,10 +101,10 @@ namespace On.Monocle {
         public delegate void hook_Populate(orig_Populate orig, global::Monocle.TileGrid self, global::Monocle.Tileset tileset, int[,] tiles, int offsetX, int offsetY);
         public static event hook_Populate Populate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Populate>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Populate>(typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Populate>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Populate>(typeof(global::Monocle.TileGrid).GetMethod("Populate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Tileset), typeof(int[,]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -115,10 +115,10 @@ namespace On.Monocle {
         public delegate void hook_Render(orig_Render orig, global::Monocle.TileGrid self);
         public static event hook_Render Render {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Monocle.TileGrid).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -129,10 +129,10 @@ namespace On.Monocle {
         public delegate void hook_RenderAt(orig_RenderAt orig, global::Monocle.TileGrid self, global::Microsoft.Xna.Framework.Vector2 position);
         public static event hook_RenderAt RenderAt {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderAt>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderAt>(typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderAt>((System.Reflection.MethodBase)typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderAt>(typeof(global::Monocle.TileGrid).GetMethod("RenderAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
     }

@@ -42,13 +42,13 @@ namespace On.Monocle {
                 // GetConstructor matches the six parameter types exactly and in order: four ints,
                 // a string, then a bool. It returns null if the engine's constructor signature no
                 // longer matches. Keep this array in step with the orig_ctor parameters.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_ctor>((MethodBase)typeof(global::Monocle.Engine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(string), typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_ctor>(typeof(global::Monocle.Engine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(string), typeof(bool) }, null), value);
             }
             // Removal resolves the constructor again with the same flags and types as add. Both
             // sides must name the same target. Unsubscribe with the same delegate instance that
             // was added. A second lambda with the same body is a different delegate.
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_ctor>((MethodBase)typeof(global::Monocle.Engine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(string), typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_ctor>(typeof(global::Monocle.Engine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(string), typeof(bool) }, null), value);
             }
         }
 
@@ -86,10 +86,10 @@ namespace On.Monocle {
             add {
                 // NonPublic is included so the lookup also finds the method when it is not public.
                 // The type array picks the (object, EventArgs) overload only.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnClientSizeChanged>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnClientSizeChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnClientSizeChanged>(typeof(global::Monocle.Engine).GetMethod("OnClientSizeChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnClientSizeChanged>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnClientSizeChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnClientSizeChanged>(typeof(global::Monocle.Engine).GetMethod("OnClientSizeChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_OnGraphicsReset OnGraphicsReset {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnGraphicsReset>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnGraphicsReset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnGraphicsReset>(typeof(global::Monocle.Engine).GetMethod("OnGraphicsReset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnGraphicsReset>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnGraphicsReset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnGraphicsReset>(typeof(global::Monocle.Engine).GetMethod("OnGraphicsReset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -120,10 +120,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Engine.hook_OnGraphicsCreate OnGraphicsCreate {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnGraphicsCreate>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnGraphicsCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnGraphicsCreate>(typeof(global::Monocle.Engine).GetMethod("OnGraphicsCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnGraphicsCreate>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnGraphicsCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnGraphicsCreate>(typeof(global::Monocle.Engine).GetMethod("OnGraphicsCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -139,10 +139,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_OnActivated OnActivated {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnActivated>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnActivated>(typeof(global::Monocle.Engine).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnActivated>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnActivated>(typeof(global::Monocle.Engine).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -154,10 +154,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Engine.hook_OnDeactivated OnDeactivated {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnDeactivated>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnDeactivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnDeactivated>(typeof(global::Monocle.Engine).GetMethod("OnDeactivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnDeactivated>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnDeactivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnDeactivated>(typeof(global::Monocle.Engine).GetMethod("OnDeactivated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -173,10 +173,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_Initialize Initialize {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Initialize>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Initialize>(typeof(global::Monocle.Engine).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Initialize>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Initialize>(typeof(global::Monocle.Engine).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -192,10 +192,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_LoadContent LoadContent {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_LoadContent>((MethodBase)typeof(global::Monocle.Engine).GetMethod("LoadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_LoadContent>(typeof(global::Monocle.Engine).GetMethod("LoadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_LoadContent>((MethodBase)typeof(global::Monocle.Engine).GetMethod("LoadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_LoadContent>(typeof(global::Monocle.Engine).GetMethod("LoadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -207,10 +207,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Engine.hook_UnloadContent UnloadContent {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_UnloadContent>((MethodBase)typeof(global::Monocle.Engine).GetMethod("UnloadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_UnloadContent>(typeof(global::Monocle.Engine).GetMethod("UnloadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_UnloadContent>((MethodBase)typeof(global::Monocle.Engine).GetMethod("UnloadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_UnloadContent>(typeof(global::Monocle.Engine).GetMethod("UnloadContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -228,10 +228,10 @@ namespace On.Monocle {
             add {
                 // The lookup asks for exactly one GameTime parameter. An overload with another
                 // signature is not matched.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Update>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Update>(typeof(global::Monocle.Engine).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Update>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Update>(typeof(global::Monocle.Engine).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), value);
             }
         }
 
@@ -247,10 +247,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_Draw Draw {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Draw>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_Draw>(typeof(global::Monocle.Engine).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Draw>((MethodBase)typeof(global::Monocle.Engine).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_Draw>(typeof(global::Monocle.Engine).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(GameTime) }, null), value);
             }
         }
 
@@ -266,10 +266,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_RenderCore RenderCore {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_RenderCore>((MethodBase)typeof(global::Monocle.Engine).GetMethod("RenderCore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_RenderCore>(typeof(global::Monocle.Engine).GetMethod("RenderCore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_RenderCore>((MethodBase)typeof(global::Monocle.Engine).GetMethod("RenderCore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_RenderCore>(typeof(global::Monocle.Engine).GetMethod("RenderCore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -284,10 +284,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_OnExiting OnExiting {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnExiting>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnExiting", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnExiting>(typeof(global::Monocle.Engine).GetMethod("OnExiting", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnExiting>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnExiting", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnExiting>(typeof(global::Monocle.Engine).GetMethod("OnExiting", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(System.EventArgs) }, null), value);
             }
         }
 
@@ -303,10 +303,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_RunWithLogging RunWithLogging {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_RunWithLogging>((MethodBase)typeof(global::Monocle.Engine).GetMethod("RunWithLogging", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_RunWithLogging>(typeof(global::Monocle.Engine).GetMethod("RunWithLogging", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_RunWithLogging>((MethodBase)typeof(global::Monocle.Engine).GetMethod("RunWithLogging", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_RunWithLogging>(typeof(global::Monocle.Engine).GetMethod("RunWithLogging", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -325,10 +325,10 @@ namespace On.Monocle {
                 // Both parameter types are Monocle.Scene. The lookup therefore matches a method
                 // taking exactly two Scene arguments in that position, not a subtype-specific
                 // overload.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnSceneTransition>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnSceneTransition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene), typeof(global::Monocle.Scene) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_OnSceneTransition>(typeof(global::Monocle.Engine).GetMethod("OnSceneTransition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene), typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnSceneTransition>((MethodBase)typeof(global::Monocle.Engine).GetMethod("OnSceneTransition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene), typeof(global::Monocle.Scene) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_OnSceneTransition>(typeof(global::Monocle.Engine).GetMethod("OnSceneTransition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Monocle.Scene), typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -346,10 +346,10 @@ namespace On.Monocle {
             add {
                 // BindingFlags.Static is required here. With Instance, as the other lookups use, a
                 // static method is not found and GetMethod returns null.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetWindowed>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetWindowed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetWindowed>(typeof(global::Monocle.Engine).GetMethod("SetWindowed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetWindowed>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetWindowed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetWindowed>(typeof(global::Monocle.Engine).GetMethod("SetWindowed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -366,10 +366,10 @@ namespace On.Monocle {
             add {
                 // Static with an empty type array, so only the parameterless static overload
                 // matches.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetFullscreen>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetFullscreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetFullscreen>(typeof(global::Monocle.Engine).GetMethod("SetFullscreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetFullscreen>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetFullscreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetFullscreen>(typeof(global::Monocle.Engine).GetMethod("SetFullscreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -385,10 +385,10 @@ namespace On.Monocle {
         /// </summary>
         public static event global::On.Monocle.Engine.hook_UpdateView UpdateView {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_UpdateView>((MethodBase)typeof(global::Monocle.Engine).GetMethod("UpdateView", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_UpdateView>(typeof(global::Monocle.Engine).GetMethod("UpdateView", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_UpdateView>((MethodBase)typeof(global::Monocle.Engine).GetMethod("UpdateView", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_UpdateView>(typeof(global::Monocle.Engine).GetMethod("UpdateView", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -406,10 +406,10 @@ namespace On.Monocle {
             add {
                 // Matches a static method named SetViewWidth taking one int. The name must match
                 // exactly, so a property setter under another name would not be found.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewWidth>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewWidth>(typeof(global::Monocle.Engine).GetMethod("SetViewWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewWidth>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewWidth>(typeof(global::Monocle.Engine).GetMethod("SetViewWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -421,10 +421,10 @@ namespace On.Monocle {
 
         public static event global::On.Monocle.Engine.hook_SetViewHeight SetViewHeight {
             add {
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewHeight>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewHeight>(typeof(global::Monocle.Engine).GetMethod("SetViewHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewHeight>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewHeight>(typeof(global::Monocle.Engine).GetMethod("SetViewHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -442,10 +442,10 @@ namespace On.Monocle {
             add {
                 // The parameter type is Viewport from the FNA graphics namespace, matched exactly.
                 // A different Viewport type with the same name would not match.
-                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewport>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Viewport) }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.Monocle.Engine.hook_SetViewport>(typeof(global::Monocle.Engine).GetMethod("SetViewport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Viewport) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewport>((MethodBase)typeof(global::Monocle.Engine).GetMethod("SetViewport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Viewport) }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.Monocle.Engine.hook_SetViewport>(typeof(global::Monocle.Engine).GetMethod("SetViewport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(Viewport) }, null), value);
             }
         }
     }

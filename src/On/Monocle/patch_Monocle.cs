@@ -35,14 +35,14 @@ namespace On.Monocle
                 // MakeByRefType is needed because the first parameter is ref Particle. A plain
                 // typeof(Particle) matches no overload, so GetMethod would return null instead of
                 // this method.
-                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2>((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null), value);
             }
             remove
             {
                 // Removal repeats the lookup instead of reusing a stored MethodBase. The name,
                 // flags and Type array here must therefore stay identical to the add accessor, or
                 // the removal targets a different method than the one the handler was added to.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2>(((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null)), value);
             }
         }
         /// <summary>
@@ -65,12 +65,12 @@ namespace On.Monocle
                 // This overload differs from Create(ref Particle, Vector2) only by the trailing
                 // float. Dropping typeof(float) from the array would bind the handler to that
                 // shorter overload.
-                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_float>((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null), value);
             }
             remove
             {
                 // This must mirror the add accessor, including the trailing typeof(float).
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_float>(((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null)), value);
             }
         }
         /// <summary>
@@ -92,12 +92,12 @@ namespace On.Monocle
             {
                 // The Color overload and the Color-and-float overload are distinct targets. A
                 // handler added here does not run for calls that also pass a direction.
-                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_Color>((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null), value);
             }
             remove
             {
                 // This must mirror the add accessor's Vector2-then-Color array.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color>(((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null)), value);
             }
         }
         /// <summary>
@@ -120,12 +120,12 @@ namespace On.Monocle
                 // Parameter order matters here. This overload takes Color before float, while the
                 // Entity overload below takes float before Color. Swapping the two entries would
                 // select a different Create or none at all.
-                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_Color_float>((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Vector2_Color_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null), value);
             }
             remove
             {
                 // Keep Color before float, as in the add accessor.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color_float>(((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null)), value);
             }
         }
         /// <summary>
@@ -148,13 +148,13 @@ namespace On.Monocle
                 // The Entity comes between the ref Particle and the position. GetMethod matches
                 // positionally, so its slot in the array must follow the target's declaration
                 // order: ref Particle, Entity, Vector2, float, Color.
-                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null), value);
             }
             remove
             {
                 // Keep the Entity in second position and float before Color, as in the add
                 // accessor.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(((MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null)), value);
             }
         }
         /// <summary>
@@ -177,13 +177,13 @@ namespace On.Monocle
                 // A single ParticleType entry selects the copy constructor, not the parameterless
                 // one hooked below. The handler gets the new instance as self and the source
                 // instance as copyFrom.
-                HookEndpointManager.Add<ParticleType.hook_ctor_ParticleType>((MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_ctor_ParticleType>(typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null), value);
             }
             remove
             {
                 // The copy constructor lookup here must match the add accessor's single
                 // ParticleType entry.
-                HookEndpointManager.Remove<ParticleType.hook_ctor_ParticleType>(((MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null)), value);
             }
         }
         /// <summary>
@@ -205,13 +205,13 @@ namespace On.Monocle
             {
                 // An empty Type array limits the lookup to the parameterless constructor. It can
                 // never match the copy constructor, which needs exactly one ParticleType argument.
-                HookEndpointManager.Add<ParticleType.hook_ctor>((MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<ParticleType.hook_ctor>(typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // The parameterless constructor lookup here must match the add accessor's empty
                 // Type array.
-                HookEndpointManager.Remove<ParticleType.hook_ctor>(((MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
             }
         }
         /// <summary>
@@ -243,14 +243,14 @@ namespace IL.Monocle
                 // The generic argument names the On hook type declared for this same constructor.
                 // It has to change together with the Type array, so the IL edit stays paired with
                 // the matching target.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 }, null)), value);
             }
             remove
             {
                 // Unmodify resolves the same parameterless constructor again. It must receive the
                 // same manipulator instance that was passed to Modify to undo that edit.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 }, null)), value);
             }
         }
@@ -265,7 +265,7 @@ namespace IL.Monocle
                 // Unlike the detour events, this edits the copy constructor's instructions rather
                 // than wrapping the call with a handler. The Type array must match the one used by
                 // On.Monocle.ParticleType.ctor_ParticleType.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.ParticleType),
 }, null)), value);
             }
@@ -273,7 +273,7 @@ typeof(global::Monocle.ParticleType),
             {
                 // This lookup must stay identical to the one in the add accessor above, including
                 // the single ParticleType entry.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.ParticleType),
 }, null)), value);
             }
@@ -288,7 +288,7 @@ typeof(global::Monocle.ParticleType),
             {
                 // NonPublic is included so the lookup does not depend on Create's access level.
                 // Instance excludes any static method with the same name and parameters.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 }, null)), value);
@@ -297,7 +297,7 @@ typeof(global::Microsoft.Xna.Framework.Vector2),
             {
                 // Both the Type array and the hook type argument must mirror the add accessor
                 // exactly. Otherwise the manipulator is looked up against a different overload.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 }, null)), value);
@@ -313,7 +313,7 @@ typeof(global::Microsoft.Xna.Framework.Vector2),
             {
                 // The type argument names the float overload's hook type. Each IL event pairs its
                 // Type array with the On hook type of the same overload.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
@@ -321,7 +321,7 @@ typeof(float),
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
@@ -338,7 +338,7 @@ typeof(float),
             {
                 // The Color-only overload. The array length, as well as the element types,
                 // separates it from the Color-and-float overload that follows.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
@@ -347,7 +347,7 @@ typeof(global::Microsoft.Xna.Framework.Color),
             remove
             {
                 // Unmodify must use the Color-only array and hook type from the add accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
@@ -365,7 +365,7 @@ typeof(global::Microsoft.Xna.Framework.Color),
                 // Color comes before float here, matching Create(ref Particle, Vector2, Color,
                 // float). Do not reorder these entries to match the Entity overload's
                 // float-then-Color order.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
@@ -375,7 +375,7 @@ typeof(float),
             remove
             {
                 // Unmodify must use the same Color-then-float array as the add accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
@@ -393,7 +393,7 @@ typeof(float),
             {
                 // This is the only Create overload that takes an Entity. Its five-entry array must
                 // keep float before Color.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Monocle.Entity),
 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -405,7 +405,7 @@ typeof(global::Microsoft.Xna.Framework.Color),
             {
                 // Unmodify must use the same five-entry array, in the same order, as the add
                 // accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(((global::System.Reflection.MethodBase)typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Monocle.Entity),
 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -443,13 +443,13 @@ namespace On.Monocle
             {
                 // An empty Type array limits the lookup to the parameterless EverythingRenderer
                 // constructor.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // The removal must resolve the same parameterless constructor that the add
                 // accessor hooked.
-                HookEndpointManager.Remove<hook_ctor>(((MethodBase)typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
+                HookEndpointManager.Remove<hook_ctor>((typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
             }
         }
         /// <summary>

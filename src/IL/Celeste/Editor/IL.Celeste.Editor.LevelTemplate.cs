@@ -27,25 +27,25 @@ namespace IL.Celeste.Editor {
             // constructor is never picked. The single LevelData parameter separates this
             // constructor from the four-int one.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_ctor_LevelData>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
+                typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Celeste.LevelData) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // Remove looks the constructor up again instead of reusing a stored result. The flags
             // and parameter types here must stay identical to those in add so both address the
             // same constructor.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_ctor_LevelData>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
+                typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Celeste.LevelData) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -56,23 +56,23 @@ namespace IL.Celeste.Editor {
             // Events cannot be overloaded, so the event name spells out the parameter types. Four
             // ints select the second constructor.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_ctor_int_int_int_int>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
+                typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must mirror add, with the same four int parameters.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_ctor_int_int_int_int>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
+                typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -84,26 +84,26 @@ namespace IL.Celeste.Editor {
             // so an interface or base collection type finds no match, and GetMethod then returns
             // null.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_RenderContents>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderContents",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera), typeof(List<global::Celeste.Editor.LevelTemplate>) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This uses the same Camera and list signature as add, so removal targets the same
             // RenderContents.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_RenderContents>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderContents",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera), typeof(List<global::Celeste.Editor.LevelTemplate>) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -114,25 +114,25 @@ namespace IL.Celeste.Editor {
             // The manipulator is passed as a plain Delegate. The generic argument names the On
             // hook delegate type that belongs to this method.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_RenderOutline>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderOutline",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must repeat the single Camera parameter used in add.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_RenderOutline>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderOutline",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -143,25 +143,25 @@ namespace IL.Celeste.Editor {
             // The signature is a Camera and two bools. The position of each bool is part of the
             // match.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_RenderHighlight>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderHighlight",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must mirror add, with the Camera and both bools in the same order.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_RenderHighlight>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "RenderHighlight",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -172,25 +172,25 @@ namespace IL.Celeste.Editor {
             // The signature is five floats followed by a Color, in that order. A reordered or
             // shorter array finds no method.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_Outline>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Outline",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must keep the same five floats and Color as add.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_Outline>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Outline",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -201,24 +201,24 @@ namespace IL.Celeste.Editor {
             // This selects the Vector2 overload of Check. The type array is required here for the
             // same reason as in Check_Rectangle.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_Check_Vector2>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Check",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_Check_Vector2>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Check",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -230,26 +230,26 @@ namespace IL.Celeste.Editor {
             // one-element type array tells the two overloads apart. Asking by name alone would
             // raise AmbiguousMatchException.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_Check_Rectangle>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Check",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // Removal repeats the lookup used when adding, including the Rectangle parameter type.
             // Otherwise it would address the Vector2 overload instead.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_Check_Rectangle>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Check",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -260,24 +260,24 @@ namespace IL.Celeste.Editor {
             // An empty type array still selects by signature. It matches only a parameterless
             // StartMoving, not an overload that takes arguments.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_StartMoving>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "StartMoving",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { },
                     null
                 ),
-                (Delegate)value
+                value
             );
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_StartMoving>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "StartMoving",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -288,25 +288,25 @@ namespace IL.Celeste.Editor {
             // A Vector2, a list of templates and a bool, in this order, select Move. Changing any
             // element or the order misses the method.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_Move>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Move",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(List<global::Celeste.Editor.LevelTemplate>), typeof(bool) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must mirror add, including the closed List<LevelTemplate> type.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_Move>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Move",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(List<global::Celeste.Editor.LevelTemplate>), typeof(bool) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -316,24 +316,24 @@ namespace IL.Celeste.Editor {
         public static event ILContext.Manipulator StartResizing {
             // As with StartMoving, the empty array selects only the parameterless overload.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_StartResizing>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "StartResizing",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { },
                     null
                 ),
-                (Delegate)value
+                value
             );
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_StartResizing>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "StartResizing",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -343,25 +343,25 @@ namespace IL.Celeste.Editor {
         public static event ILContext.Manipulator Resize {
             // Resize and ResizePosition both take one Vector2. Only their names tell them apart.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_Resize>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Resize",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must repeat the name and the Vector2 parameter used in add.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_Resize>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "Resize",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
 
@@ -372,25 +372,25 @@ namespace IL.Celeste.Editor {
             // ResizePosition has the same parameter list as Resize, so the name string alone
             // decides which method is rewritten.
             add => HookEndpointManager.Modify<On.Celeste.Editor.LevelTemplate.hook_ResizePosition>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "ResizePosition",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
             // This must repeat the name and the Vector2 parameter used in add.
             remove => HookEndpointManager.Unmodify<On.Celeste.Editor.LevelTemplate.hook_ResizePosition>(
-                (MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
+                typeof(global::Celeste.Editor.LevelTemplate).GetMethod(
                     "ResizePosition",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
                     new Type[] { typeof(Microsoft.Xna.Framework.Vector2) },
                     null
                 ),
-                (Delegate)value
+                value
             );
         }
     }

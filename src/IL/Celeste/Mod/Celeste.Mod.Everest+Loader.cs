@@ -25,13 +25,13 @@ namespace IL.Celeste.Mod {
                     // Public and NonPublic are both set so that a private target is still found.
                     // Static must stay, because with Instance instead GetMethod would return null
                     // for a static method.
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadAuto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadAuto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
                 }
                 remove {
                     // Remove repeats the exact lookup used by add. If the name, flags or type list
                     // in the two drift apart, removal is aimed at a different method than the one
                     // that was modified.
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadAuto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadAuto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
                 }
             }
 
@@ -41,10 +41,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator LoadZip {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadZip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadZip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadZip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadZip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
                 }
             }
 
@@ -54,10 +54,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator LoadDir {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadDir", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadDir", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadDir", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadDir", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string)}, null), value);
                 }
             }
 
@@ -65,10 +65,10 @@ namespace IL.Celeste.Mod {
                 add {
                     // Parameter order is part of the match: metadata first, then Action. A
                     // reversed array matches no method.
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModDelayed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Action)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModDelayed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Action)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModDelayed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Action)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModDelayed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Action)}, null), value);
                 }
             }
 
@@ -78,10 +78,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator LoadMod {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadMod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadMod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadMod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadMod", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
             }
 
@@ -91,10 +91,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator LoadModAssembly {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModAssembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Assembly)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModAssembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Assembly)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModAssembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Assembly)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("LoadModAssembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata),typeof(Assembly)}, null), value);
                 }
             }
 
@@ -105,28 +105,28 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator DependenciesLoaded {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependenciesLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependenciesLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependenciesLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependenciesLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
             }
 
             public static event ILContext.Manipulator DependencyLoaded {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependencyLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependencyLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependencyLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("DependencyLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
             }
 
             public static event ILContext.Manipulator GenerateModAssemblyResolver {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("GenerateModAssemblyResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("GenerateModAssemblyResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Loader).GetMethod("GenerateModAssemblyResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Loader).GetMethod("GenerateModAssemblyResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(global::Celeste.Mod.EverestModuleMetadata)}, null), value);
                 }
             }
         }
@@ -139,10 +139,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator ChecksumsEqual {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("ChecksumsEqual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string[]),typeof(string[])}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("ChecksumsEqual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string[]),typeof(string[])}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("ChecksumsEqual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string[]),typeof(string[])}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("ChecksumsEqual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string[]),typeof(string[])}, null), value);
                 }
             }
 
@@ -152,10 +152,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator InitMMSharedData {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("InitMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("InitMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("InitMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("InitMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{}, null), value);
                 }
             }
 
@@ -165,10 +165,10 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator SetMMSharedData {
                 add {
-                    HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("SetMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string),typeof(bool)}, null), value);
+                    HookEndpointManager.Modify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("SetMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string),typeof(bool)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("SetMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string),typeof(bool)}, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.Everest.Relinker).GetMethod("SetMMSharedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[]{typeof(string),typeof(bool)}, null), value);
                 }
             }
         }

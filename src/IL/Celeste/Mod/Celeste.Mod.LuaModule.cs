@@ -18,12 +18,12 @@ namespace IL.Celeste.Mod {
             add {
                 // Only the constructor taking a single EverestModuleMetadata matches. Any other
                 // constructor overload is left untouched.
-                HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Modify(typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.Mod.EverestModuleMetadata)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.Mod.EverestModuleMetadata)
                 }, null), value);
             }
@@ -32,21 +32,21 @@ namespace IL.Celeste.Mod {
             add {
                 // Load is matched with an empty type array, so only its parameterless form is
                 // rewritten.
-                HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Modify(typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }
         public static event ILContext.Manipulator Unload {
             add {
-                HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Modify(typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }
@@ -54,7 +54,7 @@ namespace IL.Celeste.Mod {
             add {
                 // The three types must appear in the target's declaration order. EventInstance
                 // comes from FMOD.Studio, and the file imports that namespace for it.
-                HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Modify(typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.TextMenu),
                     typeof(bool),
 					typeof(global::FMOD.Studio.EventInstance)
@@ -63,7 +63,7 @@ namespace IL.Celeste.Mod {
             // Remove must list the same three types as add, or Unmodify is aimed at a different
             // method than the one modified.
             remove {
-                HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.TextMenu),
                     typeof(bool),
 					typeof(global::FMOD.Studio.EventInstance)

@@ -15,11 +15,11 @@ namespace IL.Celeste.Mod {
     public static class LuaTypeBuilder {
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify((MethodBase)typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Modify(typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify((MethodBase)typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Unmodify(typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }

@@ -27,10 +27,10 @@ namespace IL.Celeste.Mod
                 // it paired with the reflected signature, and use the same pairing in the remove
                 // accessor.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_GetChecksum_string>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
@@ -40,10 +40,10 @@ namespace IL.Celeste.Mod
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_GetChecksum_string>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -58,10 +58,10 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_GetChecksum_EverestModuleMetadata>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModuleMetadata),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
@@ -70,10 +70,10 @@ namespace IL.Celeste.Mod
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_GetChecksum_EverestModuleMetadata>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("GetChecksum", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModuleMetadata),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -87,20 +87,20 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_ParseArgs>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("ParseArgs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("ParseArgs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_ParseArgs>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("ParseArgs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("ParseArgs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -114,18 +114,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_Boot>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Boot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Boot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_Boot>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Boot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Boot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -139,18 +139,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_Initialize>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_Initialize>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -164,20 +164,20 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_Register>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Register", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Register", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModule),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_Register>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Register", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Register", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModule),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -190,20 +190,20 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_Unregister>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Unregister", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Unregister", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModule),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_Unregister>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Unregister", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Unregister", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(global::Celeste.Mod.EverestModule),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -217,18 +217,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_SaveSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_SaveSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -242,18 +242,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook__SaveSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook__SaveSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_SaveSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -267,18 +267,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook__SaveNoSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_SaveNoSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_SaveNoSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook__SaveNoSettings>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_SaveNoSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_SaveNoSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -292,18 +292,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_QuickFullRestart>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_QuickFullRestart>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -317,18 +317,18 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook__QuickFullRestart>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook__QuickFullRestart>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("_QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("_QuickFullRestart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -343,22 +343,22 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_Invoke>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                         typeof(object[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_Invoke>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                         typeof(object[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -372,24 +372,24 @@ namespace IL.Celeste.Mod
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.hook_InvokeTyped>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("InvokeTyped", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("InvokeTyped", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                         typeof(System.Type[]),
                         typeof(object[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
 
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.hook_InvokeTyped>(
-                    (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest).GetMethod("InvokeTyped", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                    typeof(global::Celeste.Mod.Everest).GetMethod("InvokeTyped", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         typeof(string),
                         typeof(System.Type[]),
                         typeof(object[]),
                     }, null),
-                    (System.Delegate)value
+                    value
                 );
             }
         }
@@ -406,9 +406,9 @@ namespace IL.Celeste.Mod
                 add
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.hook_Initialize>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
 
@@ -417,9 +417,9 @@ namespace IL.Celeste.Mod
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.hook_Initialize>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
             }
@@ -433,20 +433,20 @@ namespace IL.Celeste.Mod
                 add
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.hook__Precache>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("_Precache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("_Precache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(System.Reflection.Assembly),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
 
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.hook__Precache>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("_Precache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("_Precache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(System.Reflection.Assembly),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
             }
@@ -459,20 +459,20 @@ namespace IL.Celeste.Mod
                 add
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.hook_ReadText>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("ReadText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("ReadText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(global::Celeste.Mod.ModAsset),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
 
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.hook_ReadText>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("ReadText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("ReadText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(global::Celeste.Mod.ModAsset),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
             }
@@ -485,20 +485,20 @@ namespace IL.Celeste.Mod
                 add
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.hook_Require>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Require", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Require", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(string),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
 
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.hook_Require>(
-                        (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Require", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                        typeof(global::Celeste.Mod.Everest.LuaLoader).GetMethod("Require", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                             typeof(string),
                         }, null),
-                        (System.Delegate)value
+                        value
                     );
                 }
             }
@@ -519,11 +519,11 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace),
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
@@ -533,11 +533,11 @@ namespace IL.Celeste.Mod
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace),
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -551,20 +551,20 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_GetNamespace>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetNamespace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetNamespace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_GetNamespace>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetNamespace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetNamespace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -579,10 +579,10 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_GetType>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
@@ -591,10 +591,10 @@ namespace IL.Celeste.Mod
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedNamespace.hook_GetType>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace).GetMethod("GetType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(string),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -616,20 +616,20 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -644,22 +644,22 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_CachedNamespace_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace),
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_CachedNamespace_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedNamespace),
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -674,22 +674,22 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_CachedType_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType),
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook_ctor_CachedType_Type>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType),
                                 typeof(System.Type),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -703,18 +703,18 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook__Crawl>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetMethod("_Crawl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetMethod("_Crawl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.CachedType.hook__Crawl>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetMethod("_Crawl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.CachedType).GetMethod("_Crawl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -731,20 +731,20 @@ namespace IL.Celeste.Mod
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.HookHelper.hook_GetDelegateType>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper).GetMethod("GetDelegateType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper).GetMethod("GetDelegateType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                                 typeof(System.Reflection.MethodBase),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
 
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.HookHelper.hook_GetDelegateType>(
-                            (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper).GetMethod("GetDelegateType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                            typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper).GetMethod("GetDelegateType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
                                 typeof(System.Reflection.MethodBase),
                             }, null),
-                            (System.Delegate)value
+                            value
                         );
                     }
                 }
@@ -761,22 +761,22 @@ namespace IL.Celeste.Mod
                         add
                         {
                             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Everest.LuaLoader.HookHelper.Action.hook_ctor>(
-                                (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper.Action).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                                typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper.Action).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                     typeof(object),
                                     typeof(System.IntPtr),
                                 }, null),
-                                (System.Delegate)value
+                                value
                             );
                         }
 
                         remove
                         {
                             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Everest.LuaLoader.HookHelper.Action.hook_ctor>(
-                                (System.Reflection.MethodBase)typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper.Action).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                                typeof(global::Celeste.Mod.Everest.LuaLoader.HookHelper.Action).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                     typeof(object),
                                     typeof(System.IntPtr),
                                 }, null),
-                                (System.Delegate)value
+                                value
                             );
                         }
                     }

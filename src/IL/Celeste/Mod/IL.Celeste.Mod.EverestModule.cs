@@ -30,16 +30,16 @@ namespace IL.Celeste.Mod {
             // Instance finds the method whatever its visibility, and never a static method of the
             // same name. The generic argument names the On hook delegate type for the same method;
             // keep the name, flags and types identical to the remove accessor below.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadSettings>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadSettings>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // The method is looked up again here rather than cached, so it must resolve to the
             // same MethodBase as in add. Remove with the same delegate instance that was added; a
             // new lambda with the same body is a different delegate and will not match.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadSettings>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadSettings>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator SaveSettings {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_SaveSettings>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_SaveSettings>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_SaveSettings>(typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_SaveSettings>(typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 		/// <summary>
@@ -47,18 +47,18 @@ namespace IL.Celeste.Mod {
 		/// below.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator LoadSaveData {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadSaveData>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadSaveData>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadSaveData>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadSaveData>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator SaveSaveData {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_SaveSaveData>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_SaveSaveData>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_SaveSaveData>(typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_SaveSaveData>(typeof(global::Celeste.Mod.EverestModule).GetMethod("SaveSaveData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator Initialize {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_Initialize>(typeof(global::Celeste.Mod.EverestModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_Initialize>(typeof(global::Celeste.Mod.EverestModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 		/// <summary>
@@ -66,8 +66,8 @@ namespace IL.Celeste.Mod {
 		/// below.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator LoadContent {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadContent>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadContent>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadContent>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadContent>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 		/// <summary>
@@ -77,8 +77,8 @@ namespace IL.Celeste.Mod {
 		/// targets.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator LoadContent_bool {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadContent_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadContent_bool>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_LoadContent_bool>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_LoadContent_bool>(typeof(global::Celeste.Mod.EverestModule).GetMethod("LoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
 
 		/// <summary>
@@ -86,8 +86,8 @@ namespace IL.Celeste.Mod {
 		/// order.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ParseArg {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_ParseArg>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("ParseArg", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.Queue<string>) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_ParseArg>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("ParseArg", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.Queue<string>) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_ParseArg>(typeof(global::Celeste.Mod.EverestModule).GetMethod("ParseArg", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.Queue<string>) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_ParseArg>(typeof(global::Celeste.Mod.EverestModule).GetMethod("ParseArg", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.Queue<string>) }, null), value);
         }
 
 		/// <summary>
@@ -95,8 +95,8 @@ namespace IL.Celeste.Mod {
 		/// order, or the lookup finds no method.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator CreateModMenuSection {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_CreateModMenuSection>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("CreateModMenuSection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.TextMenu), typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_CreateModMenuSection>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetMethod("CreateModMenuSection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.TextMenu), typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_CreateModMenuSection>(typeof(global::Celeste.Mod.EverestModule).GetMethod("CreateModMenuSection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.TextMenu), typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_CreateModMenuSection>(typeof(global::Celeste.Mod.EverestModule).GetMethod("CreateModMenuSection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.TextMenu), typeof(bool), typeof(global::FMOD.Studio.EventInstance) }, null), value);
         }
 
 		/// <summary>
@@ -105,8 +105,8 @@ namespace IL.Celeste.Mod {
 		/// are not reachable through this event.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.EverestModule.hook_ctor>(typeof(global::Celeste.Mod.EverestModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.EverestModule.hook_ctor>(typeof(global::Celeste.Mod.EverestModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 	}

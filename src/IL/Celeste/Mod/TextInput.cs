@@ -9,31 +9,31 @@ namespace IL.Celeste.Mod {
     public static class TextInput {
         public static event ILContext.Manipulator Initialize {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TextInput.hook_Initialize>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TextInput.hook_Initialize>(typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TextInput.hook_Initialize>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TextInput.hook_Initialize>(typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
         public static event ILContext.Manipulator ReceiveTextInput {
             add {
                 // ReceiveTextInput is matched by its single char parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>(typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(char)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>(typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(char)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
     }
@@ -48,30 +48,30 @@ namespace On.Celeste.Mod {
     public static class TextInput {
         public static event global::On.Celeste.Mod.TextInput.hook_Initialize Initialize {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TextInput.hook_Initialize>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TextInput.hook_Initialize>(typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TextInput.hook_Initialize>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TextInput.hook_Initialize>(typeof(global::Celeste.Mod.TextInput).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
         }
         public static event global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput ReceiveTextInput {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>(typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(char)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TextInput.hook_ReceiveTextInput>(typeof(global::Celeste.Mod.TextInput).GetMethod("ReceiveTextInput", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
     {
        typeof(char)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -11,46 +11,46 @@ namespace IL.Celeste.Mod {
             add {
                 // Only the constructor taking a single Game is matched, and the lookup includes
                 // non-public constructors.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_ctor>(typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_ctor>(typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
         public static event ILContext.Manipulator Update {
             add {
                 // Update and Draw both take one GameTime, so only the name string tells them
                 // apart. It must match the game's member name exactly, or the lookup yields null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_Update>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_Update>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
         public static event ILContext.Manipulator Draw {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchInputManager.hook_Draw>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchInputManager.hook_Draw>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
     }
@@ -68,44 +68,44 @@ namespace On.Celeste.Mod {
             add {
                 // This uses Add rather than Modify, so it attaches a detour around the call
                 // instead of changing instructions.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_ctor>(typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_ctor>(typeof(global::Celeste.Mod.TouchInputManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.Game)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
         }
         public static event global::On.Celeste.Mod.TouchInputManager.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_Update>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_Update>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
         }
         public static event global::On.Celeste.Mod.TouchInputManager.hook_Draw Draw {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Celeste.Mod.TouchInputManager.hook_Draw>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Celeste.Mod.TouchInputManager.hook_Draw>(typeof(global::Celeste.Mod.TouchInputManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(Microsoft.Xna.Framework.GameTime)
-    }, null), (System.Delegate)value);
+    }, null), value);
             }
         }
         /// <summary>

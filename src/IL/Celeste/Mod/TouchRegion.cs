@@ -13,12 +13,12 @@ namespace IL.Celeste.Mod {
                 // The empty type array matches only the parameterless constructor. The generic
                 // argument ties this manipulator to the same method entry that the hook_ctor
                 // detours use.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
                 // Removal must resolve the same constructor and pass the same delegate instance
                 // that was given to add, or no registration is found to remove.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -27,20 +27,20 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event ILContext.Manipulator Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_Update>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation)
-    }, null), (Delegate)value);
+    }, null), value);
             }
             remove {
                 // This parameter list must stay identical to the one in add, since both accessors
                 // have to land on the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_Update>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation)
-    }, null), (Delegate)value);
+    }, null), value);
             }
         }
         /// <summary>
@@ -48,10 +48,10 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event ILContext.Manipulator Draw {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.hook_Draw>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.hook_Draw>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -64,18 +64,18 @@ namespace IL.Celeste.Mod {
                 add {
                     // The (object, IntPtr) pair is the runtime-supplied constructor that every
                     // delegate type has: the bound target and the function pointer.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(object),
        typeof(IntPtr)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(object),
        typeof(IntPtr)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             /// <summary>
@@ -84,38 +84,38 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator Invoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             public static event ILContext.Manipulator BeginInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[4]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[4]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation),
        typeof(AsyncCallback),
        typeof(object)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[4]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[4]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation),
        typeof(AsyncCallback),
        typeof(object)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             /// <summary>
@@ -123,16 +123,16 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator EndInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(IAsyncResult)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionEventHandler.hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(IAsyncResult)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
         }
@@ -143,32 +143,32 @@ namespace IL.Celeste.Mod {
         public static class TouchRegionCondition {
             public static event ILContext.Manipulator ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(object),
        typeof(IntPtr)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2]
     {
        typeof(object),
        typeof(IntPtr)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             public static event ILContext.Manipulator Invoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(global::Celeste.Mod.TouchRegion)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(global::Celeste.Mod.TouchRegion)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             /// <summary>
@@ -177,34 +177,34 @@ namespace IL.Celeste.Mod {
             /// </summary>
             public static event ILContext.Manipulator BeginInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(AsyncCallback),
        typeof(object)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3]
     {
        typeof(global::Celeste.Mod.TouchRegion),
        typeof(AsyncCallback),
        typeof(object)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
             public static event ILContext.Manipulator EndInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(IAsyncResult)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.TouchRegion.TouchRegionCondition.hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
     {
        typeof(IAsyncResult)
-    }, null), (Delegate)value);
+    }, null), value);
                 }
             }
         }

@@ -25,80 +25,80 @@ namespace On.Celeste.Editor {
             // Public | NonPublic | Instance finds the constructor whatever its visibility, but
             // never a static one. GetConstructor returns null when no constructor takes exactly
             // one LevelData.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_LevelData>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.LevelData) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_LevelData>(typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.LevelData) }, null), value);
             // Remove resolves the same constructor as add. To detach a hook, pass the same
             // delegate instance that was added. A new lambda with the same body is a different
             // delegate.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_LevelData>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.LevelData) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_LevelData>(typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Celeste.LevelData) }, null), value);
         }
         /// <summary>
         /// Picks the constructor that takes four ints in the order x, y, w, h. The Type[] must list
         /// them in that order and count.
         /// </summary>
         public static event hook_ctor_int_int_int_int ctor_int_int_int_int {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_int_int_int>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_int_int_int>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_int_int_int>(typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_int_int_int>(typeof(global::Celeste.Editor.LevelTemplate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
         public static event hook_RenderContents RenderContents {
             // Matches RenderContents taking a Monocle.Camera and a List of LevelTemplate, in that
             // order.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderContents>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderContents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderContents>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderContents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderContents>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderContents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderContents>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderContents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>) }, null), value);
         }
         public static event hook_RenderOutline RenderOutline {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderOutline>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderOutline>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderOutline>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderOutline>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderOutline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera) }, null), value);
         }
         public static event hook_RenderHighlight RenderHighlight {
             // The two bools are matched by position only, so hovered and selected cannot be told
             // apart by type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderHighlight>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderHighlight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderHighlight>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderHighlight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RenderHighlight>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderHighlight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenderHighlight>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("RenderHighlight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Camera), typeof(bool), typeof(bool) }, null), value);
         }
         public static event hook_Outline Outline {
             // Parameter types must match the target exactly, including FNA's
             // Microsoft.Xna.Framework.Color. A float passed where another numeric type is declared
             // would make the lookup return null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Outline>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Outline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Outline>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Outline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Outline>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Outline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Outline>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Outline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color) }, null), value);
         }
         public static event hook_Check_Vector2 Check_Vector2 {
             // LevelTemplate has two methods named Check, so the Type[] is what picks this Vector2
             // overload. A name-only GetMethod lookup would throw AmbiguousMatchException.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Vector2>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Vector2>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Vector2>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Vector2>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         public static event hook_Check_Rectangle Check_Rectangle {
             // Same name as Check_Vector2. Only the Rectangle parameter type tells the two apart.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Rectangle>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Rectangle>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Check_Rectangle>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Check_Rectangle>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Check", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
         }
         public static event hook_StartMoving StartMoving {
             // The empty Type[] selects the parameterless StartMoving. GetMethod returns null if no
             // such overload exists.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartMoving>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartMoving>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartMoving>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartMoving>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         public static event hook_Move Move {
             // The List type argument must be LevelTemplate itself. A list of a base or derived
             // type is a different Type and does not match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Move", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.Collections.Generic.List<global::Celeste.Editor.LevelTemplate>), typeof(bool) }, null), value);
         }
         public static event hook_StartResizing StartResizing {
             // As with StartMoving, the empty array matches only a parameterless StartResizing.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartResizing>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartResizing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartResizing>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartResizing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartResizing>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartResizing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartResizing>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("StartResizing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         public static event hook_Resize Resize {
             // Resize and ResizePosition both take a single Vector2. Only the name string separates
             // them.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Resize>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Resize>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Resize>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Resize>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         public static event hook_ResizePosition ResizePosition {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResizePosition>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("ResizePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResizePosition>((MethodBase)typeof(global::Celeste.Editor.LevelTemplate).GetMethod("ResizePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResizePosition>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("ResizePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResizePosition>(typeof(global::Celeste.Editor.LevelTemplate).GetMethod("ResizePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
         /// <summary>

@@ -39,14 +39,14 @@ namespace On.Celeste.Mod {
                 // The handler receives orig and decides whether the original constructor body
                 // runs.
                 HookEndpointManager.Add<hook_ctor>(
-                    (MethodBase) typeof(global::Celeste.Mod.AssemblyModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.AssemblyModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.AssemblyModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.AssemblyModContent), typeof(System.String)}, null),
                     value);
             }
             // This must resolve the same constructor as add and receive the same delegate
             // instance, or the hook stays registered.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
-                    (MethodBase) typeof(global::Celeste.Mod.AssemblyModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.AssemblyModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.AssemblyModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.AssemblyModContent), typeof(System.String)}, null),
                     value);
             }
         }
@@ -74,13 +74,13 @@ namespace On.Celeste.Mod {
                 // Every handler must assign both out values before returning, either through orig
                 // or directly.
                 HookEndpointManager.Add<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.AssemblyModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.AssemblyModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
             // This is kept identical to the add lookup so that Remove targets the same Open.
             remove {
                 HookEndpointManager.Remove<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.AssemblyModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.AssemblyModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
         }

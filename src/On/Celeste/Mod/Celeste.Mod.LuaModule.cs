@@ -27,12 +27,12 @@ namespace On.Celeste.Mod {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.Mod.EverestModuleMetadata)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.LuaModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.Mod.EverestModuleMetadata)
                 }, null), value);
             }
@@ -47,11 +47,11 @@ namespace On.Celeste.Mod {
         public delegate void hook_Load(orig_Load orig, global::Celeste.Mod.LuaModule self);
         public static event hook_Load Load {
             add {
-                HookEndpointManager.Add<hook_Load>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Add<hook_Load>(typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Load>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Remove<hook_Load>(typeof(global::Celeste.Mod.LuaModule).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }   
@@ -65,11 +65,11 @@ namespace On.Celeste.Mod {
         public delegate void hook_Unload(orig_Unload orig, global::Celeste.Mod.LuaModule self);
         public static event hook_Unload Unload {
             add {
-                HookEndpointManager.Add<hook_Unload>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Add<hook_Unload>(typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Unload>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Remove<hook_Unload>(typeof(global::Celeste.Mod.LuaModule).GetMethod("Unload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }    
@@ -86,14 +86,14 @@ namespace On.Celeste.Mod {
             add {
                 // This type list must match the parameters of hook_CreateModMenuSection that
                 // follow orig and self: menu, inGame, snapshot.
-                HookEndpointManager.Add<hook_CreateModMenuSection>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Add<hook_CreateModMenuSection>(typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.TextMenu),
                     typeof(bool),
                     typeof(global::FMOD.Studio.EventInstance)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreateModMenuSection>((MethodBase)typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Remove<hook_CreateModMenuSection>(typeof(global::Celeste.Mod.LuaModule).GetMethod("CreateModMenuSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                     typeof(global::Celeste.TextMenu),
                     typeof(bool),
                     typeof(global::FMOD.Studio.EventInstance)

@@ -26,11 +26,11 @@ namespace On.Celeste.Mod {
         public delegate void hook_ctor(orig_ctor orig, global::Celeste.Mod.LuaTypeBuilder self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.LuaTypeBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {
                 }, null), value);
             }
         }

@@ -29,12 +29,12 @@ namespace On.Celeste.Mod {
             add {
                 // Public | NonPublic | Static finds the method whatever its visibility. An
                 // instance method with the same name and parameters would not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_string_string>(typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove {
                 // Removal repeats the same lookup and needs the same delegate instance that was
                 // passed to add. A newly created lambda with the same body does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_string_string>(typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -48,10 +48,10 @@ namespace On.Celeste.Mod {
             add {
                 // The leading LogLevel parameter type is what separates this overload from the
                 // two-argument Log.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_LogLevel_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.Mod.LogLevel), typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_LogLevel_string_string>(typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.Mod.LogLevel), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_LogLevel_string_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.Mod.LogLevel), typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_LogLevel_string_string>(typeof(global::Celeste.Mod.Logger).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Celeste.Mod.LogLevel), typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -67,10 +67,10 @@ namespace On.Celeste.Mod {
 
         public static event hook_LogDetailed LogDetailed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogDetailed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("LogDetailed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogDetailed>(typeof(global::Celeste.Mod.Logger).GetMethod("LogDetailed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(string) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogDetailed>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Logger).GetMethod("LogDetailed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogDetailed>(typeof(global::Celeste.Mod.Logger).GetMethod("LogDetailed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(string) }, null), value);
             }
         }
     }

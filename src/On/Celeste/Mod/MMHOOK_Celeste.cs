@@ -20,13 +20,13 @@ namespace On.Celeste.Mod {
             add {
                 // The empty Type[] selects the parameterless constructor, whether public or not.
                 // BindingFlags.Instance leaves out any static constructor.
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
                 // Removal must resolve the same constructor as add did and pass the same delegate
                 // instance that was added. A new lambda with the same body is a different instance
                 // and will not match.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -39,10 +39,10 @@ namespace On.Celeste.Mod {
         public delegate void hook_ctor(orig_ctor orig, global::Celeste.Mod.AssetTypeDirectory self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -55,10 +55,10 @@ namespace On.Celeste.Mod {
         public delegate void hook_ctor(orig_ctor orig, global::Celeste.Mod.AssetTypeYaml self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -71,10 +71,10 @@ namespace On.Celeste.Mod {
         public delegate void hook_ctor(orig_ctor orig, global::Celeste.Mod.AssetTypeXml self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -89,10 +89,10 @@ namespace IL.Celeste.Mod {
             add {
                 // The type argument is the On hook delegate for this same constructor. The
                 // manipulator rewrites the constructor's IL rather than wrapping calls to it.
-                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeAssembly.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeAssembly.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeAssembly.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeAssembly.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeAssembly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -101,10 +101,10 @@ namespace IL.Celeste.Mod {
     public static class AssetTypeDirectory {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeDirectory.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeDirectory.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeDirectory.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeDirectory.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeDirectory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -113,10 +113,10 @@ namespace IL.Celeste.Mod {
     public static class AssetTypeYaml {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeYaml.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeYaml.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeYaml.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeYaml.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeYaml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -125,10 +125,10 @@ namespace IL.Celeste.Mod {
     public static class AssetTypeXml {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeXml.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.AssetTypeXml.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeXml.hook_ctor>((MethodBase) typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.AssetTypeXml.hook_ctor>(typeof(global::Celeste.Mod.AssetTypeXml).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }
@@ -143,18 +143,18 @@ namespace IL.Celeste.Mod {
             add {
                 // The add and remove lookups must stay identical. If only one of them changes,
                 // Unmodify targets a different method than Modify did.
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_IsSubtexture>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("IsSubtexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_IsSubtexture>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("IsSubtexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_IsSubtexture>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("IsSubtexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_IsSubtexture>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("IsSubtexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator GetSubtextureCopy {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_GetSubtextureCopy>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_GetSubtextureCopy>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_GetSubtextureCopy>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_GetSubtextureCopy>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         /// <summary>
@@ -163,38 +163,38 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetPaddedSubtextureCopy {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_GetPaddedSubtextureCopy>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetPaddedSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_GetPaddedSubtextureCopy>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetPaddedSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_GetPaddedSubtextureCopy>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetPaddedSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_GetPaddedSubtextureCopy>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("GetPaddedSubtextureCopy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Monocle.MTexture)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Premultiply {
             add {
                 // Premultiply and Postdivide are hooked independently, and both take only a
                 // Texture2D. Rewriting one does not alter the other.
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_Premultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Premultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_Premultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Premultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_Premultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Premultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_Premultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Premultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Postdivide {
             add {
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_Postdivide>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Postdivide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_Postdivide>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Postdivide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_Postdivide>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Postdivide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_Postdivide>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("Postdivide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator LoadTextureLazyPremultiply {
             add {
                 // This overload takes only a GraphicsDevice and a Stream. The underscored method
                 // below adds by-reference outputs and needs its own manipulator.
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_LoadTextureLazyPremultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream)}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook_LoadTextureLazyPremultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_LoadTextureLazyPremultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream)}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook_LoadTextureLazyPremultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream)}, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator _LoadTextureLazyPremultiply {
@@ -202,10 +202,10 @@ namespace IL.Celeste.Mod {
                 // The last three parameters are by-reference, so each is looked up with
                 // MakeByRefType. A plain typeof(int) or typeof(byte[]) would not match this
                 // signature, and the lookup would find no method.
-                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook__LoadTextureLazyPremultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("_LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify<On.Celeste.Mod.ContentExtensions.hook__LoadTextureLazyPremultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("_LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook__LoadTextureLazyPremultiply>((MethodBase) typeof(global::Celeste.Mod.ContentExtensions).GetMethod("_LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify<On.Celeste.Mod.ContentExtensions.hook__LoadTextureLazyPremultiply>(typeof(global::Celeste.Mod.ContentExtensions).GetMethod("_LoadTextureLazyPremultiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.IO.Stream), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()}, null), value);
             }
         }
     }

@@ -16,13 +16,13 @@ namespace On.Celeste.Mod {
                 // Passing both Public and NonPublic lets the lookup find it whatever its access
                 // level. The reflection runs again on every subscription, because nothing here
                 // caches the result.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
                 // Removal repeats the lookup and must be given the same delegate that was added.
                 // Delegates compare equal by target and method, so a new lambda with the same body
                 // is a different delegate from the one subscribed earlier.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -51,12 +51,12 @@ namespace IL.Celeste.Mod {
                 // The generic argument is the On-side hook delegate for this same constructor,
                 // while value is an ILContext.Manipulator. The target itself is picked only by the
                 // MethodBase lookup, which repeats the On class's lookup exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.SettingNeedsRelaunchAttribute.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.SettingNeedsRelaunchAttribute.hook_ctor>(typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
                 // Unmodify takes the same Manipulator instance that was passed to Modify. It
                 // repeats the constructor lookup so that it names the same target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.SettingNeedsRelaunchAttribute.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.SettingNeedsRelaunchAttribute.hook_ctor>(typeof(global::Celeste.Mod.SettingNeedsRelaunchAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
     }
@@ -69,10 +69,10 @@ namespace On.Celeste.Mod {
     public static class SettingIgnoreAttribute {
         public static event hook_ctor ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -86,10 +86,10 @@ namespace IL.Celeste.Mod {
     public static class SettingIgnoreAttribute {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.SettingIgnoreAttribute.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.SettingIgnoreAttribute.hook_ctor>(typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.SettingIgnoreAttribute.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.SettingIgnoreAttribute.hook_ctor>(typeof(global::Celeste.Mod.SettingIgnoreAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
     }
@@ -106,10 +106,10 @@ namespace On.Celeste.Mod {
                 // protected members inherited from base classes. So if EverestModuleMetadata
                 // declares no parameterless ToString of its own, the inherited one is what gets
                 // matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         /// <summary>
@@ -118,18 +118,18 @@ namespace On.Celeste.Mod {
         /// </summary>
         public static event hook_PostParse PostParse {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PostParse>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PostParse>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PostParse>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PostParse>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event hook_ctor ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -164,26 +164,26 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ToString {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_ToString>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_ToString>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator PostParse {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_PostParse>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_PostParse>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_PostParse>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_PostParse>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetMethod("PostParse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.EverestModuleMetadata.hook_ctor>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.EverestModuleMetadata.hook_ctor>(typeof(global::Celeste.Mod.EverestModuleMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
     }
@@ -194,10 +194,10 @@ namespace On.Celeste.Mod {
             add       {
                 // ModAsset's constructor takes one ModContent, so the Type array lists exactly
                 // that type. Both ctor delegates also carry it as the parameter after self.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), value);
             }
         }
         /// <summary>
@@ -206,20 +206,20 @@ namespace On.Celeste.Mod {
         /// </summary>
         public static event hook_GetCachedPath GetCachedPath {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCachedPath>(typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCachedPath>(typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event hook_WriteCache WriteCache {
             add       {
                 // The single typeof(string) picks the WriteCache overload that takes one string. A
                 // handler receives that path and may pass another one on to orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteCache>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteCache>(typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteCache>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteCache>(typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
             }
         }
 
@@ -249,10 +249,10 @@ namespace IL.Celeste.Mod {
     public static class ModAsset {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_ctor>(typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_ctor>(typeof(global::Celeste.Mod.ModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.ModContent) }, null), value);
             }
         }
         /// <summary>
@@ -261,10 +261,10 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetCachedPath {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_GetCachedPath>(typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_GetCachedPath>(typeof(global::Celeste.Mod.ModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         /// <summary>
@@ -273,10 +273,10 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator WriteCache {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_WriteCache>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAsset.hook_WriteCache>(typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_WriteCache>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAsset.hook_WriteCache>(typeof(global::Celeste.Mod.ModAsset).GetMethod("WriteCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
             }
         }
     }
@@ -289,10 +289,10 @@ namespace On.Celeste.Mod {
     public static class ModAssetBranch {
         public static event hook_ctor ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event hook_Open Open {
@@ -300,10 +300,10 @@ namespace On.Celeste.Mod {
                 // Open declares two out parameters, and reflection sees those as by-ref types.
                 // Without MakeByRefType on both entries, the search would look for an Open taking
                 // a Stream and a bool by value, and would not match this method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open>(typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open>(typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
 
@@ -326,10 +326,10 @@ namespace IL.Celeste.Mod {
     public static class ModAssetBranch {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAssetBranch.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAssetBranch.hook_ctor>(typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAssetBranch.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAssetBranch.hook_ctor>(typeof(global::Celeste.Mod.ModAssetBranch).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         /// <summary>
@@ -338,10 +338,10 @@ namespace IL.Celeste.Mod {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Open {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAssetBranch.hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.ModAssetBranch.hook_Open>(typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAssetBranch.hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.ModAssetBranch.hook_Open>(typeof(global::Celeste.Mod.ModAssetBranch).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
     }
@@ -358,28 +358,28 @@ namespace On.Celeste.Mod {
                 // The constructor's parameter types are matched in order: FileSystemModContent
                 // first, then string. The same array must appear in the add, remove and IL lookups
                 // so all of them name one constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.FileSystemModContent), typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.FileSystemModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.FileSystemModContent), typeof(string) }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.FileSystemModContent), typeof(string) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.FileSystemModAsset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.Mod.FileSystemModContent), typeof(string) }, null), value);
             }
         }
         public static event hook_Open Open {
             add       {
                 // Same by-ref lookup as ModAssetBranch.Open, but done on FileSystemModAsset, so
                 // this selects the Open that FileSystemModAsset resolves to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open>(typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open>(typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IO.Stream).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
         public static event hook_GetCachedPath GetCachedPath {
             add       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCachedPath>(typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove       {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCachedPath>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCachedPath>(typeof(global::Celeste.Mod.FileSystemModAsset).GetMethod("GetCachedPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 

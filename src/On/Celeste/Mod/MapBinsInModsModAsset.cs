@@ -41,14 +41,14 @@ namespace On.Celeste.Mod {
                 // whether and when orig runs, so if it skips orig, the original constructor body
                 // never runs.
                 HookEndpointManager.Add<hook_ctor>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.MapBinsInModsModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.MapBinsInModsModContent), typeof(System.String)}, null),
                     value);
             }
             // Removal must resolve the same constructor as add and be given the same delegate
             // instance that was added.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.MapBinsInModsModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.MapBinsInModsModContent), typeof(System.String)}, null),
                     value);
             }
         }
@@ -76,13 +76,13 @@ namespace On.Celeste.Mod {
                 // A hook_Open handler must assign stream and isSection on every path before
                 // returning. It can do this by calling orig or by setting them itself.
                 HookEndpointManager.Add<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
             // Keep this lookup identical to the one in add so that the same Open is unhooked.
             remove {
                 HookEndpointManager.Remove<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
         }
@@ -109,13 +109,13 @@ namespace On.Celeste.Mod {
                 // The string the handler returns replaces the original result for callers. Call
                 // orig to get the unhooked path.
                 HookEndpointManager.Add<hook_GetCachedPath>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("GetCachedPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("GetCachedPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
                     value);
             }
             // This mirrors add. A changed lookup here would leave the added hook in place.
             remove {
                 HookEndpointManager.Remove<hook_GetCachedPath>(
-                    (MethodBase) typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("GetCachedPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    typeof(global::Celeste.Mod.MapBinsInModsModAsset).GetMethod("GetCachedPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
                     value);
             }
         }

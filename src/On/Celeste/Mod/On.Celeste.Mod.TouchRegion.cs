@@ -18,13 +18,13 @@ namespace On.Celeste.Mod
                  // MonoMod, which detours it so the handler runs in place of the body. Public and
                  // NonPublic together let the lookup find the constructor whatever its access.
                  // GetConstructor returns null if no such instance constructor exists.
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove
             {
                  // Detaching must resolve the same constructor as attaching and pass the same
                  // delegate instance, or the hook stays in place.
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
         public static event hook_Update Update
@@ -34,13 +34,13 @@ namespace On.Celeste.Mod
                  // The type array selects the overload taking a TouchCollection and then a
                  // TouchLocation. If that parameter list changes, GetMethod returns null rather
                  // than picking another Update.
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Update>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
             }
             remove
             {
                  // This lookup must match the one in add exactly so that the same detour is
                  // removed.
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Update>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Input.Touch.TouchCollection), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
             }
         }
         public static event hook_Draw Draw
@@ -48,11 +48,11 @@ namespace On.Celeste.Mod
             add
             {
                  // An empty type array limits the match to a Draw with no parameters.
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Draw>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
             remove
             {
-                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Draw>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Draw>(typeof(global::Celeste.Mod.TouchRegion).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace On.Celeste.Mod
             {
                 add
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
             }
             public static event hook_Invoke Invoke
@@ -82,11 +82,11 @@ namespace On.Celeste.Mod
                      // Invoke is the method the runtime generates for a delegate. Hooking it
                      // intercepts every direct call of a TouchRegionEventHandler, not the methods
                      // it wraps.
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation) }, null), value);
                 }
             }
             public static event hook_BeginInvoke BeginInvoke
@@ -96,11 +96,11 @@ namespace On.Celeste.Mod
                      // BeginInvoke and EndInvoke are the asynchronous pair the runtime adds to
                      // delegate types. Only calls made through them reach these hooks, while
                      // ordinary invocation goes through Invoke.
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(Microsoft.Xna.Framework.Input.Touch.TouchLocation), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 }
             }
             public static event hook_EndInvoke EndInvoke
@@ -109,11 +109,11 @@ namespace On.Celeste.Mod
                 {
                      // EndInvoke takes only the IAsyncResult returned by BeginInvoke, so its
                      // lookup does not depend on the handler's own parameters.
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionEventHandler).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -129,11 +129,11 @@ namespace On.Celeste.Mod
             {
                 add
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_ctor>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
             }
             public static event hook_Invoke Invoke
@@ -142,33 +142,33 @@ namespace On.Celeste.Mod
                 {
                      // The single TouchRegion parameter is what separates this Invoke from the
                      // event handler's, which also takes a TouchLocation.
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Invoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_Invoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion) }, null), value);
                 }
             }
             public static event hook_BeginInvoke BeginInvoke
             {
                 add
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_BeginInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Mod.TouchRegion), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 }
             }
             public static event hook_EndInvoke EndInvoke
             {
                 add
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Add<hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
                 remove
                 {
-                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager. Remove<hook_EndInvoke>(typeof(global::Celeste.Mod.TouchRegion.TouchRegionCondition).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
         }

@@ -40,13 +40,13 @@ namespace On.Celeste.Mod {
                 // This detour covers only the (ZipModContent, string) constructor. The ZipEntry
                 // overload is hooked separately below.
                 HookEndpointManager.Add<hook_ctor_ZipModContent_string>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(System.String)}, null),
                     value);
             }
             // This uses the same flags and types as add, so it unhooks that same overload.
             remove {
                 HookEndpointManager.Remove<hook_ctor_ZipModContent_string>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(System.String)}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(System.String)}, null),
                     value);
             }
         }
@@ -74,13 +74,13 @@ namespace On.Celeste.Mod {
                 // The handler gets the entry object itself and may inspect it before or after
                 // calling orig.
                 HookEndpointManager.Add<hook_ctor_ZipModContent_ZipEntry>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(Ionic.Zip.ZipEntry)}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(Ionic.Zip.ZipEntry)}, null),
                     value);
             }
             // This mirrors the add lookup. Pass the same delegate instance that was added.
             remove {
                 HookEndpointManager.Remove<hook_ctor_ZipModContent_ZipEntry>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(Ionic.Zip.ZipEntry)}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Celeste.Mod.ZipModContent), typeof(Ionic.Zip.ZipEntry)}, null),
                     value);
             }
         }
@@ -108,13 +108,13 @@ namespace On.Celeste.Mod {
                 // Handlers must leave stream and isSection assigned on every return path, either
                 // through orig or by setting them.
                 HookEndpointManager.Add<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
             // This is the same lookup as add, so the same Open is unhooked.
             remove {
                 HookEndpointManager.Remove<hook_Open>(
-                    (MethodBase) typeof(global::Celeste.Mod.ZipModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
+                    typeof(global::Celeste.Mod.ZipModAsset).GetMethod("Open", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.IO.Stream).MakeByRefType(), typeof(System.Boolean).MakeByRefType()}, null),
                     value);
             }
         }

@@ -16,13 +16,13 @@ namespace On.FMOD.Studio {
                 // Public and NonPublic are both set so that private members can be hooked too.
                 // Instance must stay paired with instance methods, because a Static lookup would
                 // miss them.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_getDescription>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_getDescription>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION).MakeByRefType() }, null), value);
             }
             // Remove repeats the same lookup as add and finds the hook by the delegate it is
             // given. Unsubscribe with the same instance that was subscribed; a fresh lambda with
             // an identical body does not match.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_getDescription>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_getDescription>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION).MakeByRefType() }, null), value);
             }
         }
 
@@ -32,10 +32,10 @@ namespace On.FMOD.Studio {
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_getValue getValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_getValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_getValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_getValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_getValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("getValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
             }
         }
 
@@ -45,10 +45,10 @@ namespace On.FMOD.Studio {
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_setValue setValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_setValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("setValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_setValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("setValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_setValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("setValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_setValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("setValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace On.FMOD.Studio {
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_IsValid FMOD_Studio_ParameterInstance_IsValid {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_IsValid>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_IsValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_IsValid>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_IsValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_IsValid>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_IsValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_IsValid>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_IsValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
 
@@ -72,42 +72,41 @@ namespace On.FMOD.Studio {
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetDescription FMOD_Studio_ParameterInstance_GetDescription {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetDescription>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION_INTERNAL).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetDescription>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION_INTERNAL).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetDescription>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION_INTERNAL).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetDescription>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::FMOD.Studio.PARAMETER_DESCRIPTION_INTERNAL).MakeByRefType() }, null), value);
             }
         }
 
         public static event global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetValue FMOD_Studio_ParameterInstance_GetValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_GetValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float).MakeByRefType() }, null), value);
             }
         }
 
         public static event global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_SetValue FMOD_Studio_ParameterInstance_SetValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_SetValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_SetValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_SetValue>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_FMOD_Studio_ParameterInstance_SetValue>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("FMOD_Studio_ParameterInstance_SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(float) }, null), value);
             }
         }
 
         /// <summary>
-        /// Constructors are found with GetConstructor rather than GetMethod. The cast to MethodBase
-        /// lets both kinds go through the same Add and Remove calls. Only the constructor taking a
-        /// single IntPtr is selected.
+        /// Constructors are found with GetConstructor rather than GetMethod. Only the
+        /// constructor taking a single IntPtr is selected.
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_ctor>(typeof(global::FMOD.Studio.ParameterInstance).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_ctor>(typeof(global::FMOD.Studio.ParameterInstance).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
 
@@ -117,10 +116,10 @@ namespace On.FMOD.Studio {
         /// </summary>
         public static event global::On.FMOD.Studio.ParameterInstance.hook_isValidInternal isValidInternal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_isValidInternal>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("isValidInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.FMOD.Studio.ParameterInstance.hook_isValidInternal>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("isValidInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_isValidInternal>((global::System.Reflection.MethodBase)typeof(global::FMOD.Studio.ParameterInstance).GetMethod("isValidInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FMOD.Studio.ParameterInstance.hook_isValidInternal>(typeof(global::FMOD.Studio.ParameterInstance).GetMethod("isValidInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 

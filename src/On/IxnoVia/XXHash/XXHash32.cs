@@ -27,7 +27,7 @@ namespace On.IxnoVia.XXHash {
                 // The empty Type array is what picks the parameterless Create. Create is also
                 // overloaded with a string parameter, so dropping the array or changing it would
                 // select a different overload, or none.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Create>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Create>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
             remove {
@@ -35,7 +35,7 @@ namespace On.IxnoVia.XXHash {
                 // binding flags and parameter types. Otherwise the hook is looked up against
                 // another target and stays attached. Pass the same delegate instance that was
                 // added, because a second lambda with the same body is a different delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Create>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Create>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
         }
@@ -55,12 +55,12 @@ namespace On.IxnoVia.XXHash {
             add {
                 // The typeof(string) entry picks the one-argument Create overload. Both events
                 // target methods named "Create" and differ only in this array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Create_string>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Create_string>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Create_string>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Create_string>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string),
                 }, null), value);
             }
@@ -80,11 +80,11 @@ namespace On.IxnoVia.XXHash {
             add {
                 // GetConstructor with Instance flags finds the parameterless constructor.
                 // NonPublic is included so it is still found if that constructor is not public.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_ctor>(typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_ctor>(typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
         }
@@ -104,12 +104,12 @@ namespace On.IxnoVia.XXHash {
             add {
                 // typeof(uint) tells this constructor apart from the parameterless one hooked by
                 // the ctor event. The two must not be confused, because they are separate detours.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_ctor_uint>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_ctor_uint>(typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_ctor_uint>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_ctor_uint>(typeof(global::IxnoVia.XXHash.XXHash32).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -128,11 +128,11 @@ namespace On.IxnoVia.XXHash {
             add {
                 // The empty Type array selects the parameterless Initialize. A uint overload
                 // exists and is hooked separately by Initialize_uint.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
         }
@@ -151,12 +151,12 @@ namespace On.IxnoVia.XXHash {
             add {
                 // typeof(uint) is what keeps this event on the seeded overload rather than the
                 // parameterless one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize_uint>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize_uint>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize_uint>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Initialize_uint>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Initialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -180,14 +180,14 @@ namespace On.IxnoVia.XXHash {
             add {
                 // The three parameter types must match in this order: byte[], int, int. A
                 // different order resolves no method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_HashCore>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashCore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_HashCore>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashCore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(byte[]),
                     typeof(int),
                     typeof(int),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_HashCore>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashCore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_HashCore>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashCore", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(byte[]),
                     typeof(int),
                     typeof(int),
@@ -211,11 +211,11 @@ namespace On.IxnoVia.XXHash {
         /// </summary>
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_HashFinal HashFinal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_HashFinal>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashFinal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_HashFinal>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashFinal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_HashFinal>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashFinal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_HashFinal>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("HashFinal", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                 }, null), value);
             }
         }
@@ -237,13 +237,13 @@ namespace On.IxnoVia.XXHash {
             add {
                 // The Static binding flag is required here. Searching with Instance flags would
                 // find nothing for this method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Round32>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Round32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_Round32>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Round32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Round32>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Round32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_Round32>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("Round32", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                     typeof(uint),
                 }, null), value);
@@ -263,12 +263,12 @@ namespace On.IxnoVia.XXHash {
         /// </summary>
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_1 RotateLeft32_1 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_1>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_1", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_1>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_1", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_1>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_1", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_1>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_1", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -279,12 +279,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_7(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_7 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_7 RotateLeft32_7 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_7>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_7", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_7>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_7", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_7>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_7", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_7>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_7", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -295,12 +295,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_11(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_11 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_11 RotateLeft32_11 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_11>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_11", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_11>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_11", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_11>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_11", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_11>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_11", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -311,12 +311,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_12(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_12 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_12 RotateLeft32_12 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_12>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_12", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_12>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_12", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_12>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_12", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_12>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_12", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -327,12 +327,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_13(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_13 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_13 RotateLeft32_13 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_13>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_13", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_13>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_13", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_13>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_13", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_13>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_13", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -343,12 +343,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_17(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_17 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_17 RotateLeft32_17 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_17>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_17", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_17>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_17", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_17>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_17", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_17>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_17", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
@@ -359,12 +359,12 @@ namespace On.IxnoVia.XXHash {
         public delegate uint hook_RotateLeft32_18(global::On.IxnoVia.XXHash.XXHash32.orig_RotateLeft32_18 orig, uint value);
         public static event global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_18 RotateLeft32_18 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_18>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_18", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_18>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_18", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_18>((global::System.Reflection.MethodBase)typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_18", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.IxnoVia.XXHash.XXHash32.hook_RotateLeft32_18>(typeof(global::IxnoVia.XXHash.XXHash32).GetMethod("RotateLeft32_18", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(uint),
                 }, null), value);
             }

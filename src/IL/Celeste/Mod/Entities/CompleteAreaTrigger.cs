@@ -17,17 +17,17 @@ namespace IL.Celeste.Mod.Entities {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             // Remove uses the same constructor lookup as add; the two must stay identical.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -37,14 +37,14 @@ namespace IL.Celeste.Mod.Entities {
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.Player)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Entities.CompleteAreaTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.Player)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 

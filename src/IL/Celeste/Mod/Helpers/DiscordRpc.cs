@@ -25,7 +25,7 @@ namespace IL.Celeste.Mod.Helpers {
         // The type array selects among overloads, which a name-only GetMethod could not do without
         // throwing AmbiguousMatchException.
         HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.hook_UpdatePresence>(
-          (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetMethod("UpdatePresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence)}, null)
+          typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetMethod("UpdatePresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence)}, null)
         , value);
       }
       // Repeats the add accessor's lookup and hook type exactly, so that -= undoes what +=
@@ -35,7 +35,7 @@ namespace IL.Celeste.Mod.Helpers {
         // back therefore depends on passing the same delegate that was passed to +=, for the same
         // target.
         HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.hook_UpdatePresence>(
-          (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetMethod("UpdatePresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence)}, null)
+          typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetMethod("UpdatePresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence)}, null)
         , value);
       }
     }
@@ -48,12 +48,12 @@ namespace IL.Celeste.Mod.Helpers {
         // Add and remove use the same hook type as their generic argument. A change to one must be
         // made to the other, or the pair no longer refers to the same hook.
         HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.hook_ctor>(
-          (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+          typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
         , value);
       }
       remove {
         HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.hook_ctor>(
-          (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+          typeof(global::Celeste.Mod.Helpers.DiscordRpc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
         , value);
       }
     }
@@ -72,12 +72,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -85,12 +85,12 @@ namespace IL.Celeste.Mod.Helpers {
         add {
           // Invoke on this delegate takes one DiscordUser by reference.
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
           , value);
         }
       }
@@ -101,12 +101,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
@@ -118,12 +118,12 @@ namespace IL.Celeste.Mod.Helpers {
           // MakeByRefType the array names a parameter this method does not have, and GetMethod
           // returns null.
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ReadyCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ReadyCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -137,24 +137,24 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
           , value);
         }
       }
@@ -164,12 +164,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
@@ -178,12 +178,12 @@ namespace IL.Celeste.Mod.Helpers {
           // Nothing of Invoke is passed by reference here, so no parameter of it comes back
           // through EndInvoke.
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.DisconnectedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -197,48 +197,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(int)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.ErrorCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.ErrorCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -252,48 +252,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.JoinCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.JoinCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -307,48 +307,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.SpectateCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.SpectateCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -362,48 +362,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType()}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RequestCallback.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RequestCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.DiscordUser)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -417,12 +417,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -433,24 +433,24 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(bool)), (typeof(string)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
@@ -463,12 +463,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Initialize).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -482,12 +482,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -497,36 +497,36 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Shutdown).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -540,48 +540,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_RunCallbacks).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -595,12 +595,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -612,36 +612,36 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType()}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType()}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdatePresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresenceStruct)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -654,48 +654,48 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_ClearPresence).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -709,12 +709,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -725,36 +725,36 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply)), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(global::Celeste.Mod.Helpers.DiscordRpc.Reply)), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_Respond.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_Respond).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -768,12 +768,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(object)), (typeof(nint))}, null)
           , value);
         }
       }
@@ -783,36 +783,36 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator Invoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType()}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_Invoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType()}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType()}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator BeginInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_BeginInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(AsyncCallback)), (typeof(object))}, null)
           , value);
         }
       }
       public static event ILContext.Manipulator EndInvoke {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers.hook_EndInvoke>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.Discord_UpdateHandlers).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(global::Celeste.Mod.Helpers.DiscordRpc.EventHandlers)).MakeByRefType(), (typeof(IAsyncResult))}, null)
           , value);
         }
       }
@@ -832,12 +832,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator GetStruct {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_GetStruct>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("GetStruct", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("GetStruct", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_GetStruct>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("GetStruct", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("GetStruct", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }
@@ -848,12 +848,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator StrToPtr {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrToPtr>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToPtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToPtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrToPtr>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToPtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToPtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
           , value);
         }
       }
@@ -864,12 +864,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator StrToUtf8NullTerm {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrToUtf8NullTerm>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToUtf8NullTerm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToUtf8NullTerm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrToUtf8NullTerm>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToUtf8NullTerm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrToUtf8NullTerm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string))}, null)
           , value);
         }
       }
@@ -880,12 +880,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator StrClampBytes {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrClampBytes>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrClampBytes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrClampBytes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_StrClampBytes>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrClampBytes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("StrClampBytes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{(typeof(string)), (typeof(int))}, null)
           , value);
         }
       }
@@ -895,12 +895,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator FreeMem {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_FreeMem>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("FreeMem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("FreeMem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_FreeMem>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("FreeMem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetMethod("FreeMem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }
@@ -911,12 +911,12 @@ namespace IL.Celeste.Mod.Helpers {
       public static event ILContext.Manipulator ctor {
         add {
           HookEndpointManager.Modify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
         remove {
           HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.DiscordRpc.RichPresence.hook_ctor>(
-            (MethodBase)typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
+            typeof(global::Celeste.Mod.Helpers.DiscordRpc.RichPresence).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null)
           , value);
         }
       }

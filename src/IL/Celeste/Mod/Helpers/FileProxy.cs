@@ -19,16 +19,16 @@ namespace IL.Celeste.Mod.Helpers {
             add {
                 // The name string keeps its leading underscore and must match the declared method
                 // exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook__Modize>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("_Modize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook__Modize>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("_Modize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             // Remove repeats the add-side lookup and must receive the same manipulator instance
             // that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook__Modize>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("_Modize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook__Modize>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("_Modize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -38,14 +38,14 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator Exists
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_Exists>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("Exists", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_Exists>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("Exists", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_Exists>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("Exists", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_Exists>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("Exists", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -55,14 +55,14 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator OpenRead
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_OpenRead>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("OpenRead", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_OpenRead>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("OpenRead", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_OpenRead>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("OpenRead", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_OpenRead>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("OpenRead", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -72,14 +72,14 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadAllBytes
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_ReadAllBytes>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("ReadAllBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.FileProxy.hook_ReadAllBytes>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("ReadAllBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_ReadAllBytes>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("ReadAllBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.FileProxy.hook_ReadAllBytes>(typeof(global::Celeste.Mod.Helpers.FileProxy).GetMethod("ReadAllBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 

@@ -21,16 +21,16 @@ namespace IL.Celeste.Mod.Helpers {
             add {
                 // NonPublic is included so a private or internal target still resolves; Instance
                 // is needed because these are instance methods.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_string>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_string>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             // Removal repeats the same lookup, so add and remove must name the identical
             // signature. Unsubscribe with the same delegate instance that was subscribed.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_string>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_string>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -41,14 +41,14 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator WriteLine
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_WriteLine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("WriteLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_WriteLine>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("WriteLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_WriteLine>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("WriteLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_WriteLine>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("WriteLine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(string)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -59,14 +59,14 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator Write_char
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_char>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_char>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(char)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_char>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_char>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(char)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -77,18 +77,18 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator Write_CharArray_int_int
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_CharArray_int_int>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_CharArray_int_int>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(char[]),
     typeof(int),
     typeof(int)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_CharArray_int_int>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Write_CharArray_int_int>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Write", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(char[]),
     typeof(int),
     typeof(int)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -99,12 +99,12 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator Flush
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Flush>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Flush", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Flush>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Flush", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Flush>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Flush", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Flush>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Flush", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
         }
 
@@ -114,12 +114,12 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator Close
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Close>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_Close>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Close>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_Close>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
         }
 
@@ -130,12 +130,12 @@ namespace IL.Celeste.Mod.Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Celeste.Mod.Helpers.LogWriter.hook_ctor>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Helpers.LogWriter).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
-}, null), (System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Celeste.Mod.Helpers.LogWriter.hook_ctor>(typeof(global::Celeste.Mod.Helpers.LogWriter).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+}, null), value);
             }
         }
 

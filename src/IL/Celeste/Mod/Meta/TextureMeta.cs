@@ -12,11 +12,11 @@ namespace IL.Celeste.Mod.Meta {
             add {
                 // Keep the empty Type[] in step with the On ctor event so both target the same
                 // constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.Meta.TextureMeta.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Meta.TextureMeta).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Celeste.Mod.Meta.TextureMeta.hook_ctor>(typeof(global::Celeste.Mod.Meta.TextureMeta).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
                 // Pass the same manipulator instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.Meta.TextureMeta.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Meta.TextureMeta).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Celeste.Mod.Meta.TextureMeta.hook_ctor>(typeof(global::Celeste.Mod.Meta.TextureMeta).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     }

@@ -24,18 +24,18 @@ namespace On.Celeste.Mod.Entities {
         public static event hook_ctor ctor
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             // Remove repeats the add-side lookup and must receive the delegate instance that was
             // added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.EntityData),
     typeof(Microsoft.Xna.Framework.Vector2)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 
@@ -53,14 +53,14 @@ namespace On.Celeste.Mod.Entities {
         public static event hook_OnEnter OnEnter
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.Player)
-}, null), (System.Delegate)value);
+}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CompleteAreaTrigger).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
     typeof(global::Celeste.Player)
-}, null), (System.Delegate)value);
+}, null), value);
             }
         }
 

@@ -18,10 +18,10 @@ namespace On.Celeste.Mod.Entities {
                 // Add and remove must resolve the same MethodBase. Unsubscribing only undoes a
                 // hook when it is given the same delegate instance that was added, so keep a
                 // reference to it rather than passing a fresh lambda.
-                HookEndpointManager.Add<hook_ctor_EntityData_Vector2_Directions>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
+                HookEndpointManager.Add<hook_ctor_EntityData_Vector2_Directions>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2_Directions>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
+                HookEndpointManager.Remove<hook_ctor_EntityData_Vector2_Directions>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
             }
         }
         /// <summary>
@@ -30,10 +30,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_ctor_Vector2_int_Directions_string ctor_Vector2_int_Directions_string {
             add {
-                HookEndpointManager.Add<hook_ctor_Vector2_int_Directions_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions), typeof(string)}, null), value);
+                HookEndpointManager.Add<hook_ctor_Vector2_int_Directions_string>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions), typeof(string)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_Vector2_int_Directions_string>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions), typeof(string)}, null), value);
+                HookEndpointManager.Remove<hook_ctor_Vector2_int_Directions_string>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions), typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -42,18 +42,18 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_Added Added {
             add {
-                HookEndpointManager.Add<hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+                HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Added>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
+                HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Added", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Monocle.Scene)}, null), value);
             }
         }
         public static event hook_OnShake OnShake {
             add {
-                HookEndpointManager.Add<hook_OnShake>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Add<hook_OnShake>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnShake>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                HookEndpointManager.Remove<hook_OnShake>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnShake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
         /// <summary>
@@ -62,26 +62,26 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_UpSafeBlockCheck UpSafeBlockCheck {
             add {
-                HookEndpointManager.Add<hook_UpSafeBlockCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("UpSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Add<hook_UpSafeBlockCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("UpSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UpSafeBlockCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("UpSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Remove<hook_UpSafeBlockCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("UpSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
         }
         public static event hook_SideSafeBlockCheck SideSafeBlockCheck {
             add {
-                HookEndpointManager.Add<hook_SideSafeBlockCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("SideSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Add<hook_SideSafeBlockCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("SideSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SideSafeBlockCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("SideSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Remove<hook_SideSafeBlockCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("SideSafeBlockCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
         }
         public static event hook_OnCollide OnCollide {
             add {
-                HookEndpointManager.Add<hook_OnCollide>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnCollide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Add<hook_OnCollide>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnCollide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnCollide>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnCollide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
+                HookEndpointManager.Remove<hook_OnCollide>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("OnCollide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player)}, null), value);
             }
         }
         /// <summary>
@@ -91,10 +91,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_GetPlayerCollideIndex GetPlayerCollideIndex {
             add {
-                HookEndpointManager.Add<hook_GetPlayerCollideIndex>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetPlayerCollideIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_GetPlayerCollideIndex>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetPlayerCollideIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetPlayerCollideIndex>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetPlayerCollideIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_GetPlayerCollideIndex>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetPlayerCollideIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -103,10 +103,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_PlayerCheck PlayerCheck {
             add {
-                HookEndpointManager.Add<hook_PlayerCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_PlayerCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_PlayerCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_PlayerCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
             }
         }
         /// <summary>
@@ -116,10 +116,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_GetSize GetSize {
             add {
-                HookEndpointManager.Add<hook_GetSize>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
+                HookEndpointManager.Add<hook_GetSize>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetSize>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
+                HookEndpointManager.Remove<hook_GetSize>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("GetSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Celeste.EntityData), typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.Directions)}, null), value);
             }
         }
         /// <summary>
@@ -128,18 +128,18 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         public static event hook_Render Render {
             add {
-                HookEndpointManager.Add<hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -149,18 +149,18 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_IsRiding_Solid IsRiding_Solid {
             add {
-                HookEndpointManager.Add<hook_IsRiding_Solid>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Solid)}, null), value);
+                HookEndpointManager.Add<hook_IsRiding_Solid>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Solid)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IsRiding_Solid>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Solid)}, null), value);
+                HookEndpointManager.Remove<hook_IsRiding_Solid>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Solid)}, null), value);
             }
         }
         public static event hook_IsRiding_JumpThru IsRiding_JumpThru {
             add {
-                HookEndpointManager.Add<hook_IsRiding_JumpThru>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.JumpThru)}, null), value);
+                HookEndpointManager.Add<hook_IsRiding_JumpThru>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.JumpThru)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IsRiding_JumpThru>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.JumpThru)}, null), value);
+                HookEndpointManager.Remove<hook_IsRiding_JumpThru>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal).GetMethod("IsRiding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.JumpThru)}, null), value);
             }
         }
         /// <summary>
@@ -173,10 +173,10 @@ namespace On.Celeste.Mod.Entities {
                 add {
                     // The lookup targets the nested SpikeInfo type, not the entity. A hook here
                     // runs once for every spike instance that is updated, not once per entity.
-                    HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                    HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                    HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
             /// <summary>
@@ -185,10 +185,10 @@ namespace On.Celeste.Mod.Entities {
             /// </summary>
             public static event hook_PlayerCheck PlayerCheck {
                 add {
-                    HookEndpointManager.Add<hook_PlayerCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                    HookEndpointManager.Add<hook_PlayerCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_PlayerCheck>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                    HookEndpointManager.Remove<hook_PlayerCheck>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("PlayerCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
             /// <summary>
@@ -198,10 +198,10 @@ namespace On.Celeste.Mod.Entities {
             /// </summary>
             public static event hook_OnPlayer OnPlayer {
                 add {
-                    HookEndpointManager.Add<hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                    HookEndpointManager.Add<hook_OnPlayer>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_OnPlayer>((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
+                    HookEndpointManager.Remove<hook_OnPlayer>(typeof(global::Celeste.Mod.Entities.TriggerSpikesOriginal.SpikeInfo).GetMethod("OnPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Celeste.Player), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
                 }
             }
             /// <summary>

@@ -29,7 +29,7 @@ namespace On.Celeste.Mod.UI {
                 // Passing an empty Type array selects only the parameterless instance constructor.
                 // GetConstructor returns null when the signature does not match exactly, and that
                 // null is what gets passed on.
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             new Type[0],
@@ -39,7 +39,7 @@ namespace On.Celeste.Mod.UI {
             remove {
                 // Removal repeats the add lookup word for word. If the two lookups ever differ,
                 // removing a handler would target a different method than adding it did.
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             new Type[0],
@@ -57,7 +57,7 @@ namespace On.Celeste.Mod.UI {
                 // The method is found by its name as a string, so renaming Backspace in the game
                 // class breaks this lookup only when a handler is added at run time, never at
                 // compile time.
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -66,7 +66,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -82,7 +82,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Cancel(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Cancel orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel Cancel {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -91,7 +91,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -107,7 +107,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_DrawOptionText(global::On.Celeste.Mod.UI.OuiModOptionString.orig_DrawOptionText orig, global::Celeste.Mod.UI.OuiModOptionString self, string text, global::Microsoft.Xna.Framework.Vector2 at, global::Microsoft.Xna.Framework.Vector2 justify, global::Microsoft.Xna.Framework.Vector2 scale, bool selected, bool disabled);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText DrawOptionText {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -116,7 +116,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -132,7 +132,7 @@ namespace On.Celeste.Mod.UI {
         public delegate global::System.Collections.IEnumerator hook_Enter(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Enter orig, global::Celeste.Mod.UI.OuiModOptionString self, global::Celeste.Oui from);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter Enter {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -141,7 +141,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -157,7 +157,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Finish(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Finish orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish Finish {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -166,7 +166,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -182,7 +182,7 @@ namespace On.Celeste.Mod.UI {
         public delegate global::Microsoft.Xna.Framework.Color hook_GetTextColor(global::On.Celeste.Mod.UI.OuiModOptionString.orig_GetTextColor orig, global::Celeste.Mod.UI.OuiModOptionString self, bool selected);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor GetTextColor {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -191,7 +191,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -207,7 +207,7 @@ namespace On.Celeste.Mod.UI {
         public delegate global::System.Collections.IEnumerator hook_Leave(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Leave orig, global::Celeste.Mod.UI.OuiModOptionString self, global::Celeste.Oui next);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave Leave {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -216,7 +216,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -232,7 +232,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_OnTextInput(global::On.Celeste.Mod.UI.OuiModOptionString.orig_OnTextInput orig, global::Celeste.Mod.UI.OuiModOptionString self, char c);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput OnTextInput {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -241,7 +241,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -257,7 +257,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Render(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Render orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render Render {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -266,7 +266,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -282,7 +282,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Space(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Space orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space Space {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -291,7 +291,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -307,7 +307,7 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Update(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Update orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update Update {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
@@ -316,7 +316,7 @@ namespace On.Celeste.Mod.UI {
                         )), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>(((global::System.Reflection.MethodBase)typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
