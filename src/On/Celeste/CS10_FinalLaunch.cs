@@ -56,91 +56,75 @@ namespace On.Celeste {
                 // The lookup matches the name and the exact parameter types, here one float
                 // (System.Single). If the game's method changes its parameters, GetMethod returns
                 // null instead of picking another overload.
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Single) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BirdRoutine>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BirdRoutine>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Single) }, null), value);
             }
             // Keep the delegate that was passed to add and pass that same reference here. A second
             // lambda with the same body is a different delegate.
             remove {
                 // The method is looked up again rather than cached. It uses the same name, flags
                 // and types as in add, so both resolve to the same method.
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Single) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BirdRoutine>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BirdRoutine>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("BirdRoutine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Single) }, null), value);
             }
         }
         public static event hook_Cutscene Cutscene {
             add {
                 // An empty type array matches only the parameterless overload of Cutscene.
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cutscene>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cutscene>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Cutscene", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event hook_OnBegin OnBegin {
             add {
                 // Public | NonPublic | Instance also reaches private instance methods, but never
                 // static ones.
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBegin>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBegin>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnBegin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event hook_OnEnd OnEnd {
             add {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnd>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnd>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("OnEnd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         public static event hook_Render Render {
             add {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event hook_Update Update {
             add {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event hook_WaveCamera WaveCamera {
             add {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WaveCamera>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WaveCamera>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                System.Reflection.MethodInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WaveCamera>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WaveCamera>(typeof(global::Celeste.CS10_FinalLaunch).GetMethod("WaveCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event hook_ctor ctor {
             add {
                 // Instance excludes the static type initializer. The three types must match
                 // Player, BadelineBoost and bool in this order.
-                System.Reflection.ConstructorInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BadelineBoost), typeof(global::System.Boolean) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BadelineBoost), typeof(global::System.Boolean) }, null), value);
             }
             remove {
-                System.Reflection.ConstructorInfo info = typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BadelineBoost), typeof(global::System.Boolean) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(info, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.CS10_FinalLaunch).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Celeste.Player), typeof(global::Celeste.BadelineBoost), typeof(global::System.Boolean) }, null), value);
             }
         }
     }

@@ -19,31 +19,23 @@ namespace On.Celeste.Mod.Meta {
 			add {
 				// Instance without Static, because constructors are instance members. NonPublic
 				// lets a private or internal constructor resolve as well as a public one.
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
 				// An empty type list selects the parameterless overload. The Element overload is
 				// bound by ctor_Element below, so both events can hook MapMeta constructors
 				// without reaching the same one.
-				global::System.Type[] types = new global::System.Type[]{  };
 				// GetConstructor returns null when no constructor fits these flags and types, for
 				// example after the target's parameter list changes. Nothing here checks for null
 				// before the call below.
-				MethodBase methodBase = type.GetConstructor(bindingFlags, null, types, null);
 				// The handler's signature is fixed by hook_ctor: orig first, then self. Its shape
 				// has to mirror orig_ctor, which mirrors the target.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.Meta.MapMeta).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			// Removal repeats the lookup instead of reusing the result from add. The flags and
 			// type list here must stay identical to those in add, or the removal is sought on a
 			// different constructor.
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
 				// Same empty list as in add. If the two lists ever diverge, the handler is not
 				// detached from the parameterless constructor.
-				global::System.Type[] types = new global::System.Type[]{  };
-				MethodBase methodBase = type.GetConstructor(bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.Meta.MapMeta).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		/// <summary>
@@ -54,22 +46,14 @@ namespace On.Celeste.Mod.Meta {
 			// orig as meta is what the original constructor receives, so it can substitute the
 			// argument before continuing.
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
 				// A single BinaryPacker.Element parameter. Adding or reordering a parameter on the
 				// target stops this type list from matching, and the lookup yields null.
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) };
-				MethodBase methodBase = type.GetConstructor(bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Element>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Element>(typeof(global::Celeste.Mod.Meta.MapMeta).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) }, null), value);
 			}
 			// Must resolve the same constructor as the add accessor above, with the same single
 			// Element type, or the handler stays attached.
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) };
-				MethodBase methodBase = type.GetConstructor(bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Element>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Element>(typeof(global::Celeste.Mod.Meta.MapMeta).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) }, null), value);
 			}
 		}
 		/// <summary>
@@ -79,26 +63,16 @@ namespace On.Celeste.Mod.Meta {
 			// Parse is an instance method taking one Element. Hooking it intercepts every call to
 			// Parse on any MapMeta instance, whichever caller reaches it.
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
 				// The method is found only by this literal name. Renaming the target without
-				// updating the string leaves methodBase null.
-				string name = "Parse";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) };
+				// updating the string makes GetMethod return null.
 				// Passing a type list pins the overload taking one Element. GetMethod by name
 				// alone would throw AmbiguousMatchException if another Parse overload existed.
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Parse>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Parse>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Parse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) }, null), value);
 			}
 			// The name, flags and type list must match the add accessor exactly, since the method
 			// is looked up again here.
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "Parse";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Parse>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Parse>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Parse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.BinaryPacker.Element) }, null), value);
 			}
 		}
 		/// <summary>
@@ -108,22 +82,12 @@ namespace On.Celeste.Mod.Meta {
 			// ApplyTo and ApplyToForOverride take the same single AreaData argument. The two
 			// events are told apart only by the name string.
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "ApplyTo";
 				// One AreaData parameter. The handler sees the same area argument that it passes
 				// on to orig.
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.AreaData) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyTo>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyTo>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("ApplyTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.AreaData) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "ApplyTo";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.AreaData) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyTo>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyTo>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("ApplyTo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.AreaData) }, null), value);
 			}
 		}
 		/// <summary>
@@ -133,22 +97,12 @@ namespace On.Celeste.Mod.Meta {
 			// This is a separate detour from ApplyTo. Hooking one does not intercept calls to the
 			// other, even though their signatures are identical.
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "ApplyToForOverride";
-				// Same parameter list as ApplyTo. Only the name on the line above distinguishes
+				// Same parameter list as ApplyTo. Only the name in the lookup below distinguishes
 				// the target.
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.AreaData) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyToForOverride>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyToForOverride>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("ApplyToForOverride", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.AreaData) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "ApplyToForOverride";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.AreaData) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyToForOverride>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyToForOverride>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("ApplyToForOverride", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Celeste.AreaData) }, null), value);
 			}
 		}
 		/// <summary>
@@ -158,27 +112,17 @@ namespace On.Celeste.Mod.Meta {
 			add {
 				// Static is required because Convert is a static method. A lookup with Instance
 				// instead would return null, and the hook delegate for it has no self parameter.
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "Convert";
 				// Two methods named Convert exist, differing only in array element type. Without a
 				// type list, GetMethod by name would throw AmbiguousMatchException; with this
 				// list, the event binds only the MapMetaModeProperties[] overload.
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaModeProperties[]) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
 				// The handler's return value is what callers of Convert receive. A handler that
 				// skips orig must produce the ModeProperties[] itself.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Convert_MapMetaModePropertiesArray>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Convert_MapMetaModePropertiesArray>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Convert", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaModeProperties[]) }, null), value);
 			}
 			remove {
 				// Static flags and the MapMetaModeProperties[] type must match add, or the removal
 				// lands on the other Convert overload or on nothing.
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "Convert";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaModeProperties[]) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Convert_MapMetaModePropertiesArray>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Convert_MapMetaModePropertiesArray>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Convert", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaModeProperties[]) }, null), value);
 			}
 		}
 		/// <summary>
@@ -187,24 +131,14 @@ namespace On.Celeste.Mod.Meta {
 		public static event hook_Convert_MapMetaCheckpointDataArray Convert_MapMetaCheckpointDataArray {
 			add {
 				// Static, like the other Convert event.
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "Convert";
 				// Binds the MapMetaCheckpointData[] overload. The ModeProperties overload above is
 				// a separate detour, so hooking one leaves calls to the other untouched.
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaCheckpointData[]) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
 				// The handler returns the CheckpointData[] that callers of Convert see. Returning
 				// a different array from orig's result replaces it entirely.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Convert_MapMetaCheckpointDataArray>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Convert_MapMetaCheckpointDataArray>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Convert", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaCheckpointData[]) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "Convert";
-				global::System.Type[] types = new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaCheckpointData[]) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Convert_MapMetaCheckpointDataArray>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Convert_MapMetaCheckpointDataArray>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("Convert", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(global::Celeste.Mod.Meta.MapMetaCheckpointData[]) }, null), value);
 			}
 		}
 		/// <summary>
@@ -214,24 +148,14 @@ namespace On.Celeste.Mod.Meta {
 			add {
 				// GetInventory is static, so the hook delegate carries no instance, only the
 				// string argument.
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "GetInventory";
 				// Single string parameter, passed to the handler as meta. An overload taking a
 				// different type would not be picked up by this event.
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
 				// The return type is a nullable PlayerInventory. A handler can return null without
 				// calling orig, and callers then receive null as if orig had returned it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInventory>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInventory>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("GetInventory", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "GetInventory";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInventory>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInventory>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("GetInventory", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -243,30 +167,20 @@ namespace On.Celeste.Mod.Meta {
 			add {
 				// Instance flags, because these members are instance methods on MapMeta. Each hook
 				// delegate therefore receives self before the value.
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
 				// The angle brackets make this name impossible to write as a C# identifier, so it
 				// can be reached only through reflection by this string. The numeric suffix must
 				// match exactly; a different number binds a different member or none.
-				string name = "<Parse>b__114_0";
 				// The parameter type must agree with the target's. A wrong type here makes
 				// GetMethod return null even though a member with this name exists.
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
 				// The handler receives orig, the instance and the value v. Passing a different v
 				// to orig substitutes the argument the original receives, and not calling orig
 				// skips the original body entirely.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_0>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_0>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			// Same name and string type as in add. Each of these members is resolved twice, once
 			// per accessor, and the two lookups must agree.
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_0";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_0>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_0>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -274,22 +188,12 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_1 lambda_cctor_b__114_1 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_1";
 				// This member takes bool, unlike its string-typed neighbours. The type list has to
 				// stay in step with hook_lambda_cctor_b__114_1.
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_1>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_1>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_1";
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_1>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_1>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_1", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 		}
 		/// <summary>
@@ -297,21 +201,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_2 lambda_cctor_b__114_2 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_2";
 				// int parameter, the only member of this group that takes int.
-				global::System.Type[] types = new global::System.Type[]{ typeof(int) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_2>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_2>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_2";
-				global::System.Type[] types = new global::System.Type[]{ typeof(int) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_2>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_2>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_2", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
 			}
 		}
 		/// <summary>
@@ -319,21 +213,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_3 lambda_cctor_b__114_3 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_3";
 				// Back to a string parameter, as for most members in this group.
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_3>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_3>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_3";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_3>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_3>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_3", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -341,20 +225,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_4 lambda_cctor_b__114_4 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_4";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_4>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_4>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_4";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_4>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_4>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -362,20 +236,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_5 lambda_cctor_b__114_5 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_5";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_5>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_5>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_5";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_5>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_5>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_5", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -383,20 +247,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_6 lambda_cctor_b__114_6 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_6";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_6>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_6>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_6";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_6>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_6>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_6", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -404,21 +258,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_7 lambda_cctor_b__114_7 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_7";
 				// bool parameter. It must stay in step with hook_lambda_cctor_b__114_7.
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_7>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_7>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_7";
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_7>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_7>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_7", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 		}
 		/// <summary>
@@ -426,20 +270,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_8 lambda_cctor_b__114_8 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_8";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_8>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_8>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_8";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_8>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_8>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -447,20 +281,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_9 lambda_cctor_b__114_9 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_9";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_9>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_9>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_9";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_9>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_9>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_9", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -468,22 +292,12 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_10 lambda_cctor_b__114_10 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_10";
 				// float parameter. The members 114_10 through 114_12 all take float, and
 				// typeof(double) would not find them.
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_10>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_10>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_10";
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_10>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_10>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_10", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -491,21 +305,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_11 lambda_cctor_b__114_11 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_11";
 				// float, as for 114_10.
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_11>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_11>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_11";
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_11>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_11>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_11", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -513,21 +317,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_12 lambda_cctor_b__114_12 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_12";
 				// float, the last of the three float members.
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_12>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_12>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_12";
-				global::System.Type[] types = new global::System.Type[]{ typeof(float) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_12>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_12>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_12", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -535,21 +329,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_13 lambda_cctor_b__114_13 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_13";
 				// The string parameter resumes from here through 114_22.
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_13>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_13>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_13";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_13>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_13>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_13", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -557,20 +341,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_14 lambda_cctor_b__114_14 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_14";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_14>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_14>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_14";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_14>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_14>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_14", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -578,20 +352,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_15 lambda_cctor_b__114_15 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_15";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_15>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_15>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_15";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_15>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_15>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_15", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -599,20 +363,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_16 lambda_cctor_b__114_16 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_16";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_16>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_16>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_16";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_16>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_16>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -620,20 +374,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_17 lambda_cctor_b__114_17 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_17";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_17>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_17>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_17";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_17>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_17>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_17", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -641,20 +385,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_18 lambda_cctor_b__114_18 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_18";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_18>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_18>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_18";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_18>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_18>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_18", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -662,20 +396,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_19 lambda_cctor_b__114_19 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_19";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_19>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_19>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_19";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_19>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_19>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_19", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -683,20 +407,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_20 lambda_cctor_b__114_20 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_20";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_20>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_20>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_20";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_20>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_20>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_20", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -704,20 +418,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_21 lambda_cctor_b__114_21 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_21";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_21>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_21>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_21";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_21>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_21>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_21", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -725,20 +429,10 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_22 lambda_cctor_b__114_22 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_22";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_22>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_22>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_22";
-				global::System.Type[] types = new global::System.Type[]{ typeof(string) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_22>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_22>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_22", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
 			}
 		}
 		/// <summary>
@@ -746,21 +440,11 @@ namespace On.Celeste.Mod.Meta {
 		/// </summary>
 		public static event hook_lambda_cctor_b__114_23 lambda_cctor_b__114_23 {
 			add {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_23";
 				// bool parameter, the last member in the sequence.
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_23>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_lambda_cctor_b__114_23>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 			remove {
-				BindingFlags bindingFlags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-				global::System.Type type = typeof(global::Celeste.Mod.Meta.MapMeta);
-				string name = "<Parse>b__114_23";
-				global::System.Type[] types = new global::System.Type[]{ typeof(bool) };
-				MethodBase methodBase = type.GetMethod(name, bindingFlags, null, types, null);
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_23>(methodBase, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_lambda_cctor_b__114_23>(typeof(global::Celeste.Mod.Meta.MapMeta).GetMethod("<Parse>b__114_23", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
 			}
 		}
 		/// <summary>
