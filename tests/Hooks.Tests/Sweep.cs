@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Reflection.Metadata;
 using System.Runtime.CompilerServices;
 using HarmonyLib;
 using MonoMod.Cil;
@@ -86,11 +87,12 @@ namespace Hooks.Tests {
             bool generated = false;
             for (int i = 0; i + 4 < code.Length; i++) {
                 int token = BitConverter.ToInt32(code, i + 1);
-                if (code[i] == OpCodes.Ldstr.Value && token >> 24 == 0x70)
+                HandleKind kind = (HandleKind)(token >> 24);
+                if (code[i] == OpCodes.Ldstr.Value && kind == HandleKind.UserString)
                     generated |= Try(() => method.Module.ResolveString(token))?.StartsWith("<") == true;
-                if (code[i] == (byte)OpCodes.Ldtoken.Value && first == null && (token >> 24 == 0x01 || token >> 24 == 0x02 || token >> 24 == 0x1B))
+                if (code[i] == OpCodes.Ldtoken.Value && first == null && kind is HandleKind.TypeReference or HandleKind.TypeDefinition or HandleKind.TypeSpecification)
                     first = Try(() => method.Module.ResolveType(token));
-                if (code[i] == OpCodes.Call.Value && depth > 0 && (token >> 24 == 0x06 || token >> 24 == 0x0A)
+                if (code[i] == OpCodes.Call.Value && depth > 0 && kind is HandleKind.MethodDefinition or HandleKind.MemberReference
                     && Try(() => method.Module.ResolveMethod(token)) is MethodBase callee && callee.Module == Hooks.ManifestModule) {
                     generated |= Scan(callee, depth - 1, out Type inner);
                     first ??= inner;
