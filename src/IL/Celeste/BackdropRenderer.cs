@@ -20,20 +20,20 @@ namespace IL.Celeste
                 // The type argument names the On hook delegate for the same method. A manipulator
                 // carries no signature of its own, so keep this type argument and the looked-up
                 // method matched whenever either changes.
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_BeforeRender>((typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_BeforeRender>(typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
                 // Unmodify needs the same manipulator instance and a lookup identical to the add
                 // side.
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_BeforeRender>((typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_BeforeRender>(typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -41,18 +41,18 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Update>((typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Update>(typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Update>((typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Update>(typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -60,18 +60,18 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Ended>((typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Ended>(typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Ended>((typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Ended>(typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -79,18 +79,18 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_StartSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_StartSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Microsoft.Xna.Framework.Graphics.BlendState)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_StartSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_StartSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Microsoft.Xna.Framework.Graphics.BlendState)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -100,12 +100,12 @@ namespace IL.Celeste
             {
                 // EndSpritebatch takes no parameters, so the lookup uses an empty type array,
                 // exactly as its On twin does.
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_EndSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_EndSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_EndSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_EndSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -113,18 +113,18 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Render>((typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_Render>(typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Render>((typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_Render>(typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -137,12 +137,12 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_ctor>((typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Modify<On.Celeste.BackdropRenderer.hook_ctor>(typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_ctor>((typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<On.Celeste.BackdropRenderer.hook_ctor>(typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

@@ -17,22 +17,22 @@ namespace IL.Celeste
             {
                 // The parameter list must stay (Scene, bool, Action), identical to the On twin, so
                 // manipulators and hooks address one constructor.
-                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_ctor>((typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_ctor>(typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_ctor>((typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_ctor>(typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -40,12 +40,12 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Wait>((typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Wait>(typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Wait>((typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Wait>(typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -53,18 +53,18 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Update>((typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Update>(typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Update>((typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Update>(typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -72,12 +72,12 @@ namespace IL.Celeste
         {
             add
             {
-                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Cancel>((typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_Cancel>(typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Cancel>((typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_Cancel>(typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -87,20 +87,20 @@ namespace IL.Celeste
             {
                 // This uses the same static lookup as the On side. The manipulated method has no
                 // this argument, so argument 0 in its IL is the vertex array.
-                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_DrawPrimitives>((typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+                HookEndpointManager.Modify<On.Celeste.ScreenWipe.hook_DrawPrimitives>(typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
                     typeof (Microsoft.Xna.Framework.Graphics.VertexPositionColor[])
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
                 // Removal needs the same manipulator instance and an identical lookup, including
                 // BindingFlags.Static.
-                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_DrawPrimitives>((typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+                HookEndpointManager.Unmodify<On.Celeste.ScreenWipe.hook_DrawPrimitives>(typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
                     typeof (Microsoft.Xna.Framework.Graphics.VertexPositionColor[])
-                }, null)), value);
+                }, null), value);
             }
         }
     }

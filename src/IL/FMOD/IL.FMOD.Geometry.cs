@@ -18,12 +18,12 @@ namespace IL.FMOD {
       add {
         // The lookup flags include NonPublic and Instance, so a private instance method with this
         // name and signature is matched too, while static methods are not.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
       }
       remove {
         // The method is looked up again on every remove, because nothing is cached. Removal must
         // pass the same delegate that was added, or Unmodify has nothing to match.
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
       }
     }
 
@@ -37,12 +37,12 @@ namespace IL.FMOD {
       add {
         // If the target's signature changes, for example the array becomes a by-ref parameter,
         // GetMethod returns null and Modify gets null.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("addPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("addPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
         // Keep this parameter list identical to the one in the add accessor. Otherwise add and
         // remove resolve to different methods and the manipulator is never undone.
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("addPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("addPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -52,10 +52,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getNumPolygons {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -65,10 +65,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getMaxPolygons {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -78,10 +78,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getPolygonNumVertices {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -93,10 +93,10 @@ namespace IL.FMOD {
       add {
         // The VECTOR struct is matched as a by-ref type, so an overload that takes VECTOR by value
         // would not be found.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -106,10 +106,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getPolygonVertex {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -119,10 +119,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setPolygonAttributes {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
       }
     }
 
@@ -132,10 +132,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getPolygonAttributes {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
       }
     }
 
@@ -145,10 +145,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setActive {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
       }
     }
 
@@ -157,10 +157,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getActive {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType() }, null), value);
       }
     }
 
@@ -170,10 +170,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setRotation {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -182,10 +182,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getRotation {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -195,10 +195,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setPosition {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -207,10 +207,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getPosition {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -219,10 +219,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setScale {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -231,10 +231,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getScale {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -246,10 +246,10 @@ namespace IL.FMOD {
       add {
         // typeof(nint) and typeof(IntPtr) are the same Type, so a target declared with IntPtr
         // still matches.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -258,10 +258,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator setUserData {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("setUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
     }
 
@@ -270,10 +270,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator getUserData {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("getUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint).MakeByRefType() }, null), value);
       }
     }
 
@@ -285,10 +285,10 @@ namespace IL.FMOD {
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_Release {
       add {
         // This matches a static FMOD_Geometry_Release with one by-value nint parameter.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
     }
 
@@ -298,10 +298,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_AddPolygon {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_AddPolygon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(float), typeof(float), typeof(bool), typeof(int), typeof(global::FMOD.VECTOR[]), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -311,10 +311,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetNumPolygons {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetNumPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -323,10 +323,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetMaxPolygons {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetMaxPolygons", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -335,10 +335,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetPolygonNumVertices {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonNumVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -348,10 +348,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetPolygonVertex {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -361,10 +361,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetPolygonVertex {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonVertex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(int), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -373,10 +373,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetPolygonAttributes {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float), typeof(float), typeof(bool) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float), typeof(float), typeof(bool) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
       }
     }
 
@@ -385,10 +385,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetPolygonAttributes {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPolygonAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
       }
     }
 
@@ -397,10 +397,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetActive {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool) }, null), value);
       }
     }
 
@@ -409,10 +409,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetActive {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(bool).MakeByRefType() }, null), value);
       }
     }
 
@@ -422,10 +422,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetRotation {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -434,10 +434,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetRotation {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType(), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -447,10 +447,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetPosition {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -459,10 +459,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetPosition {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -471,10 +471,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetScale {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -483,10 +483,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetScale {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetScale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::FMOD.VECTOR).MakeByRefType() }, null), value);
       }
     }
 
@@ -496,10 +496,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_Save {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint), typeof(int).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint), typeof(int).MakeByRefType() }, null), value);
       }
     }
 
@@ -508,10 +508,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_SetUserData {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_SetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint) }, null), value);
       }
     }
 
@@ -520,10 +520,10 @@ namespace IL.FMOD {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator FMOD_Geometry_GetUserData {
       add {
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetMethod("FMOD_Geometry_GetUserData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(nint).MakeByRefType() }, null), value);
       }
     }
 
@@ -535,12 +535,12 @@ namespace IL.FMOD {
       add {
         // Only a constructor taking exactly one by-value nint matches. Any other constructor
         // overload is left untouched.
-        HookEndpointManager.Modify((typeof(global::FMOD.Geometry).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Modify(typeof(global::FMOD.Geometry).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
       remove {
         // The same constructor lookup is repeated here, so the parameter list must stay identical
         // to the add accessor for removal to find the same target.
-        HookEndpointManager.Unmodify((typeof(global::FMOD.Geometry).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null)), value);
+        HookEndpointManager.Unmodify(typeof(global::FMOD.Geometry).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
       }
     }
   }

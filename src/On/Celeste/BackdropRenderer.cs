@@ -35,10 +35,10 @@ namespace On.Celeste
                 // The method is found by name plus its exact parameter list, so an added overload
                 // of BeforeRender won't make the lookup ambiguous. NonPublic is included so
                 // non-public targets are still found. GetMethod returns null when nothing matches.
-                HookEndpointManager.Add<hook_BeforeRender>((typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_BeforeRender>(typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             // Removal repeats the add-side lookup and must stay identical to it, or it addresses a
@@ -46,10 +46,10 @@ namespace On.Celeste
             // the same body is a different delegate.
             remove
             {
-                HookEndpointManager.Remove<hook_BeforeRender>((typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_BeforeRender>(typeof (global::Celeste.BackdropRenderer).GetMethod("BeforeRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -63,18 +63,18 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>((typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_Update>(typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Update>((typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_Update>(typeof (global::Celeste.BackdropRenderer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -88,18 +88,18 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Ended>((typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_Ended>(typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Ended>((typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_Ended>(typeof (global::Celeste.BackdropRenderer).GetMethod("Ended", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -113,18 +113,18 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_StartSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_StartSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Microsoft.Xna.Framework.Graphics.BlendState)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_StartSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_StartSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("StartSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Microsoft.Xna.Framework.Graphics.BlendState)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -140,12 +140,12 @@ namespace On.Celeste
             {
                 // An empty Type array selects the overload with no parameters. The types argument
                 // cannot be null here.
-                HookEndpointManager.Add<hook_EndSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_EndSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_EndSpritebatch>((typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_EndSpritebatch>(typeof (global::Celeste.BackdropRenderer).GetMethod("EndSpritebatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -159,18 +159,18 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Render>((typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_Render>(typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Render>((typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_Render>(typeof (global::Celeste.BackdropRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -191,12 +191,12 @@ namespace On.Celeste
             {
                 // An empty type list picks the parameterless constructor, and
                 // BindingFlags.Instance keeps the static constructor out of the match.
-                HookEndpointManager.Add<hook_ctor>((typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_ctor>(typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof (global::Celeste.BackdropRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

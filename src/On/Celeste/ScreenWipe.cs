@@ -69,22 +69,22 @@ namespace On.Celeste
             {
                 // The constructor is matched on (Scene, bool, Action) in that order. Changing or
                 // reordering the type array no longer addresses this constructor.
-                HookEndpointManager.Add<hook_ctor>((typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_ctor>(typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_ctor>(typeof (global::Celeste.ScreenWipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene),
                     typeof (bool),
                     typeof (Action)
-                }, null)), value);
+                }, null), value);
             }
         }
 
@@ -92,12 +92,12 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Wait>((typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_Wait>(typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Wait>((typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_Wait>(typeof (global::Celeste.ScreenWipe).GetMethod("Wait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -105,18 +105,18 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>((typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Add<hook_Update>(typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Update>((typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
+                HookEndpointManager.Remove<hook_Update>(typeof (global::Celeste.ScreenWipe).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof (global::Monocle.Scene)
-                }, null)), value);
+                }, null), value);
             }
         }
         
@@ -124,12 +124,12 @@ namespace On.Celeste
         {
             add
             {
-                HookEndpointManager.Add<hook_Cancel>((typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_Cancel>(typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Cancel>((typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_Cancel>(typeof (global::Celeste.ScreenWipe).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -139,18 +139,18 @@ namespace On.Celeste
             {
                 // BindingFlags.Static replaces Instance here; a lookup with Instance would not
                 // find this static method.
-                HookEndpointManager.Add<hook_DrawPrimitives>((typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+                HookEndpointManager.Add<hook_DrawPrimitives>(typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
                     typeof (VertexPositionColor[])
-                }, null)), value);
+                }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_DrawPrimitives>((typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+                HookEndpointManager.Remove<hook_DrawPrimitives>(typeof (global::Celeste.ScreenWipe).GetMethod("DrawPrimitives", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
                     typeof (VertexPositionColor[])
-                }, null)), value);
+                }, null), value);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace On.Monocle {
                 // SpriteFont, string, int, bool. Here int is System.Int32, matching the int32 in
                 // the signature. This order also fixes the order of the arguments that follow orig
                 // and self in hook_ctor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>((typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor>(typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null), value);
             }
             // Remove resolves the constructor the same way as add, again without a cache. Both
             // accessors depend on the engine still exposing this exact four-parameter signature
@@ -27,7 +27,7 @@ namespace On.Monocle {
                 // Remove gets only the resolved constructor and the handler. Keep the handler
                 // instance passed to += and pass that one back; a newly created delegate with
                 // equal code does not compare equal to it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>((typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof (global::Monocle.NumberText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (int), typeof (bool) }, null), value);
             }
         }
         
@@ -53,13 +53,13 @@ namespace On.Monocle {
                 // The empty Type array selects only a parameterless UpdateString, so an overload
                 // that takes arguments is never matched. If no parameterless one exists, GetMethod
                 // yields null before the manager is reached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateString>((typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateString>(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Removal resolves UpdateString by name and an empty parameter list, matching add.
                 // A handler attached there is removed only when both the member and the delegate
                 // agree.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateString>((typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateString>(typeof (global::Monocle.NumberText).GetMethod("UpdateString", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -82,12 +82,12 @@ namespace On.Monocle {
             add {
                 // Render is resolved on typeof(NumberText) without DeclaredOnly. A Render
                 // inherited from a base type is matched when NumberText declares none of its own.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Removal resolves NumberText.Render exactly as add does. Pass back the handler
                 // instance that was attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>(typeof (global::Monocle.NumberText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -181,13 +181,13 @@ namespace On.Monocle {
                 // Each OutlineText constructor event binds to exactly one constructor through its
                 // full Type list. A handler attached here is not attached to the five-entry or
                 // two-entry constructors.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
                 // This builds the same six-entry list as add. If the two lists diverged, the
                 // removal would be addressed to a different constructor than the one the handler
                 // was added to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -199,12 +199,12 @@ namespace On.Monocle {
             add {
                 // This list differs from the six-entry form only by leaving out Color. Dropping or
                 // reordering an entry retargets the lookup to another overload or to none.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
                 // This five-entry list must equal the one in add above. A mismatch addresses the
                 // removal to a different constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -217,10 +217,10 @@ namespace On.Monocle {
                 // Two entries match only the constructor that takes exactly a SpriteFont and a
                 // string. The longer overloads are not reached by this event, even though their
                 // parameter lists start with the same two types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string>((typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string>(typeof (global::Monocle.OutlineText).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string) }, null), value);
             }
         }
 
@@ -233,12 +233,12 @@ namespace On.Monocle {
                 // BindingFlags.DeclaredOnly is absent. If OutlineText declares no Render of its
                 // own, this lookup also matches a public or protected Render inherited from a base
                 // type, and the member passed on is then that base declaration.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // The lookup matches add, inherited members included, so the handler is removed
                 // from the same Render it was attached to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>(typeof (global::Monocle.OutlineText).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -372,10 +372,10 @@ namespace On.Monocle {
                 // This event is typed with the delegate declared in On.Monocle.Text, not the
                 // OutlineText delegate of the same name. The self parameters differ, Monocle.Text
                 // versus Monocle.OutlineText.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_Color_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (Microsoft.Xna.Framework.Color), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -388,10 +388,10 @@ namespace On.Monocle {
                 // Text's five-argument constructor takes HorizontalAlign and VerticalAlign, the
                 // enum types nested in Monocle.Text. They are the same enum types that
                 // OutlineText's constructors use in their Type lists.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>((typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor_SpriteFont_string_Vector2_HorizontalAlign_VerticalAlign>(typeof (global::Monocle.Text).GetConstructor( /* BindingFlags */ System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof (Microsoft.Xna.Framework.Graphics.SpriteFont), typeof (string), typeof (Microsoft.Xna.Framework.Vector2), typeof (global::Monocle.Text.HorizontalAlign), typeof (global::Monocle.Text.VerticalAlign) }, null), value);
             }
         }
 
@@ -404,12 +404,12 @@ namespace On.Monocle {
                 // UpdateSize is found by name with no parameters. Public|NonPublic lets the lookup
                 // reach it at any access level, and because Static is not set, a static method of
                 // that name is never matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateSize>((typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateSize>(typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // The lookup matches add, so removal targets the same parameterless instance
                 // UpdateSize.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateSize>((typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateSize>(typeof (global::Monocle.Text).GetMethod("UpdateSize", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         
@@ -421,10 +421,10 @@ namespace On.Monocle {
             add {
                 // UpdateCentering is resolved on its own, so a detour here wraps only
                 // UpdateCentering and not UpdateSize.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateCentering>((typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_UpdateCentering>(typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateCentering>((typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_UpdateCentering>(typeof (global::Monocle.Text).GetMethod("UpdateCentering", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -436,12 +436,12 @@ namespace On.Monocle {
             add {
                 // GetMethod returns a MethodInfo and GetConstructor a ConstructorInfo. Both are
                 // MethodBase, so one Add signature serves constructors and methods alike.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>((typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add< hook_Render>(typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Removal resolves Text.Render on typeof(Text), not on OutlineText or NumberText.
                 // A handler added through another class's Render event is not removed here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>((typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Render>(typeof (global::Monocle.Text).GetMethod("Render", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         

@@ -14,15 +14,15 @@ namespace On.Monocle
             {
                 // The parameter array must match orig_ctor's (MTexture, int, int) exactly.
                 // Otherwise the lookup resolves no constructor, or a different one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
-            }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
+            }, null), value);
             }
             remove
             {
                 // Detaching repeats the same constructor lookup and takes the handler that was
                 // added to it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
-            }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
+            }, null), value);
             }
         }
     }
@@ -37,13 +37,13 @@ namespace IL.Monocle
             {
                 // The manipulator is registered under hook_ctor, so it rewrites the same
                 // constructor that the On hooks wrap.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.Tileset.hook_ctor>((typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
-            }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Monocle.Tileset.hook_ctor>(typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
+            }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.Tileset.hook_ctor>((typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
-            }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Monocle.Tileset.hook_ctor>(typeof(global::Monocle.Tileset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Monocle.MTexture), typeof(int), typeof(int),
+            }, null), value);
             }
         }
     }

@@ -42,7 +42,7 @@ namespace On.Monocle
                 // Removal repeats the lookup instead of reusing a stored MethodBase. The name,
                 // flags and Type array here must therefore stay identical to the add accessor, or
                 // the removal targets a different method than the one the handler was added to.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace On.Monocle
             remove
             {
                 // This must mirror the add accessor, including the trailing typeof(float).
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace On.Monocle
             remove
             {
                 // This must mirror the add accessor's Vector2-then-Color array.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color) }, null), value);
             }
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace On.Monocle
             remove
             {
                 // Keep Color before float, as in the add accessor.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Vector2_Color_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(Vector2), typeof(Color), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace On.Monocle
             {
                 // Keep the Entity in second position and float before Color, as in the add
                 // accessor.
-                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.Particle).MakeByRefType(), typeof(global::Monocle.Entity), typeof(Vector2), typeof(float), typeof(Color) }, null), value);
             }
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace On.Monocle
             {
                 // The copy constructor lookup here must match the add accessor's single
                 // ParticleType entry.
-                HookEndpointManager.Remove<ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_ctor_ParticleType>(typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Monocle.ParticleType) }, null), value);
             }
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace On.Monocle
             {
                 // The parameterless constructor lookup here must match the add accessor's empty
                 // Type array.
-                HookEndpointManager.Remove<ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
+                HookEndpointManager.Remove<ParticleType.hook_ctor>(typeof(global::Monocle.ParticleType).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -243,15 +243,15 @@ namespace IL.Monocle
                 // The generic argument names the On hook type declared for this same constructor.
                 // It has to change together with the Type array, so the IL edit stays paired with
                 // the matching target.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-}, null)), value);
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor>(typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+}, null), value);
             }
             remove
             {
                 // Unmodify resolves the same parameterless constructor again. It must receive the
                 // same manipulator instance that was passed to Modify to undo that edit.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-}, null)), value);
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor>(typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+}, null), value);
             }
         }
 
@@ -265,17 +265,17 @@ namespace IL.Monocle
                 // Unlike the detour events, this edits the copy constructor's instructions rather
                 // than wrapping the call with a handler. The Type array must match the one used by
                 // On.Monocle.ParticleType.ctor_ParticleType.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>(typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.ParticleType),
-}, null)), value);
+}, null), value);
             }
             remove
             {
                 // This lookup must stay identical to the one in the add accessor above, including
                 // the single ParticleType entry.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>((typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_ctor_ParticleType>(typeof(global::Monocle.ParticleType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.ParticleType),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -288,19 +288,19 @@ typeof(global::Monocle.ParticleType),
             {
                 // NonPublic is included so the lookup does not depend on Create's access level.
                 // Instance excludes any static method with the same name and parameters.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
-}, null)), value);
+}, null), value);
             }
             remove
             {
                 // Both the Type array and the hook type argument must mirror the add accessor
                 // exactly. Otherwise the manipulator is looked up against a different overload.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -313,19 +313,19 @@ typeof(global::Microsoft.Xna.Framework.Vector2),
             {
                 // The type argument names the float overload's hook type. Each IL event pairs its
                 // Type array with the On hook type of the same overload.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
-}, null)), value);
+}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -338,20 +338,20 @@ typeof(float),
             {
                 // The Color-only overload. The array length, as well as the element types,
                 // separates it from the Color-and-float overload that follows.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
-}, null)), value);
+}, null), value);
             }
             remove
             {
                 // Unmodify must use the Color-only array and hook type from the add accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -365,22 +365,22 @@ typeof(global::Microsoft.Xna.Framework.Color),
                 // Color comes before float here, matching Create(ref Particle, Vector2, Color,
                 // float). Do not reorder these entries to match the Entity overload's
                 // float-then-Color order.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
 typeof(float),
-}, null)), value);
+}, null), value);
             }
             remove
             {
                 // Unmodify must use the same Color-then-float array as the add accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Vector2_Color_float>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(global::Microsoft.Xna.Framework.Color),
 typeof(float),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -393,25 +393,25 @@ typeof(float),
             {
                 // This is the only Create overload that takes an Entity. Its five-entry array must
                 // keep float before Color.
-                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Modify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Monocle.Entity),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
 typeof(global::Microsoft.Xna.Framework.Color),
-}, null)), value);
+}, null), value);
             }
             remove
             {
                 // Unmodify must use the same five-entry array, in the same order, as the add
                 // accessor.
-                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>((typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                HookEndpointManager.Unmodify<global::On.Monocle.ParticleType.hook_Create_refParticle_Entity_Vector2_float_Color>(typeof(global::Monocle.ParticleType).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 typeof(global::Monocle.Particle).MakeByRefType(),
 typeof(global::Monocle.Entity),
 typeof(global::Microsoft.Xna.Framework.Vector2),
 typeof(float),
 typeof(global::Microsoft.Xna.Framework.Color),
-}, null)), value);
+}, null), value);
             }
         }
 
@@ -449,7 +449,7 @@ namespace On.Monocle
             {
                 // The removal must resolve the same parameterless constructor that the add
                 // accessor hooked.
-                HookEndpointManager.Remove<hook_ctor>((typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Monocle.EverythingRenderer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         /// <summary>

@@ -30,10 +30,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_ctor>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_ctor>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         
@@ -44,12 +44,12 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
                 // Unmodify must resolve to the same method as Modify did, and it needs the
                 // manipulator instance that was added.
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CoreModeTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

@@ -33,12 +33,12 @@ namespace IL.Celeste.Mod.Entities {
             add {
                 // The type argument names the On hook_ctor delegate, so this edit is registered
                 // against the same constructor signature that the detour uses.
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_ctor>((typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
                 // Removal only takes effect when given the same manipulator instance that was
                 // added; a new lambda with identical code matches nothing.
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_ctor>((typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_ctor>(typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         
@@ -47,10 +47,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CrystalShatterTrigger.hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CrystalShatterTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

@@ -30,10 +30,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_ctor>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_ctor>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_ctor>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_ctor>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
             }
         }
         
@@ -43,10 +43,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Added {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Added>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Added>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Added>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Added>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
         
@@ -58,10 +58,10 @@ namespace IL.Celeste.Mod.Entities {
             add {
                 // There is no DeclaredOnly flag. If CustomNPC stopped declaring its own Update, an
                 // inherited public Update would be returned and edited for all of its users.
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Update>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Update>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Update>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Update>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -70,10 +70,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Render>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Render>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Render>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Render>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         
@@ -83,10 +83,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTalk {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
         
@@ -96,10 +96,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTalkEnd {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalkEnd>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalkEnd>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalkEnd>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_OnTalkEnd>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
         
@@ -110,10 +110,10 @@ namespace IL.Celeste.Mod.Entities {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Talk {
             add {
-                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Talk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Modify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Talk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Talk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Unmodify<global::On.Celeste.Mod.Entities.CustomNPC.hook_Talk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

@@ -43,10 +43,10 @@ namespace On.Celeste.Mod.Entities {
 
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null)), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -68,10 +68,10 @@ namespace On.Celeste.Mod.Entities {
             add {
                 // The BindingFlags include NonPublic, so the lookup still resolves if OnEnter is
                 // not public.
-                HookEndpointManager.Add<hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnter>((typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::Celeste.Mod.Entities.CoreModeTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

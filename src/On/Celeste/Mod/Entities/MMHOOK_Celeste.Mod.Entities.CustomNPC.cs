@@ -48,10 +48,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null)), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null)), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.EntityData), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Celeste.EntityID) }, null), value);
             }
         }
 
@@ -67,10 +67,10 @@ namespace On.Celeste.Mod.Entities {
 
         public static event hook_Added Added {
             add {
-                HookEndpointManager.Add<hook_Added>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                HookEndpointManager.Add<hook_Added>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Added>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null)), value);
+                HookEndpointManager.Remove<hook_Added>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Added", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Monocle.Scene) }, null), value);
             }
         }
 
@@ -87,10 +87,10 @@ namespace On.Celeste.Mod.Entities {
         public static event hook_Update Update {
             add {
                 // An empty Type array, not null, is what selects the parameterless overload.
-                HookEndpointManager.Add<hook_Update>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -106,10 +106,10 @@ namespace On.Celeste.Mod.Entities {
 
         public static event hook_Render Render {
             add {
-                HookEndpointManager.Add<hook_Render>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Add<hook_Render>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Render>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)), value);
+                HookEndpointManager.Remove<hook_Render>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -125,10 +125,10 @@ namespace On.Celeste.Mod.Entities {
 
         public static event hook_OnTalk OnTalk {
             add {
-                HookEndpointManager.Add<hook_OnTalk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Add<hook_OnTalk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnTalk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Remove<hook_OnTalk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
 
@@ -144,10 +144,10 @@ namespace On.Celeste.Mod.Entities {
 
         public static event hook_OnTalkEnd OnTalkEnd {
             add {
-                HookEndpointManager.Add<hook_OnTalkEnd>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null)), value);
+                HookEndpointManager.Add<hook_OnTalkEnd>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnTalkEnd>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null)), value);
+                HookEndpointManager.Remove<hook_OnTalkEnd>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("OnTalkEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Level) }, null), value);
             }
         }
 
@@ -172,10 +172,10 @@ namespace On.Celeste.Mod.Entities {
         /// </summary>
         public static event hook_Talk Talk {
             add {
-                HookEndpointManager.Add<hook_Talk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Add<hook_Talk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Talk>((typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null)), value);
+                HookEndpointManager.Remove<hook_Talk>(typeof(global::Celeste.Mod.Entities.CustomNPC).GetMethod("Talk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Celeste.Player) }, null), value);
             }
         }
     }

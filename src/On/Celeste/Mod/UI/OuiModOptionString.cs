@@ -29,22 +29,22 @@ namespace On.Celeste.Mod.UI {
                 // Passing an empty Type array selects only the parameterless instance constructor.
                 // GetConstructor returns null when the signature does not match exactly, and that
                 // null is what gets passed on.
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             new Type[0],
                             null
-                        )), value);
+                        ), value);
             }
             remove {
                 // Removal repeats the add lookup word for word. If the two lookups ever differ,
                 // removing a handler would target a different method than adding it did.
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_ctor>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetConstructor(
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             new Type[0],
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -57,22 +57,22 @@ namespace On.Celeste.Mod.UI {
                 // The method is found by its name as a string, so renaming Backspace in the game
                 // class breaks this lookup only when a handler is added at run time, never at
                 // compile time.
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Backspace>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Backspace",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -82,22 +82,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Cancel(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Cancel orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel Cancel {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Cancel>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Cancel",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -107,22 +107,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_DrawOptionText(global::On.Celeste.Mod.UI.OuiModOptionString.orig_DrawOptionText orig, global::Celeste.Mod.UI.OuiModOptionString self, string text, global::Microsoft.Xna.Framework.Vector2 at, global::Microsoft.Xna.Framework.Vector2 justify, global::Microsoft.Xna.Framework.Vector2 scale, bool selected, bool disabled);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText DrawOptionText {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_DrawOptionText>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("DrawOptionText",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -132,22 +132,22 @@ namespace On.Celeste.Mod.UI {
         public delegate global::System.Collections.IEnumerator hook_Enter(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Enter orig, global::Celeste.Mod.UI.OuiModOptionString self, global::Celeste.Oui from);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter Enter {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(global::Celeste.Oui) },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Enter>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Enter",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(global::Celeste.Oui) },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -157,22 +157,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Finish(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Finish orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish Finish {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Finish>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Finish",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -182,22 +182,22 @@ namespace On.Celeste.Mod.UI {
         public delegate global::Microsoft.Xna.Framework.Color hook_GetTextColor(global::On.Celeste.Mod.UI.OuiModOptionString.orig_GetTextColor orig, global::Celeste.Mod.UI.OuiModOptionString self, bool selected);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor GetTextColor {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(bool) },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_GetTextColor>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("GetTextColor",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(bool) },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -207,22 +207,22 @@ namespace On.Celeste.Mod.UI {
         public delegate global::System.Collections.IEnumerator hook_Leave(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Leave orig, global::Celeste.Mod.UI.OuiModOptionString self, global::Celeste.Oui next);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave Leave {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(global::Celeste.Oui) },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Leave>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Leave",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(global::Celeste.Oui) },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -232,22 +232,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_OnTextInput(global::On.Celeste.Mod.UI.OuiModOptionString.orig_OnTextInput orig, global::Celeste.Mod.UI.OuiModOptionString self, char c);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput OnTextInput {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(char) },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_OnTextInput>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("OnTextInput",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { typeof(char) },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -257,22 +257,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Render(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Render orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render Render {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Render>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Render",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -282,22 +282,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Space(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Space orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space Space {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Space>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Space",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
 
@@ -307,22 +307,22 @@ namespace On.Celeste.Mod.UI {
         public delegate void hook_Update(global::On.Celeste.Mod.UI.OuiModOptionString.orig_Update orig, global::Celeste.Mod.UI.OuiModOptionString self);
         public static event global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update Update {
             add {
-                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
+                HookEndpointManager.Add<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>((typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
+                HookEndpointManager.Remove<global::On.Celeste.Mod.UI.OuiModOptionString.hook_Update>(typeof(global::Celeste.Mod.UI.OuiModOptionString).GetMethod("Update",
                             global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                             null,
                             System.Reflection.CallingConventions.Any,
                             new Type[] { },
                             null
-                        )), value);
+                        ), value);
             }
         }
     }
